@@ -1,0 +1,80 @@
+using System;
+using devmgr.versioned.jrpc;
+
+namespace devmgr.versioned.symbol
+{
+    /// <summary>XDR class file.
+    /// </summary>
+    [Serializable()]
+    public class MirrorAutoResyncDescriptor : SYMbolAPIConstants, XDRType
+    {
+
+        // structure definition:
+        //   structure MirrorAutoResyncDescriptor {
+        private MirrorProxyRef mirrorProxy;
+        /// <summary>
+        /// Encoded through putBoolean right after mirrorProxy.
+        /// </summary>
+        private bool allowFlag;
+
+        // default constructor
+        public MirrorAutoResyncDescriptor()
+        {
+            mirrorProxy = new MirrorProxyRef();
+        }
+
+        // construct from another instance
+        public MirrorAutoResyncDescriptor(MirrorAutoResyncDescriptor mard)
+        {
+            mirrorProxy = new MirrorProxyRef();
+            // Shares the source's MirrorProxyRef, so the object made just before is dropped.
+            mirrorProxy = mard.mirrorProxy;
+            allowFlag = mard.allowFlag;
+        }
+
+        // getter method for field mirrorProxy
+        public virtual MirrorProxyRef getMirrorProxy()
+        {
+            return mirrorProxy;
+        }
+
+        // setter method for field mirrorProxy
+        public virtual void setMirrorProxy(MirrorProxyRef mpr)
+        {
+            mirrorProxy = mpr;
+        }
+
+        // getter method for field allowFlag
+        public virtual bool getAllowFlag()
+        {
+            return allowFlag;
+        }
+
+        // setter method for field allowFlag
+        public virtual void setAllowFlag(bool b)
+        {
+            // Goes through an int and back, so the stored flag always equals b.
+            int i = b ? 1 : 0;
+            allowFlag = (i != 0);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        virtual public void xdrEncode(XDROutputStream xdros)
+        {
+            // No length prefix: the fields are read back in this fixed order, and a body of
+            // another size would put the stream out of step.
+            mirrorProxy.xdrEncode(xdros);
+            xdros.putBoolean(allowFlag);
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        virtual public void xdrDecode(XDRInputStream xdris)
+        {
+            // Decodes into the existing mirrorProxy, so it must not be null; the constructors set
+            // it, but setMirrorProxy(null) would not.
+            mirrorProxy.xdrDecode(xdris);
+            allowFlag = xdris.getBoolean();
+        }
+        const long serialVersionUID = 1;
+    }
+}
