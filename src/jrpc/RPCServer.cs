@@ -498,7 +498,7 @@ namespace devmgr.versioned.jrpc
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[ThrowsAttribute(new System.String[] { "java.lang.Throwable" })]
-			protected override void  finalize()
+			protected internal override void  finalize()
 			{
 				if (m_Channel != null)
 				{
@@ -584,7 +584,7 @@ namespace devmgr.versioned.jrpc
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[ThrowsAttribute(new System.String[] { "java.lang.Throwable" })]
-			protected override void  finalize()
+			protected internal override void  finalize()
 			{
 				if (m_Channel != null)
 				{
@@ -650,7 +650,7 @@ namespace devmgr.versioned.jrpc
 			}
 			
 			[ThrowsAttribute(new System.String[] { "java.lang.Throwable" })]
-			protected override void  finalize()
+			protected internal override void  finalize()
 			{
 			}
 			

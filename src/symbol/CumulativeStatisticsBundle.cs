@@ -93,7 +93,7 @@ public class CumulativeStatisticsBundle : Object, XDRType, SYMbolAPIConstants, j
             // negative one, cannot be valid and is rejected before allocating.
             if (count < 0 || count > i - xdris.getPosition())
                 throw new IllegalArgumentException("invalid counter group count: " + count);
-            System.Collections.Generic.List<CounterGroup> groups = new System.Collections.Generic.List<CounterGroup>();
+            global::System.Collections.Generic.List<CounterGroup> groups = new global::System.Collections.Generic.List<CounterGroup>();
             for (int index = 0; index < count; index++)
             {
                 CounterGroup group = new CounterGroup();

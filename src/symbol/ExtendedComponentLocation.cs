@@ -17,7 +17,7 @@ using global::java.lang;
 [Implements(new string[]{"devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants"})]
 [SourceFile(null)]
 [Serializable]
-public class ExtendedComponentLocation : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+public class ExtendedComponentLocation : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 {
 
     // Starts every object field with a fresh instance, so xdrDecode can decode straight into them.

@@ -237,14 +237,14 @@ namespace devmgr.versioned.symbol
         // Hands field writing to IKVM's serializer, so .NET serialization stores the same fields
         // that Java serialization would.
         [HideFromJava]
-        protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         // Forwards the interface call to the protected virtual method, so a subclass that
         // overrides it still gets called.
-        void ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1)
+        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
         {
             this.GetObjectData(p0, p1);
         }
@@ -252,7 +252,7 @@ namespace devmgr.versioned.symbol
         // Deserialization constructor; IKVM's readObject fills in the fields from info instead of
         // running the normal constructor.
         [HideFromJava]
-        protected FeatureAttribute(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        protected FeatureAttribute(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
             ikvm.@internal.Serialization.readObject(this, info);
         }
