@@ -19,12 +19,12 @@ namespace devmgr.trace
 			updater = A_1;
 		}
 
-		// Posted so that label updates run through TraceDialog.updateLabels on the dialog held by
+		// Posted so that label updates run through TraceDialog.accessSetMemoryLabelContents on the dialog held by
 		// the enclosing updater.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void run()
 		{
-			TraceDialog.updateLabels(updater.dialog);
+			TraceDialog.accessSetMemoryLabelContents(updater.m_Dialog);
 		}
 	}
 }
