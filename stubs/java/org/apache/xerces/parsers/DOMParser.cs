@@ -1,6 +1,7 @@
 // Stand-in for the Java class library (Xerces): org.apache.xerces.parsers XMLParser,
 // AbstractDOMParser and DOMParser, parsing a document into a DOM through System.Xml (XmlReader
-// into an XmlDocument). External entities are resolved unless both entity features are off.
+// into an XmlDocument, keeping whitespace text as Xerces does). External entities are resolved
+// unless both entity features are off.
 using System.Collections.Generic;
 using System.Xml;
 
@@ -43,7 +44,7 @@ namespace org.apache.xerces.parsers
 
 		internal override void parsed(XmlReader reader)
 		{
-			var xml = new XmlDocument();
+			var xml = new XmlDocument { PreserveWhitespace = true };
 			xml.Load(reader);
 			document = (org.w3c.dom.Document)org.w3c.dom.DomNode.wrap(xml);
 		}
