@@ -13,7 +13,7 @@ namespace devmgr
 			[global::System.Serializable]
 			[global::IKVM.Attributes.SourceFile(null)]
 			[global::IKVM.Attributes.Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
-			public class PersistentRegistrationList : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+			public class PersistentRegistrationList : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, ReturnCodeType
 			{
 				private global::devmgr.versioned.symbol.ReturnCode returnCode;
 				private global::devmgr.versioned.symbol.PersistentRegistration[] persistentRegistration;

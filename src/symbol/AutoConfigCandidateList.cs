@@ -7,7 +7,7 @@ namespace devmgr.versioned.symbol
 public class AutoConfigCandidateList
     : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants
     , java.io.Serializable.__Interface
-, System.Runtime.Serialization.ISerializable
+, System.Runtime.Serialization.ISerializable, ReturnCodeType
 {
     private ReturnCode returnCode;
     private AutoConfigCandidate[] autoConfigCandidate;

@@ -13,7 +13,7 @@ namespace devmgr.versioned.symbol
 	/// 64-bit values, and the results.
 	/// </summary>
 	[System.Serializable]
-	public class ChannelDiagResultsReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	public class ChannelDiagResultsReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, System.Runtime.Serialization.ISerializable, ReturnCodeType
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[]

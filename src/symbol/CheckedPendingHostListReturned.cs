@@ -16,7 +16,7 @@ namespace devmgr.versioned.symbol
     [Implements(new string[] {
         @"devmgr.versioned.jrpc.XDRType", 
         @"devmgr.versioned.symbol.SYMbolAPIConstants"})]
-    public class CheckedPendingHostListReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable
+    public class CheckedPendingHostListReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, devmgr.versioned.symbol.ReturnCodeType
     {
         
         private ReturnCode returnCode;

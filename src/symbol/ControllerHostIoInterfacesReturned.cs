@@ -13,7 +13,7 @@ namespace devmgr.versioned.symbol
 	[Serializable]
     [SourceFile(null)]
     [Implements(new string[] {"devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants"})]
-    public class ControllerHostIoInterfacesReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable
+    public class ControllerHostIoInterfacesReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, devmgr.versioned.symbol.ReturnCodeType
     {
         private devmgr.versioned.symbol.ReturnCode returnCode;
         private devmgr.versioned.symbol.IoInterface[] controllerHostIoInterfaces;

@@ -121,7 +121,7 @@ namespace devmgr.versioned.symbol {
   } )]
   [Serializable()]
   [SourceFile( (string) null )]
-  public class ReturnCodeWithOpaqueData : global::System.Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable {
+  public class ReturnCodeWithOpaqueData : global::System.Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, ReturnCodeType {
     private ReturnCode returnCode;
     private byte[] data;
     private const long serialVersionUID = 1L;

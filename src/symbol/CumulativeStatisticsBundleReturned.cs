@@ -15,7 +15,7 @@ namespace devmgr.versioned.symbol
 	[Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
 	[Serializable]
 	[SourceFile(null)]
-	public class CumulativeStatisticsBundleReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable
+	public class CumulativeStatisticsBundleReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

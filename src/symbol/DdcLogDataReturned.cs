@@ -14,7 +14,7 @@ namespace devmgr.versioned.symbol
 	[Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
 	[Serializable]
 	[SourceFile(null)]
-	public class DdcLogDataReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable
+	public class DdcLogDataReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

@@ -7,7 +7,7 @@ namespace devmgr.versioned.symbol
 	/// length prefix.
 	/// </summary>
 	[Serializable]
-	public class DriveChannelList : object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	public class DriveChannelList : object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable, devmgr.versioned.symbol.ReturnCodeType
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public DriveChannelList()

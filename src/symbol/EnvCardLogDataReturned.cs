@@ -3,7 +3,7 @@ using System;
 namespace devmgr.versioned.symbol
 {
 	[Serializable]
-	public class EnvCardLogDataReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	public class EnvCardLogDataReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable, devmgr.versioned.symbol.ReturnCodeType
 	{
 		private ReturnCode returnCode;
 		private EnvCardLogData envCardLog;

@@ -14,7 +14,7 @@ namespace devmgr.versioned.symbol
 		"devmgr.versioned.jrpc.XDRType",
 		"devmgr.versioned.symbol.SYMbolAPIConstants"})]
 	[global::IKVM.Attributes.SourceFileAttribute("ExportDependenciesReturned.java")]
-	public class ExportDependenciesReturned : global::java.lang.Object, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::devmgr.versioned.jrpc.XDRType, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class ExportDependenciesReturned : global::java.lang.Object, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::devmgr.versioned.jrpc.XDRType, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, global::devmgr.versioned.symbol.ReturnCodeType
 	{
 		private global::devmgr.versioned.symbol.ReturnCode returnCode;
 		private global::devmgr.versioned.symbol.ExportDependency[] dependency;

@@ -136,7 +136,7 @@ namespace devmgr.versioned.symbol
             }
             // Moving to the computed end drops any bytes this version does not understand, so the
             // next record starts in the right place.
-            xdris.skip((long) (num - xdris.getPosition()));
+            xdris.skip(num - xdris.getPosition());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

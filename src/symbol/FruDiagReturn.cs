@@ -17,7 +17,7 @@ namespace devmgr.versioned.symbol
 	[Serializable]
 	[Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
 	[SourceFile(null)]
-	public class FruDiagReturn : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable
+	public class FruDiagReturn : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

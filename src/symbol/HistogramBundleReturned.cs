@@ -19,7 +19,7 @@ namespace devmgr.versioned.symbol
         "devmgr.versioned.symbol.SYMbolAPIConstants"
     })]
     [SourceFile(null)]
-    public class HistogramBundleReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable
+    public class HistogramBundleReturned : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable, ReturnCodeType
     {
         private ReturnCode returnCode;
         private HistogramBundle histogramBundle;

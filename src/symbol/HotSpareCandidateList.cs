@@ -19,7 +19,7 @@ namespace devmgr.versioned.symbol
     [Serializable]
     [SourceFile(null)]
     [Implements(new[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
-    public class HotSpareCandidateList : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable
+    public class HotSpareCandidateList : java.lang.Object, XDRType, SYMbolAPIConstants, Serializable.__Interface, ISerializable, ReturnCodeType
     {
         private ReturnCode returnCode;
         private HotSpareCandidate[] hotSpareCandidate;

@@ -7,7 +7,7 @@ namespace devmgr.versioned.symbol
 	[System.Serializable]
 	[global::IKVM.Attributes.SourceFileAttribute((string)null)]
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
-	public class HotSpareCoverageList : java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class HotSpareCoverageList : java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, global::devmgr.versioned.symbol.ReturnCodeType
 	{
 		private global::devmgr.versioned.symbol.ReturnCode returnCode;
 		private global::devmgr.versioned.symbol.HotSpareCoverage[] hotSpareCoverage;

@@ -7,7 +7,7 @@ namespace devmgr.versioned.symbol
 	/// 1.
 	/// </summary>
 	[Serializable]
-	public class IbIocAttributesReturned : Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants
+	public class IbIocAttributesReturned : Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, ReturnCodeType
 	{
 		public IbIocAttributesReturned()
 		{

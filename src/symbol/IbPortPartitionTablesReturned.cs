@@ -8,7 +8,7 @@ using IKVM.Attributes;
 [Serializable]
 	[Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
 	[SourceFile((string) null)]
-	public class IbPortPartitionTablesReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable {
+	public class IbPortPartitionTablesReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, ReturnCodeType {
 		private ReturnCode returnCode;
 		private IbPortPartitionTable[] portPartitionTables;
 		private const long serialVersionUID = 1L;

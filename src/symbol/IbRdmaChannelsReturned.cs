@@ -21,7 +21,7 @@ namespace devmgr.versioned.symbol
 	[Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
 	[SourceFile(null)]
 	[Serializable]
-	public class IbRdmaChannelsReturned : Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable
+	public class IbRdmaChannelsReturned : Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ namespace devmgr.versioned.symbol
 	/// </summary>
 	/// <seealso cref="devmgr.versioned.symbol.IbStatisticalData" />
 	[Serializable()]
-	public class IbStatisticsReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface
+	public class IbStatisticsReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, devmgr.versioned.symbol.ReturnCodeType
 	{
 		/// <summary>
 		/// The statistics array stays null until set or decoded.

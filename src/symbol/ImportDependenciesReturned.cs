@@ -9,7 +9,7 @@ namespace devmgr.versioned.symbol
 	/// present only when the code's value is 1.
 	/// </summary>
 	[Serializable]
-	public class ImportDependenciesReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable
+	public class ImportDependenciesReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		public virtual devmgr.versioned.symbol.ReturnCode getReturnCode()
 		{

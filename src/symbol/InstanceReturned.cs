@@ -10,7 +10,7 @@ namespace devmgr.versioned.symbol
 	/// when the return code is 1.
 	/// </summary>
 	[Serializable()]
-	public class InstanceReturned:System.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants
+	public class InstanceReturned:System.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, devmgr.versioned.symbol.ReturnCodeType
 	{
 		// Fields
 		private ReturnCode returnCode;

@@ -12,7 +12,7 @@ namespace devmgr.versioned.symbol
 [global::IKVM.Attributes.ImplementsAttribute(new string[] {
 "devmgr.versioned.jrpc.XDRType",
 "devmgr.versioned.symbol.SYMbolAPIConstants"})]
-public class IscsiSessionsReturned : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+public class IscsiSessionsReturned : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, global::devmgr.versioned.symbol.ReturnCodeType
 {
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public IscsiSessionsReturned()

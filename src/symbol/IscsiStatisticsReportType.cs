@@ -66,6 +66,11 @@ public class IscsiStatisticsReportType : global::java.lang.Object, global::devmg
 
     public const int ISCSI_STATISTICS_REL = (int)1;
 
+    // The two report kinds the support bundle asks for, numbered after the two above.
+    public const int IS_STATISTICS_ISCSI = (int)2;
+
+    public const int IS_STATISTICS_ISCSI_PORT = (int)3;
+
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.ThrowsAttribute(new string[] {
     "devmgr.versioned.jrpc.RPCError"})]

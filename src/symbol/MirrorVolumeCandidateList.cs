@@ -8,7 +8,7 @@ namespace devmgr.versioned.symbol
 	[Serializable]
 	[global::IKVM.Attributes.SourceFile(null)]
 	[global::IKVM.Attributes.Implements(new string[]{"devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants"})]
-	public class MirrorVolumeCandidateList : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	public class MirrorVolumeCandidateList : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable, ReturnCodeType
 	{
 		 private ReturnCode returnCode;
 		 private MirrorVolumeCandidate[] mirrorVolumeCandidate;

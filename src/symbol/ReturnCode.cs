@@ -849,12 +849,18 @@ namespace devmgr.versioned.symbol
 
 		public const int RETCODE_EXTERNAL_KMS_DISABLED_NO_KEY = 573;
 
-		// MAX_RETCODE is the highest code defined here (573), not the number of codes. The
+		public const int RETURN_OK_NO_DATA = 574;
+
+		public const int RETURN_OK_NO_MORE_DATA = 575;
+
+		public const int RETURN_BROKEN_CONNECTION = 576;
+
+		// MAX_RETCODE is the highest code defined here (576), not the number of codes. The
 		// numbering has gaps: 282, 304 to 399, 411, 470 to 501, 503, 509 to 519, 526 to 536, 545,
 		// 553 to 567 and 570 to 572 are unused. A range check such as 0 <= v <= MAX_RETCODE
 		// therefore still accepts values that have no name. Raise this constant whenever a higher
 		// code is added, or bounds checks against it will reject the new code.
-		public const int MAX_RETCODE = 573;
+		public const int MAX_RETCODE = 576;
 
 		// This returns the raw code. Compare it against the RETCODE_ constants, for example
 		// getValue() == RETCODE_BUSY (3).

@@ -17,7 +17,7 @@ namespace devmgr.versioned.symbol
         "devmgr.versioned.symbol.SYMbolAPIConstants"
     })]
     [Serializable]
-    public class ReturnCodeWithRef : java.lang.Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable
+    public class ReturnCodeWithRef : java.lang.Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, ReturnCodeType
     {
         private ReturnCode returnCode;
 

@@ -21,7 +21,7 @@ namespace devmgr.versioned.symbol
 	[Serializable()]
 	[global::IKVM.Attributes.Implements(new string[] { "devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants" })]
 	[global::IKVM.Attributes.SourceFile(null)]
-	public class RuntimeDiagResults : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+	public class RuntimeDiagResults : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable, ReturnCodeType
 	{
 		// Both codes are created in every constructor so that xdrDecode can decode into them in
 		// place. Replacing one with null through a setter makes later xdrEncode or xdrDecode calls

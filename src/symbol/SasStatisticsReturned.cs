@@ -2,7 +2,7 @@ namespace devmgr.versioned.symbol
 {
     [System.Serializable]
     [IKVM.Attributes.SourceFileAttribute(null)]
-    public class SasStatisticsReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
+    public class SasStatisticsReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable, ReturnCodeType
     {
         private ReturnCode returnCode;
         private SasStatistics sasStatistics;

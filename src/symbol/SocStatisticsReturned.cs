@@ -8,7 +8,7 @@ namespace devmgr.versioned.symbol
 	/// </summary>
 	/// <seealso cref="devmgr.versioned.symbol.SocStatistics" />
 	[Serializable()]
-	public class SocStatisticsReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface
+	public class SocStatisticsReturned : java.lang.Object, devmgr.versioned.jrpc.XDRType, devmgr.versioned.symbol.SYMbolAPIConstants, java.io.Serializable.__Interface, devmgr.versioned.symbol.ReturnCodeType
 	{
 		public SocStatisticsReturned()
 		{

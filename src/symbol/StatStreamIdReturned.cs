@@ -12,7 +12,7 @@ namespace devmgr.versioned.symbol
 	/// code alone.
 	/// </summary>
 	[Serializable]
-	public class StatStreamIdReturned : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable
+	public class StatStreamIdReturned : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

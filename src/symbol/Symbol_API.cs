@@ -20,7 +20,7 @@ namespace devmgr.versioned.symbol
 	/// null until it is set or decoded.
 	/// </summary>
 	[global::System.Serializable]
-	public class LUNMappings : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class LUNMappings : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, global::devmgr.versioned.symbol.ReturnCodeType
 	{
 		/// <summary>
 		/// Both public constructors leave this non-null unless the copy source or setReturnCode
@@ -467,7 +467,7 @@ namespace devmgr.versioned.symbol
 	/// Response record whose LockDownInfo body travels only when the return code's value is 1.
 	/// </summary>
 	[global::System.Serializable]
-	public class LockDownInfoReturned : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class LockDownInfoReturned : global::java.lang.Object, global::devmgr.versioned.jrpc.XDRType, global::devmgr.versioned.symbol.SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, global::devmgr.versioned.symbol.ReturnCodeType
 	{
 		private global::devmgr.versioned.symbol.ReturnCode returnCode;
 		public virtual global::devmgr.versioned.symbol.ReturnCode getReturnCode()

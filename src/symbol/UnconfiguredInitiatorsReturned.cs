@@ -11,7 +11,7 @@ namespace devmgr.versioned.symbol
 	/// Initiator list is present on the wire only when the return code value is 1.
 	/// </summary>
 	[Serializable]
-	public class UnconfiguredInitiatorsReturned : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable
+	public class UnconfiguredInitiatorsReturned : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

@@ -19,7 +19,7 @@ namespace devmgr.versioned.symbol
 	[System.Serializable]
 	[SourceFile((string) null)]
 	[Implements(new string[] {"devmgr.versioned.jrpc.XDRType", "devmgr.versioned.symbol.SYMbolAPIConstants"})]
-	public class VolumeCandidateList : java.lang.Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable
+	public class VolumeCandidateList : java.lang.Object, XDRType, SYMbolAPIConstants, java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 		private VolumeCandidate[] volumeCandidate;

@@ -12,7 +12,7 @@ namespace devmgr.versioned.symbol
 	/// the return code is.
 	/// </summary>
 	[Serializable]
-	public class VolumeCopyCandidateList : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable
+	public class VolumeCopyCandidateList : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

@@ -12,7 +12,7 @@ namespace devmgr.versioned.symbol
 	/// record.
 	/// </summary>
 	[Serializable]
-	public class WrappedLockKeyReturn : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable
+	public class WrappedLockKeyReturn : global::java.lang.Object, devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, ISerializable, ReturnCodeType
 	{
 		private ReturnCode returnCode;
 

@@ -11,7 +11,7 @@ namespace devmgr.versioned.symbol
     "devmgr.versioned.jrpc.XDRType", 
     "devmgr.versioned.symbol.SYMbolAPIConstants"})]
 	[Serializable]
-	public class DiscreteTimeSeriesBundleReturned : java.lang.Object, global::devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	public class DiscreteTimeSeriesBundleReturned : java.lang.Object, global::devmgr.versioned.jrpc.XDRType, SYMbolAPIConstants, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable, ReturnCodeType
 	{
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DiscreteTimeSeriesBundleReturned()

@@ -204,7 +204,7 @@ namespace devmgr.sdksupport
 				// skip IB related statistics if there is not any iB host interface
 				
 				if((i == IB_STATISTICS) &&
-					!doesHostInterfaceExists(IOInterfaceType.IOI_INFINIBAND))
+					!doesHostInterfaceExists(IOInterfaceType.IO_IF_IB))
 					continue;
 				collectOneItem(i);
             }
@@ -462,7 +462,7 @@ namespace devmgr.sdksupport
         {
 	        RLSResults rlsret=new RLSResults();
             RLSCommandDescriptor cmdDes=new RLSCommandDescriptor();
-            cmdDes.setCommand(new RLSCommand(RLSCommand.RLS_CMD_PROBE_NOW));
+            cmdDes.setCommand(new RLSCommand(RLSCommand.RLS_GET_ALL));
             return  (sendCommand(m_PreferredClient, 102,
                             cmdDes, rlsret, false));
             
@@ -560,7 +560,7 @@ namespace devmgr.sdksupport
         private bool collectIscsiSessions()
         {
 		  GetIscsiSessionsFilter filter = new GetIscsiSessionsFilter();
-                GetIscsiSessionsType type = new GetIscsiSessionsType(GetIscsiSessionsType.GI_SESSION);
+                GetIscsiSessionsType type = new GetIscsiSessionsType(GetIscsiSessionsType.GET_ISCSI_SESSIONS_ALL);
                 ScsiNodeRef nodeRef = new ScsiNodeRef();
                 
 				filter.setTargetRef(nodeRef);
@@ -632,7 +632,7 @@ namespace devmgr.sdksupport
         {
 
 				int ret=1;
-                NVSRAMRegionId regionIdParam=new NVSRAMRegionId(NVSRAMRegionId.NVSRAMREGIONID_ALL);
+                NVSRAMRegionId regionIdParam=new NVSRAMRegionId(NVSRAMRegionId.REGION_ALL_REGIONS);
                 for(int i=0;i<m_ControllerPaths.Length;i++){
                     m_Writer.setcontrollerRef(m_ControllerPaths[i].getControllerRef());
                     NVSRAMRegionList list=new NVSRAMRegionList();
@@ -668,7 +668,7 @@ namespace devmgr.sdksupport
                 for(int i=0;i<m_ControllerPaths.Length;i++){
                     m_Writer.setcontrollerRef(m_ControllerPaths[i].getControllerRef());
                     SocCommandDescriptor cdes=new SocCommandDescriptor();
-                    cdes.setCommand(new SocCommand(SocCommand.CMD_GET_SINGLE_CONTROLLER));
+                    cdes.setCommand(new SocCommand(SocCommand.SOC_GET_CONTROLLER_TRAY));
 					cdes.setLocalController(m_ControllerPaths[i].getControllerRef());
                     SocStatisticsReturned statisticsReturned=new SocStatisticsReturned();
                     ret=!sendCommand(m_Clients[i], 173, 
@@ -678,7 +678,7 @@ namespace devmgr.sdksupport
                 // After the per-controller queries, one combined query for both controllers is
                 // sent through the preferred client.
                 SocCommandDescriptor desc=new SocCommandDescriptor();
-                desc.setCommand(new SocCommand(SocCommand.CMD_GET_BOTH_CONTROLLERS));
+                desc.setCommand(new SocCommand(SocCommand.SOC_GET_EXPANSION_TRAYS));
                 SocStatisticsReturned bothReturned=new SocStatisticsReturned();
                 ret=!sendCommand(m_PreferredClient, 173, 
                             desc, bothReturned, false) || (ret == 0)?0:1;
@@ -839,14 +839,14 @@ namespace devmgr.sdksupport
                 int bool_isArray = isArray?1:0;
                 int ret = 1;
 	     
-		int opCode=ReturnCode.RETURN_OK;
+		int opCode=ReturnCode.RETCODE_OK;
                try {
                         issueCommand(client, cmdCode, 
                                      param, returnedInfo, 
                                      (bool_isArray!=0));
 						// The reply status is read from the returned object itself, because
 						// issueCommand reports success only by not throwing; a reply that is
-						// neither a ReturnCodeType nor a ReturnCode leaves opCode at RETURN_OK.
+						// neither a ReturnCodeType nor a ReturnCode leaves opCode at RETCODE_OK.
 						if(returnedInfo is devmgr.versioned.symbol.ReturnCodeType)
 						{
 							opCode=((ReturnCodeType)returnedInfo).getReturnCode().getValue();
@@ -1209,7 +1209,7 @@ namespace devmgr.sdksupport
                 // same drive interfaces.
                 IOInterfaceTypeData[] inTypeList=controller[0].getDriveInterfaces();
                 for(int i=0;i<inTypeList.Length;i++){
-                    if(inTypeList[i].getInterfaceType().getValue()==IOInterfaceType.IOI_SAS){
+                    if(inTypeList[i].getInterfaceType().getValue()==IOInterfaceType.IO_IF_SAS){
                         return true;
                     }            
                 }
