@@ -1130,6 +1130,7 @@ namespace devmgr.trace{
                 (StreamHandler)new PreferenceFileHandler(m_TraceFile);
             //Printing everything because we are over-riding the logging levels.
             streamHandler.setLevel(java.util.logging.Level.ALL);
+            streamHandler.setFormatter(new TraceFormatter());
             dl.addHandler(streamHandler);
         }
         

@@ -155,13 +155,26 @@ namespace devmgr.trace
         const string SUPPORT_SERVICES = "SupportServices";
 
         /// <summary>
-        /// Declared here with no initializer shown, so code that reads it cannot assume it holds a
-        /// value.
+        /// The group names above.
         /// </summary>
         public static readonly string[] CORE_ASSETS;
         #region ConstantsSection
-        /// <summary>Constant</summary>
+        /// <summary>One component per category number, at its number, tagged and named by its constant.</summary>
         public static readonly TraceComponent[] TRACE_COMPONENTS;
         #endregion
+
+        static TraceConstants()
+        {
+            CORE_ASSETS = new string[]{SHARED, AMW, COMMON_COMPONENTS, EMW, UTILITIES, VOLUME_SERVICES, SUPPORT_SERVICES};
+            TRACE_COMPONENTS = new TraceComponent[DMV_PHONEHOME + 1];
+            foreach (global::System.Reflection.FieldInfo f in typeof(TraceConstants).GetFields())
+            {
+                if (f.IsLiteral && f.FieldType == typeof(int))
+                {
+                    int i = (int)f.GetRawConstantValue();
+                    TRACE_COMPONENTS[i] = new TraceComponent(i, f.Name, f.Name, COMMON_COMPONENTS);
+                }
+            }
+        }
     }
 }

@@ -36,6 +36,12 @@ namespace java.lang
 			string file = resourcePath(name);
 			return global::System.IO.File.Exists(file) ? new java.io.FileInputStream(file) : null;
 		}
+
+		public java.net.URL getResource(string name)
+		{
+			string file = resourcePath(name);
+			return global::System.IO.File.Exists(file) ? new java.net.URL(file) : null;
+		}
 	}
 }
 

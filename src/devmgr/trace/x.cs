@@ -1,0 +1,23 @@
+using java.util.logging;
+
+namespace devmgr.trace
+{
+	/// <summary>
+	/// Run at exit: closes the common log file's handler, which also removes its lock file.
+	/// </summary>
+	internal sealed class x : java.lang.Object, java.lang.Runnable
+	{
+		internal x(java.io.File logDirectory)
+		{
+		}
+
+		public void run()
+		{
+			FileHandler handler = CommonLogFile.bb();
+			if (handler != null)
+			{
+				handler.close();
+			}
+		}
+	}
+}
