@@ -63,4 +63,28 @@ public class SecurityTests
 		said.setWorldWideName(Convert.FromHexString("606162636465666768696a6b6c6d6e6f"));
 		Assert.Equal(expected, Convert.ToHexStringLower(SymbolSecurity.encryptFDEPassPhrase("MyPassPhrase1", keyId, said)));
 	}
+
+	// Expected: SHA-1 of the password as UTF-16BE, then the record built here by hand: a length
+	// prefix, the array id and volume WWN as length-prefixed opaques, the generation as 8 bytes.
+	// A long WWN makes the encoding span more than one XDR buffer.
+	[Theory]
+	[InlineData(16)]
+	[InlineData(1500)]
+	public void EncodeRemoteAuthenticatorDigestsPasswordAndRecord(int wwnLength)
+	{
+		byte[] arrayWwn = Convert.FromHexString("606162636465666768696a6b6c6d6e6f"), volWwn = new byte[wwnLength];
+		new Random(7).NextBytes(volWwn);
+		var said = new SAIdentifier();
+		said.setWorldWideName(arrayWwn);
+		var record = new System.IO.MemoryStream();
+		void Int(int v) => record.Write(new[] { (byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v });
+		void Opaque(byte[] b) { Int(b.Length); record.Write(b); record.Write(new byte[(4 - b.Length % 4) % 4]); }
+		Int(4 + arrayWwn.Length + 8 + 4 + (wwnLength + 3) / 4 * 4);
+		Opaque(arrayWwn);
+		Int(0x01020304); Int(0x05060708);
+		Opaque(volWwn);
+		byte[] expected = System.Security.Cryptography.SHA1.HashData([.. Encoding.BigEndianUnicode.GetBytes("pässword"), .. record.ToArray()]);
+		Assert.Equal(expected, SYMbolRVMAuthGen.encodeRemoteAuthenticator(said, "pässword", 0x0102030405060708L, volWwn));
+		Assert.NotEqual(expected, SYMbolRVMAuthGen.encodeRemoteAuthenticator(said, "password", 0x0102030405060708L, volWwn));
+	}
 }
