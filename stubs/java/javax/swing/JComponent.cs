@@ -62,8 +62,6 @@ namespace javax.swing
 	{
 		private string text;
 
-		public virtual string getText() => text;
-
 		public virtual void setText(string text) => this.text = text;
 	}
 

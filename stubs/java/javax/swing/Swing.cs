@@ -1,5 +1,5 @@
-// Stand-in for the Java class library: javax.swing KeyStroke, SwingUtilities, UIManager,
-// LookAndFeel and ImageIcon. invokeLater hands the task to one .NET task queue that runs tasks
+// Stand-in for the Java class library: javax.swing KeyStroke, SwingUtilities, UIManager and
+// LookAndFeel. invokeLater hands the task to one .NET task queue that runs tasks
 // one at a time in order, as Swing's event dispatch thread does.
 using System.Threading;
 using System.Threading.Tasks;
@@ -49,7 +49,4 @@ namespace javax.swing
 
 		public static void setLookAndFeel(LookAndFeel newLookAndFeel) => lookAndFeel = newLookAndFeel;
 	}
-
-	/// <summary>An image icon as a holder only: no image is loaded or drawn.</summary>
-	public class ImageIcon : java.lang.Object { }
 }

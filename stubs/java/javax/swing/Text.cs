@@ -10,14 +10,6 @@ namespace javax.swing
 		private readonly List<ActionListener> actionListeners = new List<ActionListener>();
 
 		public virtual void addActionListener(ActionListener l) => actionListeners.Add(l);
-
-		/// <summary>What pressing Enter in the field does: the action listeners run.</summary>
-		public virtual void postActionEvent()
-		{
-			ActionEvent e = new ActionEvent(this, ActionEvent.ACTION_PERFORMED, getText());
-			foreach (ActionListener l in actionListeners.ToArray())
-				l.actionPerformed(e);
-		}
 	}
 
 	public class JTextArea : JTextComponent

@@ -37,8 +37,6 @@ namespace java.awt.@event
 		private readonly string command;
 
 		public ActionEvent(object source, int id, string command) : base(source, id) => this.command = command;
-
-		public string getActionCommand() => command;
 	}
 
 	public class ItemEvent : AWTEvent
@@ -58,8 +56,6 @@ namespace java.awt.@event
 			this.item = item;
 			this.stateChange = stateChange;
 		}
-
-		public object getItem() => item;
 
 		public ItemSelectable getItemSelectable() => (ItemSelectable)source;
 
