@@ -3,6 +3,7 @@ using System.Text;
 using devmgr.versioned.sam.security;
 using devmgr.versioned.symbol;
 using Xunit;
+using Convert = System.Convert;
 
 public class SecurityTests
 {
