@@ -88,5 +88,30 @@ namespace Tests
 				Trace.getTrace().disableAll();
 			}
 		}
+
+		[Fact]
+		public void CfwLoggerWritesCommonLogFileAndArrayLog()
+		{
+			string dataDir = Directory.CreateTempSubdirectory().FullName;
+			java.lang.System.setProperty("devmgr.datadir", dataDir);
+			byte[] wwn = { 1, 2, 3, 4 };
+			try
+			{
+				CFWLoggerGeneric.getCFWLoggerGeneric("devmgr.cfwtest").logToUser(wwn, "array1", "Upgrade", new java.util.Date(java.lang.System.currentTimeMillis() - 3723000), "firmware loaded");
+			}
+			finally
+			{
+				java.lang.System.clearProperty("devmgr.datadir");
+			}
+
+			Assert.True(CommonLogFile.isCreated());
+			Assert.Equal(Path.Combine(dataDir, "logs"), CommonLogFile.getLogLocation());
+			CommonLogFile.getHandler().close();
+			string[] lines = File.ReadAllLines(Directory.GetFiles(CommonLogFile.getLogLocation(), "*.log").Single());
+			Assert.Matches(@"^\[\w{3} \d{1,2}, \d{4} \d{1,2}:\d\d:\d\d [AP]M\] \[array1\] \[devmgr.cfwtest\] \[Upgrade\] \[1h 2m 3s\]$", lines[0]);
+			Assert.Equal(new[] { "firmware loaded", "" }, lines.Skip(1));
+			Assert.Contains("[array1] [devmgr.cfwtest] [Upgrade]", CFWLoggerGeneric.getSpecificLogs(wwn));
+			Assert.Equal("", CFWLoggerGeneric.getSpecificLogs(new byte[] { 9 }));
+		}
 	}
 }

@@ -34,7 +34,7 @@ namespace java.io
 			try
 			{
 				var info = new System.IO.FileInfo(System.IO.Path.GetFullPath(path));
-				return info.ResolveLinkTarget(true)?.FullName ?? info.FullName;
+				return info.LinkTarget == null ? info.FullName : info.ResolveLinkTarget(true).FullName;
 			}
 			catch (System.Exception e) when (e is System.IO.IOException || e is System.UnauthorizedAccessException)
 			{
