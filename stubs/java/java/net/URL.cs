@@ -14,10 +14,6 @@ namespace java.net
 
 		public java.io.InputStream openStream() => new java.io.FileInputStream(path);
 
-		public override bool equals(object o) => o is URL u && u.path == path;
-
-		public override int hashCode() => path.GetHashCode();
-
 		public override string toString() => "file:" + path;
 	}
 }

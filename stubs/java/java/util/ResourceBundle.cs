@@ -73,16 +73,6 @@ namespace java.util
 	[System.Serializable]
 	public class MissingResourceException : java.lang.RuntimeException
 	{
-		private readonly string className, key;
-
-		public MissingResourceException(string s, string className, string key) : base(s)
-		{
-			this.className = className;
-			this.key = key;
-		}
-
-		public string getClassName() => className;
-
-		public string getKey() => key;
+		public MissingResourceException(string s, string className, string key) : base(s) { }
 	}
 }

@@ -16,7 +16,5 @@ namespace java.util
 				return new TimeZone(z);
 			return new TimeZone(System.TimeZoneInfo.Utc);
 		}
-
-		public string getID() => zone == System.TimeZoneInfo.Utc ? "GMT" : zone.Id;
 	}
 }

@@ -64,8 +64,6 @@ namespace java.util.logging
 
 		public virtual void setUseParentHandlers(bool useParentHandlers) => this.useParentHandlers = useParentHandlers;
 
-		public virtual bool getUseParentHandlers() => useParentHandlers;
-
 		public virtual void log(Level level, string msg, object[] @params)
 		{
 			if (!isLoggable(level))
