@@ -47,10 +47,6 @@ namespace java.net
 			return address.IsIPv6LinkLocal || (b.Length == 4 && b[0] == 169 && b[1] == 254);
 		}
 
-		public override bool equals(object o) => o is InetAddress other && address.Equals(other.address);
-
-		public override int hashCode() => address.GetHashCode();
-
 		public override string toString() => hostName + "/" + address;
 	}
 
