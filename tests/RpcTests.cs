@@ -104,6 +104,9 @@ public class RpcTests
     public void BroadcastHandsRepliesToHandler()
     {
         int port = new TestServer().startUDP(0);
+        // IPv4 channels only: on an IPv6 channel the client sends to the link's all-nodes group
+        // whatever setAddress says, and tests send to this machine alone.
+        java.lang.System.setProperty("java.net.preferIPv4Stack", "true");
         var client = new RPCClientBroadcast(Program, Version, port);
         client.setAddress(Loopback);
         client.setTimeout(1);

@@ -31,6 +31,13 @@ namespace devmgr.versioned.symbol
 		// Version 1 of the procedure set, matching the V1 suffix of the class name. It is a public
 		// const, so the same rebuild rule applies as for PROGRAM_NUMBER.
 		public const int PROGRAM_VERSION = 1;
+		// Hands the program and version to RPCClient, which passes them on to RPCClientGeneric for
+		// every call message.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public SYMbolAPIClientV1()
+			: base(PROGRAM_NUMBER, PROGRAM_VERSION)
+		{
+		}
 		// Procedure numbers, one per wrapper method below. Each method passes only its own
 		// constant to call. If two values are swapped here, the same encoded argument goes to the
 		// other procedure, and the reply is still decoded into the type the method expects. The

@@ -83,9 +83,12 @@ namespace java.net
 
 		public java.util.Enumeration getInetAddresses()
 		{
+			// As on the Java platform, java.net.preferIPv4Stack=true leaves IPv6 addresses out.
+			bool ipv4Only = java.lang.System.getProperty("java.net.preferIPv4Stack") == "true";
 			var addresses = new java.util.Vector();
 			foreach (var unicast in nic.GetIPProperties().UnicastAddresses)
-				addresses.addElement(InetAddress.of(unicast.Address));
+				if (!ipv4Only || unicast.Address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+					addresses.addElement(InetAddress.of(unicast.Address));
 			return addresses.elements();
 		}
 	}
