@@ -19,8 +19,8 @@ namespace devmgr.trace
 			updater = A_1;
 		}
 
-		// Posted so that label updates run through TraceDialog.accessSetMemoryLabelContents on the dialog held by
-		// the enclosing updater.
+		// Posted so that label updates run through TraceDialog.accessSetMemoryLabelContents on the
+		// dialog held by the enclosing updater.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void run()
 		{
