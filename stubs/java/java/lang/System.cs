@@ -73,7 +73,9 @@ namespace java.lang
 
 		public static Runtime getRuntime() => runtime;
 
-		public long totalMemory() => global::System.GC.GetGCMemoryInfo().TotalCommittedBytes;
+		// The heap the runtime has committed; before the first collection that figure is not yet
+		// known, and the memory in use stands for it.
+		public long totalMemory() => global::System.Math.Max(global::System.GC.GetGCMemoryInfo().TotalCommittedBytes, global::System.GC.GetTotalMemory(false));
 
 		public long freeMemory() => global::System.Math.Max(0, totalMemory() - global::System.GC.GetTotalMemory(false));
 
