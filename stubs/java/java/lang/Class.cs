@@ -65,4 +65,3 @@ namespace ikvm.lang { }
 
 namespace java.lang.reflect { }
 
-namespace java.net { }
