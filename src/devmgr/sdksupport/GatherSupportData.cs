@@ -677,6 +677,7 @@ namespace devmgr.sdksupport
                 };
                 // After the per-controller queries, one combined query for both controllers is
                 // sent through the preferred client.
+                m_Writer.setcontrollerRef(null);
                 SocCommandDescriptor desc=new SocCommandDescriptor();
                 desc.setCommand(new SocCommand(SocCommand.SOC_GET_EXPANSION_TRAYS));
                 SocStatisticsReturned bothReturned=new SocStatisticsReturned();
