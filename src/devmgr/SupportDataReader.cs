@@ -154,7 +154,7 @@ namespace devmgr
 				byte[] buf = new byte[1024];
 				// The output name is cut from the input at its last ".gz", and the file is written
 				// next to the input.
-				m_DecompressedFile = String.instancehelper_substring(input, 0, String.instancehelper_lastIndexOf(input, ".gz") + 1);
+				m_DecompressedFile = String.instancehelper_substring(input, 0, String.instancehelper_lastIndexOf(input, ".gz"));
 				FileOutputStream outputStream = new FileOutputStream(m_DecompressedFile);
 				java.util.zip.GZIPInputStream gStream = new java.util.zip.GZIPInputStream(new FileInputStream(input));
 				int count = 0;
