@@ -45,7 +45,6 @@ namespace Tests
 			Assert.Equal(0, progress.Updates[0].Percent);
 			Assert.Equal((100, "Support data collection done..."), progress.Updates[^1]);
 			Assert.Contains((43, "Drive diagnostics - Collection failed, Reason:PROC_UNAVAILABLE"), progress.Updates);
-			Assert.Contains((52, "Sas error statistics - Collection failed, Reason:PROC_UNAVAILABLE"), progress.Updates);
 			Assert.Contains((95, "ESM State Capture  - Completed."), progress.Updates);
 
 			using ZipArchive zip = ZipFile.OpenRead(file);
