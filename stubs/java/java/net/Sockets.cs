@@ -74,6 +74,8 @@ namespace java.net
 			socket = new NetSocket(System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 			try
 			{
+				// As Java's ServerSocket does, a port whose last connections are still closing can be bound again.
+				socket.SetSocketOption(System.Net.Sockets.SocketOptionLevel.Socket, System.Net.Sockets.SocketOptionName.ReuseAddress, true);
 				socket.Bind(new System.Net.IPEndPoint(DatagramSocket.anyAddress(socket), port));
 				socket.Listen(50);
 			}
