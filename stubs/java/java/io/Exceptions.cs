@@ -35,12 +35,4 @@ namespace java.io
 		public UnsupportedEncodingException(string message) : base(message) { }
 		protected UnsupportedEncodingException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
-
-	[System.Serializable]
-	public class EOFException : IOException
-	{
-		public EOFException() { }
-		public EOFException(string message) : base(message) { }
-		protected EOFException(SerializationInfo info, StreamingContext context) : base(info, context) { }
-	}
 }

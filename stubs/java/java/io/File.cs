@@ -5,8 +5,6 @@ namespace java.io
 	{
 		public static readonly string separator = System.IO.Path.DirectorySeparatorChar.ToString();
 
-		public static readonly char separatorChar = System.IO.Path.DirectorySeparatorChar;
-
 		private readonly string path;
 
 		public File(string pathname) => path = pathname ?? throw new java.lang.NullPointerException();
@@ -26,8 +24,6 @@ namespace java.io
 		}
 
 		public string getAbsolutePath() => System.IO.Path.GetFullPath(path);
-
-		public File getAbsoluteFile() => new File(getAbsolutePath());
 
 		public string getCanonicalPath()
 		{
@@ -93,18 +89,6 @@ namespace java.io
 		{
 			string parent = getParent();
 			if (exists() || (parent != null && !System.IO.Directory.Exists(parent)))
-				return false;
-			try
-			{
-				System.IO.Directory.CreateDirectory(path);
-				return true;
-			}
-			catch (System.Exception) { return false; }
-		}
-
-		public bool mkdirs()
-		{
-			if (exists())
 				return false;
 			try
 			{

@@ -179,8 +179,6 @@ namespace java.io
 	public class ByteArrayInputStream : NetInputStream
 	{
 		public ByteArrayInputStream(byte[] buf) : base(new System.IO.MemoryStream(buf, false)) { }
-
-		public ByteArrayInputStream(byte[] buf, int offset, int length) : base(new System.IO.MemoryStream(buf, offset, length, false)) { }
 	}
 
 	public class ByteArrayOutputStream : NetOutputStream
@@ -218,8 +216,6 @@ namespace java.io
 					flush();
 			}
 		}
-
-		public void print(object o) => print(o == null ? "null" : java.lang.Object.instancehelper_toString(o));
 
 		public void println(string x) => print((x ?? "null") + System.Environment.NewLine);
 

@@ -11,10 +11,6 @@ namespace java.lang
 
 	public sealed class Integer : Number
 	{
-		public const int MAX_VALUE = int.MaxValue;
-
-		public const int MIN_VALUE = int.MinValue;
-
 		private readonly int value;
 
 		public Integer(int value) => this.value = value;
@@ -65,8 +61,6 @@ namespace java.lang
 
 		public Long(long value) => this.value = value;
 
-		public static Long valueOf(long l) => new Long(l);
-
 		public override long longValue() => value;
 
 		public override bool equals(object o) => o is Long l && l.value == value;
@@ -108,13 +102,9 @@ namespace java.lang
 	{
 		public static readonly Boolean TRUE = new Boolean(true);
 
-		public static readonly Boolean FALSE = new Boolean(false);
-
 		private readonly bool value;
 
 		public Boolean(bool value) => this.value = value;
-
-		public bool booleanValue() => value;
 
 		public override bool equals(object o) => o is Boolean b && b.value == value;
 
@@ -143,11 +133,5 @@ namespace java.lang
 	public static class Math
 	{
 		public static int min(int a, int b) => global::System.Math.Min(a, b);
-
-		public static int max(int a, int b) => global::System.Math.Max(a, b);
-
-		public static long min(long a, long b) => global::System.Math.Min(a, b);
-
-		public static long max(long a, long b) => global::System.Math.Max(a, b);
 	}
 }

@@ -29,9 +29,5 @@ namespace java.lang
 		public static bool instancehelper_equals(object o, object other) => o.Equals(other);
 
 		public static string instancehelper_toString(object o) => o is Object jo ? jo.toString() : o.ToString();
-
-		public static int instancehelper_hashCode(object o) => o.GetHashCode();
-
-		public static Class instancehelper_getClass(object o) => o.GetType();
 	}
 }

@@ -30,8 +30,6 @@ namespace java.lang
 				return properties.TryGetValue(key, out string v) ? v : null;
 		}
 
-		public static string getProperty(string key, string def) => getProperty(key) ?? def;
-
 		public static string setProperty(string key, string value)
 		{
 			lock (properties)

@@ -46,8 +46,6 @@ namespace java.lang
 
 		public StringBuilder() { }
 
-		public StringBuilder(string str) => sb.Append(str);
-
 		public StringBuilder append(string s) { sb.Append(s ?? "null"); return this; }
 
 		public StringBuilder append(char c) { sb.Append(c); return this; }

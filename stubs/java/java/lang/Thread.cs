@@ -9,11 +9,7 @@ namespace java.lang
 
 	public class ThreadGroup : Object
 	{
-		private readonly string name;
-
-		public ThreadGroup(string name) => this.name = name;
-
-		public string getName() => name;
+		public ThreadGroup(string name) { }
 	}
 
 	public class Thread : Object, Runnable
@@ -24,8 +20,6 @@ namespace java.lang
 		private static int count;
 
 		private readonly Runnable target;
-
-		private readonly ThreadGroup group;
 
 		private global::System.Threading.Thread thread;
 
@@ -41,11 +35,8 @@ namespace java.lang
 
 		public Thread(ThreadGroup group, Runnable target) : this(group, target, null) { }
 
-		public Thread(string name) : this(null, null, name) { }
-
 		public Thread(ThreadGroup group, Runnable target, string name)
 		{
-			this.group = group;
 			this.target = target;
 			this.name = name ?? "Thread-" + global::System.Threading.Interlocked.Increment(ref count);
 		}
@@ -90,18 +81,12 @@ namespace java.lang
 			this.name = name;
 		}
 
-		public ThreadGroup getThreadGroup() => group;
-
 		public void setDaemon(bool on)
 		{
 			daemon = on;
 			if (thread != null && thread.ThreadState == global::System.Threading.ThreadState.Unstarted)
 				thread.IsBackground = on;
 		}
-
-		public bool isDaemon() => daemon;
-
-		public bool isAlive() => thread != null && thread.IsAlive;
 
 		public void interrupt() => thread?.Interrupt();
 

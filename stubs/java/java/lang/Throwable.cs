@@ -26,8 +26,6 @@ namespace java.lang
 
 		public virtual string getLocalizedMessage() => getMessage();
 
-		public virtual global::System.Exception getCause() => InnerException;
-
 		public virtual string toString()
 		{
 			string msg = getLocalizedMessage();

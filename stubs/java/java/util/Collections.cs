@@ -287,15 +287,6 @@ namespace java.util
 
 		public void addFirst(object o) => items.Insert(0, o);
 
-		public void addLast(object o) => items.Add(o);
-
-		public object removeFirst()
-		{
-			if (items.Count == 0)
-				throw new NoSuchElementException();
-			return remove(0);
-		}
-
 		public object removeLast()
 		{
 			if (items.Count == 0)
@@ -341,12 +332,6 @@ namespace java.util
 		}
 
 		public Enumeration elements() => new ListItr(items, 0);
-
-		public void removeAllElements()
-		{
-			lock (items)
-				items.Clear();
-		}
 	}
 
 	[global::System.Serializable]

@@ -223,8 +223,6 @@ namespace java.util
 	public class HashMap : StoredMap
 	{
 		public HashMap() : base(new Dictionary<Key, object>()) { }
-
-		public HashMap(int initialCapacity) : base(new Dictionary<Key, object>(initialCapacity)) { }
 	}
 
 	public class TreeMap : StoredMap
@@ -259,17 +257,6 @@ namespace java.util
 		public virtual Collection values() { lock (map) return map.values(); }
 
 		public virtual Set entrySet() { lock (map) return map.entrySet(); }
-
-		public virtual Enumeration keys()
-		{
-			lock (map)
-			{
-				var v = new Vector();
-				for (Iterator it = map.keySet().iterator(); it.hasNext();)
-					v.addElement(it.next());
-				return v.elements();
-			}
-		}
 	}
 
 	public class Properties : Hashtable
@@ -277,12 +264,6 @@ namespace java.util
 		public Properties() { }
 
 		public virtual string getProperty(string key) => get(key) as string;
-
-		public virtual string getProperty(string key, string defaultValue) => getProperty(key) ?? defaultValue;
-
-		public virtual object setProperty(string key, string value) => put(key, value);
-
-		public virtual Enumeration propertyNames() => keys();
 
 		/// <summary>Reads key/value pairs in the .properties format (ISO-8859-1, escapes,
 		/// continuation lines, '#'/'!' comments, '=', ':' or white space separators).</summary>
