@@ -3,6 +3,9 @@ using devmgr.versioned.symbol;
 using StandIn.Array;
 using Xunit;
 
+// Trace's settings and the SYMbol port are process-wide, so the test classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
 	/// <summary>The array stand-in, served in-process on loopback at the SYMbol port.</summary>
