@@ -96,7 +96,7 @@ namespace Tests
 		[Fact]
 		public void GatherForAnArrayNoControllerHasThrows()
 		{
-			Assert.Throws<NoSuchArrayException>(() => new GatherSupportData().collectSupportBundle(Path.Combine(Path.GetTempPath(), "none.zip"), new[] { ArrayFixture.Loopback }, ArrayFixture.ArrayId("600A0B80002E4C5A0000000000000000")));
+			Assert.Throws<NoSuchArrayException>(() => new GatherSupportData().collectSupportBundle(Path.Combine(Path.GetTempPath(), "none.zip"), new[] { ArrayFixture.Loopback }, ArrayFixture.ArrayId("600000000000000000000000000000B2")));
 		}
 
 		private static XDRInputStream Stream(byte[] bytes)

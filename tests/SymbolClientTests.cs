@@ -50,7 +50,7 @@ namespace Tests
 			AccessibleControllerPath[] paths = Discover(ArrayController.ArrayIdHex);
 			Assert.Equal(2, paths.Length);
 			Assert.NotEqual(paths[0].getControllerRef().getRefToken(), paths[1].getControllerRef().getRefToken());
-			Assert.Empty(Discover("600A0B80002E4C5A0000000000000000"));
+			Assert.Empty(Discover("600000000000000000000000000000B2"));
 		}
 
 		[Fact]

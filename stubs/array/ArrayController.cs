@@ -11,7 +11,7 @@ namespace StandIn.Array
 {
 	public class ArrayController : RPCServer
 	{
-		public const string ArrayIdHex = "600A0B80002E4C5A0000000052A1F3C0";
+		public const string ArrayIdHex = "600000000000000000000000000000A1";
 
 		private const int PROC_getObjectGraph = 40, PROC_getSAData = 43, PROC_stateCapture = 84, PROC_getControllerDebugInformation = 262;
 
