@@ -50,7 +50,7 @@ namespace devmgr.versioned.symbol
 				}
 				catch (java.lang.Exception e)
 				{
-					devmgr.trace.Trace.println(devmgr.trace.TraceConstants.JRPC, "Discovery at " + iaarr[i] + " failed: " + e.getMessage());
+					devmgr.trace.Trace.println(devmgr.trace.TraceConstants.JRPC, java.util.logging.Level.WARNING, "Discovery at " + iaarr[i] + " failed: " + e.getMessage());
 				}
 			}
 			AccessibleControllerPath[] result = new AccessibleControllerPath[paths.size()];
@@ -94,7 +94,7 @@ namespace devmgr.versioned.symbol
 			}
 			catch (java.lang.Exception e)
 			{
-				devmgr.trace.Trace.println(devmgr.trace.TraceConstants.JRPC, "Connect to " + acp.getIPAddress() + " failed: " + e.getMessage());
+				devmgr.trace.Trace.println(devmgr.trace.TraceConstants.JRPC, java.util.logging.Level.WARNING, "Connect to " + acp.getIPAddress() + " failed: " + e.getMessage());
 			}
 		}
 
