@@ -11,8 +11,6 @@ namespace java.io
 		public Serializable(object obj) => __n419d09ce27d40ccf8a2fb2a7 = obj;
 
 		public static Serializable Cast(object obj) => new Serializable(obj);
-
-		public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
 	}
 
 	public interface Closeable
