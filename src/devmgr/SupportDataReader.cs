@@ -98,6 +98,7 @@ namespace devmgr
 					// A directory entry has no data to read, so the file is rejected.
 					if (agsfile.isDirectory())
 					{
+						zf.close();
 						throw new java.io.IOException("Invalid input file");
 					}
 					else
@@ -112,23 +113,51 @@ namespace devmgr
 						}
 						// This is set before writing so that close() deletes the extracted copy.
 						m_DecompressedFile = entryName;
-						// get input stream
-						java.io.InputStream input_file = zf.getInputStream(agsfile);
-						FileOutputStream fo = new FileOutputStream(entryName);
-						java.io.BufferedOutputStream output_file = new java.io.BufferedOutputStream(fo);
-						int ret;
-						// read() returns -1 at end of stream. A zero-length read writes nothing
-						// and the loop continues.
-						while ((ret = input_file.read(buf)) >= 0)
+						java.io.InputStream input_file = null;
+						java.io.BufferedOutputStream output_file = null;
+						try
 						{
-							output_file.write(buf, 0, ret);
+							// get input stream
+							input_file = zf.getInputStream(agsfile);
+							FileOutputStream fo = new FileOutputStream(entryName);
+							output_file = new java.io.BufferedOutputStream(fo);
+							int ret;
+							// read() returns -1 at end of stream. A zero-length read writes nothing
+							// and the loop continues.
+							while ((ret = input_file.read(buf)) >= 0)
+							{
+								output_file.write(buf, 0, ret);
+							}
 						}
-						input_file.close();
-						output_file.close();
+						finally
+						{
+							try
+							{
+								if (output_file != null)
+								{
+									output_file.close();
+								}
+							}
+							finally
+							{
+								try
+								{
+									if (input_file != null)
+									{
+										input_file.close();
+									}
+								}
+								finally
+								{
+									zf.close();
+								}
+							}
+						}
 					}
 				}
 				else
 				{
+					zf.close();
 					throw new java.io.IOException("Invalid input file");
 				}
 				zf.close();
@@ -156,14 +185,32 @@ namespace devmgr
 				// next to the input.
 				m_DecompressedFile = String.instancehelper_substring(input, 0, String.instancehelper_lastIndexOf(input, ".gz"));
 				FileOutputStream outputStream = new FileOutputStream(m_DecompressedFile);
-				java.util.zip.GZIPInputStream gStream = new java.util.zip.GZIPInputStream(new FileInputStream(input));
-				int count = 0;
-				while ((count = gStream.read(buf, 0, 1024)) >= 0)
+				FileInputStream fileStream = null;
+				try
 				{
-					outputStream.write(buf, 0, count);
+					fileStream = new FileInputStream(input);
+					java.util.zip.GZIPInputStream gStream = new java.util.zip.GZIPInputStream(fileStream);
+					int count = 0;
+					while ((count = gStream.read(buf, 0, 1024)) >= 0)
+					{
+						outputStream.write(buf, 0, count);
+					}
+					gStream.close();
 				}
-				gStream.close();
-				outputStream.close();
+				finally
+				{
+					try
+					{
+						if (fileStream != null)
+						{
+							fileStream.close();
+						}
+					}
+					finally
+					{
+						outputStream.close();
+					}
+				}
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
