@@ -181,6 +181,10 @@ namespace devmgr.sdksupport
                 catch (ParserConfigurationException e) 
                     {
                         e.printStackTrace();
+                        for (int i=0; i < m_ControllerPaths.Length; i++)
+                        {
+                            m_Clients[i].close();
+                        }
                         return RET_ERR_XML;
                     }
             // The first discovered controller is used for array-wide queries. getMgmtVersion may
@@ -691,13 +695,14 @@ namespace devmgr.sdksupport
         private bool collectControllerDebugInformation()
         {
 				int ret=1;
+				int allOk=1;
 
                 for(int ix=0;ix<m_ControllerPaths.Length;ix++)
                 {
 
                     m_Writer.setcontrollerRef(m_ControllerPaths[ix].getControllerRef());
-                    // ret is reset for each controller, so the method's result reflects only the
-                    // last controller's dump. A failure on an earlier controller is overwritten.
+                    // ret is reset for each controller; a failure on any controller is kept in
+                    // allOk, which is the method's result.
                     ret=1;
                     int i=0;
                     int getNr=0;
@@ -756,9 +761,11 @@ namespace devmgr.sdksupport
                         	i = 1;
                         }                        
                      }
+                    if (ret == 0)
+                        allOk = 0;
                  }
 
-              return ret!=0;
+              return allOk!=0;
 	    }	
         
         // ESM Capture
@@ -859,7 +866,8 @@ namespace devmgr.sdksupport
 
                         // On a broken connection the same command is sent once more through the
                         // other controller's client. The second reply overwrites returnedInfo and
-                        // is not checked again, so ret stays 1 even if the retry also fails.
+                        // is checked again, so ret becomes 0 if the retry also reports a broken
+                        // connection.
                         if (opCode==ReturnCode.RETURN_BROKEN_CONNECTION)
                         {
                             client = chooseAlternateSYMbolClient(client);
@@ -868,6 +876,18 @@ namespace devmgr.sdksupport
                                 issueCommand(client, cmdCode, 
                                              param, returnedInfo, 
                                              (bool_isArray!=0));
+
+                            if(returnedInfo is devmgr.versioned.symbol.ReturnCodeType)
+                            {
+                                opCode=((ReturnCodeType)returnedInfo).getReturnCode().getValue();
+                            }else
+                                if(returnedInfo is devmgr.versioned.symbol.ReturnCode)
+                                {
+                                    opCode=((ReturnCode)returnedInfo).getValue();
+                                }
+
+                            if (opCode==ReturnCode.RETURN_BROKEN_CONNECTION)
+                                ret = 0;
                         }
 
                     } catch (devmgr.versioned.jrpc.RPCError allowedOnlyToBeThrown) {
