@@ -98,10 +98,10 @@ namespace devmgr.sdksupport
             for (int i2 = 0; i2 < elementsByTagName.getLength(); i2++)
             {
                 string attribute = ((global::org.w3c.dom.Element) elementsByTagName.item(i2)).getAttribute(str2);
-                // Values of length 0 or 1 are dropped, and getAttribute gives an empty string for
+                // Values of length 0 are dropped, and getAttribute gives an empty string for
                 // a missing attribute.
                 if (attribute != null && 
-                    global::java.lang.String.instancehelper_length(attribute) > 1)
+                    global::java.lang.String.instancehelper_length(attribute) > 0)
                 {
                     // Duplicates collapse here before any decoding.
                     hashSet.add(attribute);
