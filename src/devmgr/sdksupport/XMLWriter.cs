@@ -206,12 +206,12 @@ namespace devmgr.sdksupport
                 {
                     val = m_Document.createElement(child_name);
                     val = addAttributesToElement(val, child_attributes, false);
-                    // If no SUPPORT_BUNDLE element matches parent_attributes, createRoot makes one
-                    // and appends it directly to the document.
+                    // If no SUPPORT_BUNDLE element matches parent_attributes, the existing root is
+                    // used; without a root, createRoot makes one and appends it to the document.
                     org.w3c.dom.Element parent = getElement(parent_name, parent_attributes);
                     if (parent == null)
                     {
-                        parent = createRoot(parent_name, parent_attributes);
+                        parent = m_Document.getDocumentElement() != null ? m_Document.getDocumentElement() : createRoot(parent_name, parent_attributes);
                     }
                     ((org.w3c.dom.Node)parent).appendChild((org.w3c.dom.Node)val);
                 }
@@ -401,7 +401,7 @@ namespace devmgr.sdksupport
             bool match = false;
             // A search with more keys than the element has attributes cannot match, so the method
             // exits early.
-            if (searched.size() > found.size())
+            if (searched == null || searched.size() > found.size())
             {
                 return match;
             }
