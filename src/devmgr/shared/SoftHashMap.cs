@@ -54,7 +54,11 @@ namespace devmgr.shared
 			SoftValue softValue = (SoftValue)m_ReferenceQueue.poll();
 			while (softValue != null)
 			{
-				mi_HashMap.remove(SoftValue.getKey(softValue));
+				object key = SoftValue.getKey(softValue);
+				if (mi_HashMap.get(key) == softValue)
+				{
+					mi_HashMap.remove(key);
+				}
 				softValue = (SoftValue)m_ReferenceQueue.poll();
 			}
 		}
