@@ -83,7 +83,11 @@ namespace devmgr.trace
 			{
 				logger = new CFWLoggerGeneric(str);
 				logger.setUseParentHandlers(false);
-				logger.addHandler(CommonLogFile.getHandler());
+				Handler commonHandler = CommonLogFile.getHandler();
+				if (commonHandler != null)
+				{
+					logger.addHandler(commonHandler);
+				}
 				logger.addHandler(SALogHandler.getInstance());
 				logger.setLevel(m_LogLevel);
 				logManager.addLogger(logger);
