@@ -27,7 +27,7 @@ namespace Tests
 			{
 				Trace.println(TraceConstants.JRPC, Level.INFO, "call {0}", java.lang.Integer.valueOf(7));
 #pragma warning disable CS0612
-				Trace.printf(TraceConstants.RLS, "%s=%04x", "id", java.lang.Integer.valueOf(255));
+				Trace.printf(TraceConstants.RLS, "%s=%04x %r", "id", java.lang.Integer.valueOf(255), new byte[] { 0, 10 });
 #pragma warning restore CS0612
 				Trace.printBuffer(TraceConstants.JRPC, Level.INFO, "buffer", Enumerable.Range(0x30, 18).Select(i => (byte)i).ToArray());
 				Trace.println(TraceConstants.PERFMON, Level.SEVERE, "not traced");
@@ -40,7 +40,7 @@ namespace Tests
 
 			string[] lines = ReadLines(path);
 			Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, Header + @"EnabledComponentsTraceToFileWithHeaderUntilDisabled INFO: \(.+\) JRPC: call 7$"));
-			Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, Header + @"\w+ : \(.+\) RLS: id=00ff$"));
+			Assert.Contains(lines, l => System.Text.RegularExpressions.Regex.IsMatch(l, Header + @"\w+ : \(.+\) RLS: id=00ff 00.0a$"));
 			Assert.Contains("0000: 30 31 32 33 34 35 36 37-38 39 3a 3b 3c 3d 3e 3f  0123456789:;<=>?", lines);
 			Assert.Contains("0010: 40 41" + new string(' ', 44) + "@A", lines);
 			Assert.DoesNotContain(lines, l => l.Contains("not traced") || l.Contains("after disable"));

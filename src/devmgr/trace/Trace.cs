@@ -436,10 +436,12 @@ namespace devmgr.trace{
          * @return The Trace instance.
          */
         public static Trace getTrace(){
-            // This check is not synchronized, so two threads starting at the same time can each
-            // construct a Trace and read the configuration twice.
-            if(m_Trace == null){
-                m_Trace = new Trace();
+            // The check is synchronized, so only one Trace is constructed and the configuration
+            // is read once.
+            lock(typeof(Trace)){
+                if(m_Trace == null){
+                    m_Trace = new Trace();
+                }
             }
             return m_Trace;
         }
@@ -1011,7 +1013,7 @@ namespace devmgr.trace{
                         case 's':
                         {
                             //Format it the same as the input
-                            string outStr = iarr[j++].ToString();
+                            string outStr = (iarr[j++] ?? "null").ToString();
                             sb.append(outStr);
                             //Pad to width.
                             int length = outStr.Length;
@@ -1104,7 +1106,7 @@ namespace devmgr.trace{
                 logger = lm.getLogger((string)e.nextElement());
                 // Matches every logger whose name starts with "devmgr", including the ones named
                 // by the properties file.
-                if(logger.getName().StartsWith(Trace.DEVMGR_LOGGER_NAME, System.StringComparison.Ordinal)){
+                if(logger != null && logger.getName().StartsWith(Trace.DEVMGR_LOGGER_NAME, System.StringComparison.Ordinal)){
                     resetLoggerHandlers(logger);
                     logger.setLevel(Level.OFF);
                 }
@@ -1235,9 +1237,12 @@ namespace devmgr.trace{
             char[] radix = mask == 0 ? LOWER_DIGIT_TABLE : UPPER_DIGIT_TABLE;
             //Test for ALL ZEROs and short circuit the algorithm if 0.
             if(l == 0){
-                // Zero returns "0" without width padding, so %04x of zero prints three pad
-                // characters followed by this digit.
+                // Zero is padded to width like any other value; %x passes width 0, so %04x of zero
+                // prints three pad characters followed by this digit.
                 sb.append('0');
+                for(int length = 1; length < width; length++){
+                    sb.append('0');
+                }
             }else{
                 //Loop while not all zero to append the hex characters
                 while(l != 0){
@@ -1286,7 +1291,13 @@ namespace devmgr.trace{
          */
         private static void copyLoggingProperties(File f) {
             InputStream input = ((java.lang.Class)typeof(Trace)).getResource(LOGGING_PROPERTIES).openStream();
-            BufferedOutputStream bos = new BufferedOutputStream(new FileOutputStream(f));
+            BufferedOutputStream bos;
+            try{
+                bos = new BufferedOutputStream(new FileOutputStream(f));
+            }catch(System.Exception){
+                input.close();
+                throw;
+            }
             byte[] buffer = new byte[COPY_BUFFER_SIZE];
             // The first read happens before the try, so if it throws neither stream is closed.
             int cnt = input.read(buffer);
@@ -1451,6 +1462,7 @@ namespace devmgr.trace{
             // Otherwise, don't waste time writing to it. Multiple calls are more
             // expensive than a single call.
             if(isTracing(i, HIGHEST_TRACE_LEVEL)){
+                lock(typeof(Trace)){
                 if(m_GroupCache == null){
                     // Possible memory leak here, but I don't want this variable
                     // to continuously be alocated and garbage collected.
@@ -1462,6 +1474,7 @@ namespace devmgr.trace{
                     return;
                 }
                 m_GroupCache.put(Integer.valueOf(i), new java.util.ArrayList());
+                }
             }
         }
 
@@ -1474,6 +1487,7 @@ namespace devmgr.trace{
         public static void endGroup(int i) {
             string str = TraceConstants.TRACE_COMPONENTS[i].getTracePath();
             // We only do this if we started grouping.
+            lock(typeof(Trace)){
             if(m_GroupCache != null){
                 // Removed before flushing, so the records are logged directly rather than cached
                 // again.
@@ -1498,6 +1512,7 @@ namespace devmgr.trace{
                     // startGroup.
                     m_GroupCache = null;
                 }
+            }
             }
         }
         
