@@ -364,7 +364,7 @@ namespace devmgr.trace
 		/// </summary>
 		/// <param name="owner">The owner window.</param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public TraceDialog(java.awt.Window owner)
+		public TraceDialog(java.awt.Window owner) : base(owner)
 		{
 			m_Trace = Trace.getTrace();
 			m_TraceConfig = null;

@@ -11,6 +11,8 @@ namespace javax.swing
 
 		public JDialog() : this(null, "") { }
 
+		public JDialog(Window owner) : this(owner, "") { }
+
 		public JDialog(Window owner, string title) : base(owner, title) { }
 
 		protected JDialog(SerializationInfo info, StreamingContext context) : this() { }
