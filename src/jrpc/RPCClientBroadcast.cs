@@ -30,6 +30,8 @@ namespace devmgr.versioned.jrpc
 
         private UDPChannel[] m_AllChannels;
 
+        private readonly object m_ReplyLock = new object();
+
         private const int DEFAULT_TIMEOUT = 25;
 
         private const long DELAY_BETWEEN_BROADCAST = 1500L;
@@ -355,6 +357,11 @@ namespace devmgr.versioned.jrpc
                             UDPMessageBundle uDPMessageBundle = new UDPMessageBundle(xDRMessageIOV, InetAddress.getByName("FF02::1"), m_Client.m_ServerPort);
                             m_UdpChannel.sendMsg(uDPMessageBundle);
                         }
+                        else if (m_UdpChannel.getLocalAddress() is Inet6Address && m_Client.m_ServerAddresses[i] is Inet4Address)
+                        {
+                            // Further IPv4 destinations cannot be reached from an IPv6 channel.
+                            continue;
+                        }
                         else
                         {
                             if (Trace.isTracing(38))
@@ -409,10 +416,13 @@ namespace devmgr.versioned.jrpc
                             // decode, is only traced and the loop continues until the deadline.
                             UDPMessageBundle uDPMessageBundle2 = m_UdpChannel.receiveMsg();
                             Trace.printf(4, "Broadcast reply from %o\n", uDPMessageBundle2.getAddress());
+                            lock (m_Client.m_ReplyLock)
+                            {
                             m_Client.processReplyMsg(uDPMessageBundle2.getMsg(), m_Client.m_Xid, m_Result);
                             // m_Result is one shared object that each reply overwrites, so the
                             // handler must use it before the next reply arrives.
                             m_Handler.processReply(uDPMessageBundle2.getAddress(), m_Result);
+                            }
                         }
                         catch (Exception e)
                         {
