@@ -73,7 +73,8 @@ namespace devmgr.versioned.jrpc
             global::devmgr.versioned.jrpc.XDRMessageIOV xDRMessageIOV2 = this.transact(xDRMessageIOV, num);
             this.processReplyMsg(xDRMessageIOV2, num, xdrt2);
             // Listener data is built only when listeners exist, avoiding an extra encode per call.
-            int num2 = this.m_ClientListeners.size();
+            object[] listeners = this.m_ClientListeners.toArray();
+            int num2 = listeners.Length;
             byte[] arg = null;
             byte[] contiguousBuffer;
             if (num2 > 0)
@@ -91,7 +92,7 @@ namespace devmgr.versioned.jrpc
             for (int i2 = 0; i2 < num2; i2++)
             {
                 ((global::devmgr.versioned.jrpc.RPCClientListener) 
-                    this.m_ClientListeners.get(i2)).transactionCompleted(this, i, arg, contiguousBuffer);
+                    listeners[i2]).transactionCompleted(this, i, arg, contiguousBuffer);
             }
         }
 
