@@ -93,6 +93,20 @@ public class RpcTests
     }
 
     [Fact]
+    public void HaltClosesTheListenerAndOpenConnections()
+    {
+        var server = new TestServer();
+        int port = server.startTCP(0);
+        var client = new RPCClient(Loopback, port, Program, Version);
+        client.call(2, Int(1), new XDRint());
+        server.halt();
+        // The closed connection shows as a reset on the next write or as the end of the stream.
+        System.Exception failure = Record.Exception(() => client.call(2, Int(1), new XDRint()));
+        Assert.True(failure is java.io.IOException || failure is RPCError, "call after halt: " + failure);
+        Assert.ThrowsAny<java.io.IOException>(() => new RPCClient(Loopback, port, Program, Version));
+    }
+
+    [Fact]
     public void SlowReplyGivesTimeout()
     {
         var client = Connect();

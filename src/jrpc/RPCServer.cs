@@ -16,7 +16,7 @@ namespace devmgr.versioned.jrpc
 		/// Read by every worker thread on each loop pass; once true, each thread ends after its
 		/// current blocking receive or accept returns.
 		/// </summary>
-		private bool m_ThreadGroupStopped;
+		private volatile bool m_ThreadGroupStopped;
 		private int m_Program;
 		private int m_Version;
 		private int m_TcpTimeout;
@@ -26,6 +26,9 @@ namespace devmgr.versioned.jrpc
 		private global::java.lang.Thread m_TcpListenerThread;
 		private global::java.lang.ThreadGroup m_ThreadGroup;
 		private bool m_RunAsDaemon;
+		private global::java.net.ServerSocket m_ServerSocket;
+		private global::java.net.DatagramSocket m_UdpSocket;
+		private global::java.util.Hashtable m_ConnSockets;
 		/// <summary>
 		/// Maps the handling Thread to its RPCRequestDetails for the duration of one processCall,
 		/// so getRequestDetails only works on the thread that runs the call.
@@ -69,12 +72,22 @@ namespace devmgr.versioned.jrpc
 				return ;
 			}
 			
-			TCPConnectionThread handler = new TCPConnectionThread(this, s);
-			// Handler threads join the server's thread group, so they follow the daemon setting
-			// that was current when the connection was accepted.
-			global::java.lang.Thread t = new global::java.lang.Thread(m_ThreadGroup, handler);
-			t.setDaemon(m_RunAsDaemon);
-			t.start();
+			try
+			{
+				m_ConnSockets.put(s, s);
+				TCPConnectionThread handler = new TCPConnectionThread(this, s);
+				// Handler threads join the server's thread group, so they follow the daemon setting
+				// that was current when the connection was accepted.
+				global::java.lang.Thread t = new global::java.lang.Thread(m_ThreadGroup, handler);
+				t.setDaemon(m_RunAsDaemon);
+				t.start();
+			}
+			catch (global::java.lang.Exception e)
+			{
+				m_ConnSockets.remove(s);
+				exceptionHandler(e);
+				s.close();
+			}
 		}
 		
 		/// <summary> Process call RPC, generating required reply</summary>
@@ -273,6 +286,9 @@ namespace devmgr.versioned.jrpc
 			m_ThreadGroupStopped = false;
 			m_RunAsDaemon = false;
 			m_ReqDetailsTable = new global::java.util.Hashtable();
+			m_ServerSocket = null;
+			m_UdpSocket = null;
+			m_ConnSockets = new global::java.util.Hashtable();
 			
 			m_Program = program;
 			m_Version = version;
@@ -342,6 +358,7 @@ namespace devmgr.versioned.jrpc
 			}
 			
 			// make a new thread to handle all broadcast-style requests
+			m_UdpSocket = socket;
 			m_UdpThread = new global::java.lang.Thread(m_ThreadGroup, new UDPThread(this, socket));
 			m_UdpThread.setDaemon(m_RunAsDaemon);
 			m_UdpThread.start();
@@ -374,6 +391,7 @@ namespace devmgr.versioned.jrpc
 			portNum = ss.getLocalPort();
 			
 			// make a new thread to handle all incoming connections on this port
+			m_ServerSocket = ss;
 			m_TcpListenerThread = new global::java.lang.Thread(m_ThreadGroup, new TCPListenerThread(this, ss));
 			m_TcpListenerThread.setDaemon(m_RunAsDaemon);
 			m_TcpListenerThread.start();
@@ -393,10 +411,37 @@ namespace devmgr.versioned.jrpc
 				// the threads will exit on next loop test
 				m_ThreadGroup = null;
 				// The listener and UDP threads check this flag only between blocking calls, so
-				// they exit after the next accept or datagram, not right away. Setting
+				// their sockets are closed below to make those calls return. Setting
 				// m_ThreadGroup to null makes any later startUDP, startTCP or accepted connection
 				// pass a null group to the new Thread.
 				m_ThreadGroupStopped = true;
+				if (m_ServerSocket != null)
+				{
+					try
+					{
+						m_ServerSocket.close();
+					}
+					catch (global::java.io.IOException ioe)
+					{
+						devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ioe);
+					}
+				}
+				if (m_UdpSocket != null)
+				{
+					m_UdpSocket.close();
+				}
+				object[] conns = m_ConnSockets.values().toArray();
+				for (int i = 0; i < conns.Length; i++)
+				{
+					try
+					{
+						((global::java.net.Socket) conns[i]).close();
+					}
+					catch (global::java.io.IOException ioe)
+					{
+						devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ioe);
+					}
+				}
 			}
 			catch (global::java.lang.Exception e)
 			{
@@ -476,6 +521,7 @@ namespace devmgr.versioned.jrpc
 			private TCPChannel m_Channel;
 			private global::java.net.InetAddress m_RemoteAddress;
 			private int m_RemotePort;
+			private global::java.net.Socket m_Conn;
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[ThrowsAttribute(new System.String[] { "java.io.IOException" })]
@@ -488,6 +534,7 @@ namespace devmgr.versioned.jrpc
 				m_RemoteAddress = null;
 				m_RemoteAddress = conn.getInetAddress();
 				m_RemotePort = conn.getPort();
+				m_Conn = conn;
 				m_Channel = new TCPChannel(conn);
 				// The timeout is read once when the connection is accepted; later setTcpTimeout
 				// calls do not affect open connections.
@@ -542,6 +589,7 @@ namespace devmgr.versioned.jrpc
 					}
 				}
 				devmgr.trace.Trace.println(TRACE_INFO, "Server TCP thread exiting");
+				m_Server.m_ConnSockets.remove(m_Conn);
 				try
 				{
 					m_Channel.close();
@@ -626,6 +674,16 @@ namespace devmgr.versioned.jrpc
 						// one is read.
 						m_Server.exceptionHandler(ex);
 					}
+				}
+				try
+				{
+					m_Channel.close();
+					m_Channel = null;
+				}
+				catch (global::java.lang.Exception e)
+				{
+					global::java.lang.Exception ex = e;
+					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ex);
 				}
 			}
 		}
