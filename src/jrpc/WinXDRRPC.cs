@@ -271,6 +271,11 @@ namespace devmgr.versioned.jrpc
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int getPosition()
 		{
+			// Once sealed, the position is the current buffer index and offset.
+			if (!m_Growing)
+			{
+				return m_BufNum * XDR_BUFFER_SIZE + m_Pos;
+			}
 			// Bytes already handed to the message plus those in the current buffer.
 			return m_Msg.getMessageSize() + m_Pos;
 		}
