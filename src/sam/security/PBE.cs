@@ -49,7 +49,7 @@ namespace devmgr.versioned.sam.security
 			byte[] barr3 = new byte[8];
 			if (!(m_Encrypting))
 			{
-				if (barr.Length % 8 != 0)
+				if (barr.Length % 8 != 0 || barr.Length == 0)
 				{
 					throw new security::InvalidParameterException("Invalid input buffer size");
 				}
