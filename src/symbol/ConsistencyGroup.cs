@@ -28,10 +28,8 @@ namespace devmgr.versioned.symbol
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ConsistencyGroup(global::devmgr.versioned.symbol.ConsistencyGroup cg)
 		{
-			// The new reference is discarded on the next line; the copy shares the source's
-			// reference object.
-			this.groupRef = new global::devmgr.versioned.symbol.ConsistencyGroupRef();
-			this.groupRef = cg.groupRef;
+			// The copy holds its own reference object, built from the source's reference.
+			this.groupRef = new global::devmgr.versioned.symbol.ConsistencyGroupRef(cg.groupRef);
 		}
 
 		public virtual global::devmgr.versioned.symbol.ConsistencyGroupRef getGroupRef()
