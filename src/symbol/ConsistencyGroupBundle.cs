@@ -67,9 +67,13 @@ namespace devmgr.versioned.symbol
 			end += xdris.getPosition();
 			if (xdris.getPosition() < end)
 			{
-				// The count is taken from the stream as is; a negative value makes the array
-				// allocation throw.
+				// The count is taken from the stream and must fit in the remaining record bytes;
+				// a negative value makes the array allocation throw.
 				int count = xdris.getInt();
+				if (count > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				this.consistencyGroup = new global::devmgr.versioned.symbol.ConsistencyGroup[count];
 				for (int i = 0; i < count; i++)
 				{
