@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
+using System.Collections.Generic;
 using IKVM.Attributes;
 using IKVM.Internal;
 using ikvm.runtime;
@@ -80,12 +81,14 @@ namespace devmgr.versioned.symbol
 			agentId = xdris.getVariableOpaque();
 			int size = xdris.getInt();
 			
-			controllers = new AccessibleController[size];
+			List<AccessibleController> decoded = new List<AccessibleController>();
 			for (int i = 0; i < size; i++)
 			{
-				controllers[i] = new AccessibleController();
-				controllers[i].xdrDecode(xdris);
+				AccessibleController ac = new AccessibleController();
+				ac.xdrDecode(xdris);
+				decoded.Add(ac);
 			}
+			controllers = decoded.ToArray();
 		}
 		
 		[HideFromJava]
