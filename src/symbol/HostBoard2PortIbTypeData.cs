@@ -29,10 +29,10 @@ namespace devmgr.versioned.symbol
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public HostBoard2PortIbTypeData(devmgr.versioned.symbol.HostBoard2PortIbTypeData hbpitd)
         {
-            // Guid is a value type, so this assignment is replaced by the copied value on the next
-            // line.
+            // Guid is a mutable reference type, so this assignment is replaced by a separate copy on
+            // the next line.
             tcaGuid = new Guid();
-            tcaGuid = hbpitd.tcaGuid;
+            tcaGuid = new Guid(hbpitd.tcaGuid);
             queuePairsSupported = hbpitd.queuePairsSupported;
             completionQueuesSupported = hbpitd.completionQueuesSupported;
             sharedReceiveQueuesSupported = hbpitd.sharedReceiveQueuesSupported;
