@@ -902,9 +902,9 @@ namespace devmgr.versioned.symbol
 		
 		public const int BATTERY_STAT_CHARGING = 2;
 		
-		// FULL_CHARGING has the same code as CHARGING, so the two states cannot be told apart from
-		// the value. No constant uses code 12.
-		public const int BATTERY_STAT_FULL_CHARGING = 2;
+		// FULL_CHARGING has its own code, distinct from CHARGING, so the two states can be told
+		// apart from the value.
+		public const int BATTERY_STAT_FULL_CHARGING = 12;
 		
 		public const int BATTERY_STAT_NEAR_EXPIRATION = 3;
 		
