@@ -239,8 +239,7 @@ namespace devmgr.versioned.symbol {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ImplementationCounterGroup(global::devmgr.versioned.symbol.ImplementationCounterGroup icg) {
-            this.controllerRef = new ControllerRef();
-            this.controllerRef = icg.controllerRef;
+            this.controllerRef = new ControllerRef(icg.controllerRef);
             this.baseTime = icg.baseTime;
             this.readHitOps = icg.readHitOps;
             this.readHitBytes = icg.readHitBytes;
