@@ -18,13 +18,28 @@ namespace devmgr.versioned.symbol
 		public ProcedureTimeout()
 		{
 			m_timeOutProcedures = new java.util.Properties();
+			java.io.InputStream stream = null;
 			try
 			{
-				m_timeOutProcedures.load(ikvm.@internal.ClassLiteral<ProcedureTimeout>.Value.getResourceAsStream(FILE));
+				stream = ikvm.@internal.ClassLiteral<ProcedureTimeout>.Value.getResourceAsStream(FILE);
+				m_timeOutProcedures.load(stream);
 			}
 			catch (System.Exception)
 			{
 				devmgr.trace.Trace.println(79, "ProcedureTimout ERROR - Error in loadingProcedureTimeout.properties file");
+			}
+			finally
+			{
+				if (stream != null)
+				{
+					try
+					{
+						stream.close();
+					}
+					catch (System.Exception)
+					{
+					}
+				}
 			}
 		}
 		
