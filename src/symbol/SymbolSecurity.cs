@@ -43,8 +43,8 @@ namespace devmgr.versioned.symbol
             byte[] key_ = new byte[16];
             ByteCodeHelper.arraycopy_primitive_1(kek, 0, key_, 0, 16);
             
-            // Uses the platform default charset, so the bytes depend on the host's encoding.
-            byte[] passbytes = digest.digest(String.instancehelper_getBytes(_passphrase));
+            // Uses UTF-8 explicitly, so the bytes do not depend on the host's encoding.
+            byte[] passbytes = digest.digest(String.instancehelper_getBytes(_passphrase, "UTF-8"));
             // The 32-byte passphrase hash makes the wrapped key AES-256 sized, and AESWrap output
             // is 40 bytes.
             SecretKeySpec passkeyspec = new SecretKeySpec(passbytes, "AES");
