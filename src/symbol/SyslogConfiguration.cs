@@ -67,12 +67,12 @@ namespace devmgr.versioned.symbol {
         public SyslogConfiguration(global::devmgr.versioned.symbol.SyslogConfiguration sc) {
             unchecked {
                 {
-                    // The new address is replaced on the next line but one. The copy ends up
-                    // sharing sc's address object.
+                    // The new address is replaced on the next line but one. The copy gets its
+                    // own address object, copied from sc's.
                     this.syslogServerIpAddress = new global::devmgr.versioned.symbol.IpVxAddress();
                     this.syslogEnabled = sc.syslogEnabled;
                     this.syslogServerPortNumber = sc.syslogServerPortNumber;
-                    this.syslogServerIpAddress = sc.syslogServerIpAddress;
+                    this.syslogServerIpAddress = new global::devmgr.versioned.symbol.IpVxAddress(sc.syslogServerIpAddress);
                 }
             }
         }
