@@ -72,9 +72,9 @@ namespace devmgr.versioned.symbol
             TargetPortal _this = this;
             this.ipAddress = new IpVxAddress();
             this.groupTag = tp.groupTag;
-            // Replaces the fresh address with the source's reference, so the copy shares the
-            // IpVxAddress.
-            this.ipAddress = tp.ipAddress;
+            // Replaces the fresh address with a copy of the source's address, so the copy has its
+            // own IpVxAddress.
+            this.ipAddress = new IpVxAddress(tp.ipAddress);
             this.tcpListenPort = tp.tcpListenPort;
         }
         
