@@ -83,8 +83,8 @@ namespace devmgr.versioned.symbol
 		{
 			returnCode = new ReturnCode();
 			lockKey = new WrappedLockKey();
-			returnCode = wlkr.returnCode;
-			lockKey = wlkr.lockKey;
+			returnCode = new ReturnCode(wlkr.returnCode);
+			lockKey = new WrappedLockKey(wlkr.lockKey);
 		}
 
 		[HideFromJava]
