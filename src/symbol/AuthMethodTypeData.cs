@@ -24,7 +24,7 @@ namespace devmgr.versioned.symbol
                 authMethod = new global::devmgr.versioned.symbol.AuthenticationMethod();
             }
             // The arrays and method object are shared with the source, not copied.
-            authMethod = amtd.authMethod;
+            authMethod = new global::devmgr.versioned.symbol.AuthenticationMethod(amtd.authMethod);
             chapSecret = amtd.chapSecret;
         }
 

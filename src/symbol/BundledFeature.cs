@@ -29,7 +29,7 @@ namespace devmgr.versioned.symbol
 		public BundledFeature(BundledFeature bf)
 		{
 			featureId = new FeatureId();
-			featureId = bf.featureId;
+			featureId = new FeatureId(bf.featureId);
 			featureAttribute = bf.featureAttribute;
 		}
 		

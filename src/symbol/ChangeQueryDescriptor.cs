@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 		{
 			lastKnown = new ChangeState();
 			maxWait = cqd.maxWait;
-			lastKnown = cqd.lastKnown;
+			lastKnown = new ChangeState(cqd.lastKnown);
 		}
 		
 		public virtual int getMaxWait()

@@ -25,7 +25,7 @@ namespace devmgr.versioned.symbol
             type = new ChannelDiagDataPatternType();
             // The source's type object is shared, not copied, so setValue on one copy's type
             // changes the other.
-            type = cddptd.type;
+            type = new ChannelDiagDataPatternType(cddptd.type);
             pattern = cddptd.pattern;
             randomNumberSeed = cddptd.randomNumberSeed;
         }

@@ -38,9 +38,9 @@ namespace devmgr.versioned.symbol
 			interfaceType = new IOInterfaceType();
 			fcResults = new ChannelDiagFcDependentResults();
 			sasResults = new ChannelDiagSasDependentResults();
-			interfaceType = cdidr.interfaceType;
-			fcResults = cdidr.fcResults;
-			sasResults = cdidr.sasResults;
+			interfaceType = new IOInterfaceType(cdidr.interfaceType);
+			fcResults = new ChannelDiagFcDependentResults(cdidr.fcResults);
+			sasResults = new ChannelDiagSasDependentResults(cdidr.sasResults);
 		}
 
 		public virtual IOInterfaceType getInterfaceType()

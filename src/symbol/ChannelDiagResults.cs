@@ -47,7 +47,7 @@ namespace devmgr.versioned.symbol
 		public ChannelDiagResults(ChannelDiagResults cdr)
 		{
 			this.type = new ChannelDiagType();
-			this.type = cdr.type;
+			this.type = new ChannelDiagType(cdr.type);
 			this.writeReadVerifyData = cdr.writeReadVerifyData;
 		}
 

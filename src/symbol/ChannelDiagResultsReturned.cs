@@ -81,7 +81,7 @@ namespace devmgr.versioned.symbol
 			// source.
 			this.returnCode = new ReturnCode();
 			this.diagResults = new ChannelDiagResults();
-			this.returnCode = cdrr.returnCode;
+			this.returnCode = new ReturnCode(cdrr.returnCode);
 			this.testStartTime = cdrr.testStartTime;
 			this.testEndTime = cdrr.testEndTime;
 			this.diagResults = cdrr.diagResults;

@@ -36,8 +36,8 @@ namespace devmgr.versioned.symbol
 		{
 			this.type = new ChannelDiagType();
 			this.writeReadVerifyParams = new ChannelDiagWrRdVfyParams();
-			this.type = cdtp.type;
-			this.writeReadVerifyParams = cdtp.writeReadVerifyParams;
+			this.type = new ChannelDiagType(cdtp.type);
+			this.writeReadVerifyParams = new ChannelDiagWrRdVfyParams(cdtp.writeReadVerifyParams);
 		}
 
 		public virtual ChannelDiagType getType()

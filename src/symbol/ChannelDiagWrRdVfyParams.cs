@@ -73,7 +73,7 @@ namespace devmgr.versioned.symbol
 			this.dataPatternOption = new ChannelDiagDataPatternTypeData();
 			this.iterationsPerDevice = cdwrvp.iterationsPerDevice;
 			this.maximumErrorsAllowed = cdwrvp.maximumErrorsAllowed;
-			this.dataPatternOption = cdwrvp.dataPatternOption;
+			this.dataPatternOption = new ChannelDiagDataPatternTypeData(cdwrvp.dataPatternOption);
 		}
 
 		public virtual int getIterationsPerDevice()

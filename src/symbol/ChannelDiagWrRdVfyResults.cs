@@ -182,8 +182,8 @@ namespace devmgr.versioned.symbol
 			this.device = new ChannelDiagDevice();
 			this.status = new ChannelDiagStatus();
 			this.interfaceDependentResults = new ChannelDiagInterfaceDepResults();
-			this.device = cdwrvr.device;
-			this.status = cdwrvr.status;
+			this.device = new ChannelDiagDevice(cdwrvr.device);
+			this.status = new ChannelDiagStatus(cdwrvr.status);
 			this.actualTimeInterval = cdwrvr.actualTimeInterval;
 			this.iterationsAttempted = cdwrvr.iterationsAttempted;
 			this.channelResetsDetected = cdwrvr.channelResetsDetected;

@@ -42,7 +42,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.controller = new ControllerRef();
 			this.diagParams = new ChannelDiagTypeParams();
-			this.controller = cdd.controller;
+			this.controller = new ControllerRef(cdd.controller);
 			this.driveChannel = cdd.driveChannel;
 			this.devices = cdd.devices;
 			this.maxTimeInterval = cdd.maxTimeInterval;

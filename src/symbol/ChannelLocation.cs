@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 		public ChannelLocation(ChannelLocation cl)
 		{
 			this.channelType = new ChannelType();
-			this.channelType = cl.channelType;
+			this.channelType = new ChannelType(cl.channelType);
 			this.index = cl.index;
 			this.controllerSlot = cl.controllerSlot;
 		}

@@ -491,7 +491,7 @@ namespace devmgr.versioned.symbol
 			portNumber = new SFPPort();
 			speedDetError = cp.speedDetError;
 			manuallyBypassed = cp.manuallyBypassed;
-			portNumber = cp.portNumber;
+			portNumber = new SFPPort(cp.portNumber);
 		}
 
 		public virtual bool getSpeedDetError()

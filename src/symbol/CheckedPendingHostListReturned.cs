@@ -39,8 +39,8 @@ namespace devmgr.versioned.symbol
             this.returnCode = new ReturnCode();
             this.checkedPendingHostList = new CheckedPendingHostList();
             // Shallow copy: the ReturnCode and list are shared with cphlr, not cloned.
-            this.returnCode = cphlr.returnCode;
-            this.checkedPendingHostList = cphlr.checkedPendingHostList;
+            this.returnCode = new ReturnCode(cphlr.returnCode);
+            this.checkedPendingHostList = new CheckedPendingHostList(cphlr.checkedPendingHostList);
         }
         
         public virtual ReturnCode getReturnCode()

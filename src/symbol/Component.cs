@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 		{
 			componentData = new ComponentTypeData();
 			
-			componentData = c.componentData;
+			componentData = new ComponentTypeData(c.componentData);
 			reserved1 = c.reserved1;
 			reserved2 = c.reserved2;
 		}

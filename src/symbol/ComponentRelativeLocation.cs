@@ -106,7 +106,7 @@ namespace devmgr.versioned.symbol
 		public ComponentRelativeLocation(ComponentRelativeLocation crl)
 		{
 			componentType = new EventComponentType();
-			componentType = crl.componentType;
+			componentType = new EventComponentType(crl.componentType);
 			trayId = crl.trayId;
 			relativePosition = crl.relativePosition;
 			parentSize = crl.parentSize;

@@ -35,8 +35,8 @@ namespace devmgr.versioned.symbol
 			
 			removalMethod = new ComponentRemovalMethod();
 			rtrAttributes = new RTRAttributeData();
-			removalMethod = crd.removalMethod;
-			rtrAttributes = crd.rtrAttributes;
+			removalMethod = new ComponentRemovalMethod(crd.removalMethod);
+			rtrAttributes = new RTRAttributeData(crd.rtrAttributes);
 		}
 
 		public virtual ComponentRemovalMethod getRemovalMethod()

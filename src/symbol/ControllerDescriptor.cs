@@ -35,8 +35,8 @@ namespace devmgr.versioned.symbol
 		{
 			controllerRef = new ControllerRef();
 			saId = new SAIdentifier();
-			controllerRef = cd.controllerRef;
-			saId = cd.saId;
+			controllerRef = new ControllerRef(cd.controllerRef);
+			saId = new SAIdentifier(cd.saId);
 		}
 		
 		public virtual ControllerRef getControllerRef()

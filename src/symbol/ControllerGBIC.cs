@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
 			// up shared.
 			controllerGBICType = new ControllerGBICType();
 			parentController = new ControllerRef();
-			controllerGBICType = cgbic.controllerGBICType;
-			parentController = cgbic.parentController;
+			controllerGBICType = new ControllerGBICType(cgbic.controllerGBICType);
+			parentController = new ControllerRef(cgbic.parentController);
 			channel = cgbic.channel;
 			reserved1 = cgbic.reserved1;
 			reserved2 = cgbic.reserved2;

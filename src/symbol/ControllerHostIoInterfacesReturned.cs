@@ -33,7 +33,7 @@ namespace devmgr.versioned.symbol
             this.returnCode = new devmgr.versioned.symbol.ReturnCode();
             // Shares the source's return code and array rather than copying them, so later changes
             // to either are visible through both objects.
-            this.returnCode = chiir.returnCode;
+            this.returnCode = new devmgr.versioned.symbol.ReturnCode(chiir.returnCode);
             this.controllerHostIoInterfaces = chiir.controllerHostIoInterfaces;
         }
 

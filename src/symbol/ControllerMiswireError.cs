@@ -35,8 +35,8 @@ namespace devmgr.versioned.symbol
         {
             this.portRefA = new devmgr.versioned.symbol.DriveChannelPortRef();
             this.portRefB = new devmgr.versioned.symbol.DriveChannelPortRef();
-            this.portRefA = cme.portRefA;
-            this.portRefB = cme.portRefB;
+            this.portRefA = new devmgr.versioned.symbol.DriveChannelPortRef(cme.portRefA);
+            this.portRefB = new devmgr.versioned.symbol.DriveChannelPortRef(cme.portRefB);
             this.portRefs = cme.portRefs;
         }
 

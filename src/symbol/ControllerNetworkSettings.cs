@@ -99,8 +99,8 @@ namespace devmgr.versioned.symbol
 			// objects and candidate array.
 			this.ipv4DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV4Address();
 			this.ipv6DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV6AddressData();
-			this.ipv4DefaultRouterAddress = cns.ipv4DefaultRouterAddress;
-			this.ipv6DefaultRouterAddress = cns.ipv6DefaultRouterAddress;
+			this.ipv4DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV4Address(cns.ipv4DefaultRouterAddress);
+			this.ipv6DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV6AddressData(cns.ipv6DefaultRouterAddress);
 			this.ipv6CandidateDefaultRouterAddresses = cns.ipv6CandidateDefaultRouterAddresses;
 			this.remoteAccessEnabled = cns.remoteAccessEnabled;
 		}

@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
             this.controller = new devmgr.versioned.symbol.ControllerRef();
             this.settings = new devmgr.versioned.symbol.ControllerChangeableProperties();
             // Takes the source's objects by reference, so the copy and the source share them.
-            this.controller = cpud.controller;
-            this.settings = cpud.settings;
+            this.controller = new devmgr.versioned.symbol.ControllerRef(cpud.controller);
+            this.settings = new devmgr.versioned.symbol.ControllerChangeableProperties(cpud.settings);
         }
 
         public virtual devmgr.versioned.symbol.ControllerRef getController()

@@ -136,7 +136,7 @@ namespace devmgr.versioned.symbol {
       this.returnCode = new ReturnCode();
       // The return code and data array are shared with the source, so changing the array's
       // contents affects both objects.
-      this.returnCode = rcwod.returnCode;
+      this.returnCode = new ReturnCode(rcwod.returnCode);
       this.data = rcwod.data;
     }
 

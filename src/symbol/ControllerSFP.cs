@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
         {
             this.controllerSFPType = new devmgr.versioned.symbol.ControllerSFPType();
             this.parentController = new devmgr.versioned.symbol.ControllerRef();
-            this.controllerSFPType = csfp.controllerSFPType;
-            this.parentController = csfp.parentController;
+            this.controllerSFPType = new devmgr.versioned.symbol.ControllerSFPType(csfp.controllerSFPType);
+            this.parentController = new devmgr.versioned.symbol.ControllerRef(csfp.parentController);
             this.channel = csfp.channel;
             this.reserved1 = csfp.reserved1;
             this.reserved2 = csfp.reserved2;

@@ -82,7 +82,7 @@ namespace devmgr.versioned.symbol
 			channelType = new global::devmgr.versioned.symbol.ChannelType();
 			// This assigns the other instance's channelType object itself. Both instances then
 			// refer to the same ChannelType.
-			channelType = csl.channelType;
+			channelType = new global::devmgr.versioned.symbol.ChannelType(csl.channelType);
 			channel = csl.channel;
 			sfpPort = csl.sfpPort;
 			controllerSlot = csl.controllerSlot;

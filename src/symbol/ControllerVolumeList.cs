@@ -23,7 +23,7 @@ namespace devmgr.versioned.symbol
 			controllerRef = new ControllerRef();
 			// The copy shares the source's ControllerRef and VolumeRef array rather than cloning
 			// them, so changes through either object show in both.
-			controllerRef = cvl.controllerRef;
+			controllerRef = new ControllerRef(cvl.controllerRef);
 			volumeRef = cvl.volumeRef;
 		} 
 

@@ -35,8 +35,8 @@ namespace devmgr.versioned.symbol
 			this.objectRef = new ObjectReference();
 			this.groupType = new CounterGroupType();
 			// The copy shares the source's reference and group objects.
-			this.objectRef = csd.objectRef;
-			this.groupType = csd.groupType;
+			this.objectRef = new ObjectReference(csd.objectRef);
+			this.groupType = new CounterGroupType(csd.groupType);
 		}
 
 		public virtual ObjectReference getObjectRef()

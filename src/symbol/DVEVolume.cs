@@ -33,7 +33,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.volume = new VolumeRef();
 			// The volume reference is shared with the source, not cloned.
-			this.volume = dvev.volume;
+			this.volume = new VolumeRef(dvev.volume);
 			this.amountOfIncrease = dvev.amountOfIncrease;
 		}
 

@@ -37,7 +37,7 @@ namespace devmgr.versioned.symbol
 			this.ddcTag = new DdcTag();
 			this.controllerRef = new ControllerRef();
 			// Tag and controller objects are shared with the source.
-			this.ddcTag = de.ddcTag;
+			this.ddcTag = new DdcTag(de.ddcTag);
 			this.chunkNumber = de.chunkNumber;
 			this.controllerRef = de.controllerRef;
 		}

@@ -35,8 +35,8 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new ReturnCode();
 			this.ddcLogData = new DdcLogData();
 			// The copy shares the source's return code and log data objects.
-			this.returnCode = dldr.returnCode;
-			this.ddcLogData = dldr.ddcLogData;
+			this.returnCode = new ReturnCode(dldr.returnCode);
+			this.ddcLogData = new DdcLogData(dldr.ddcLogData);
 		}
 
 		public virtual ReturnCode getReturnCode()

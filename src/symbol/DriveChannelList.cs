@@ -23,7 +23,7 @@ namespace devmgr.versioned.symbol
 			// The fresh ReturnCode is replaced at once; the copy shares the source's ReturnCode
 			// and array rather than cloning them.
 			returnCode = new devmgr.versioned.symbol.ReturnCode();
-			returnCode = dcl.returnCode;
+			returnCode = new devmgr.versioned.symbol.ReturnCode(dcl.returnCode);
 			driveChannels = dcl.driveChannels;
 		}
 

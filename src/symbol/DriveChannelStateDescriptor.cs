@@ -29,7 +29,7 @@ namespace devmgr.versioned.symbol
 			this.state = new global::devmgr.versioned.symbol.DriveChannelState();
 			this.channel = dcsd.channel;
 			// The copy shares the state object with the source instead of cloning it.
-			this.state = dcsd.state;
+			this.state = new global::devmgr.versioned.symbol.DriveChannelState(dcsd.state);
 		}
 		
 		public virtual int getChannel()

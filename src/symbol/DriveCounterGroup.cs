@@ -156,7 +156,7 @@ namespace devmgr.versioned.symbol {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DriveCounterGroup(global::devmgr.versioned.symbol.DriveCounterGroup dcg) {
             this.controllerRef = new ControllerRef();
-            this.controllerRef = dcg.controllerRef;
+            this.controllerRef = new ControllerRef(dcg.controllerRef);
             this.baseTime = dcg.baseTime;
             this.readOps = dcg.readOps;
             this.readBytes = dcg.readBytes;

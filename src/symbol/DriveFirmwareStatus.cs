@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol{
 			this.overallStatus = new ReturnCode();
 			// Replaces the fresh instance just made: the copy shares the source's return code and
 			// status array instead of copying them.
-			this.overallStatus = dfs.overallStatus;
+			this.overallStatus = new ReturnCode(dfs.overallStatus);
 			this.driveStatus = dfs.driveStatus;
 		}
 		

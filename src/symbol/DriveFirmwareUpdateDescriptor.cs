@@ -43,9 +43,9 @@ namespace devmgr.versioned.symbol{
 			// reference and descriptor.
 			this.driveRef = new DriveRef();
 			this.firmwareUpdateDescriptor = new FirmwareUpdateDescriptor();
-			this.driveRef = dfud.driveRef;
+			this.driveRef = new DriveRef(dfud.driveRef);
 			this.modeSelectFile = dfud.modeSelectFile;
-			this.firmwareUpdateDescriptor = dfud.firmwareUpdateDescriptor;
+			this.firmwareUpdateDescriptor = new FirmwareUpdateDescriptor(dfud.firmwareUpdateDescriptor);
 		}
 		
 		public virtual DriveRef getDriveRef()

@@ -50,7 +50,7 @@ namespace devmgr.versioned.symbol{
 			this.driveOrientation = new DriveOrientation();
 			this.primaryTraversal = new Traversal();
 			this.secondaryTraversal = new Traversal();
-			this.driveOrientation = dl.driveOrientation;
+			this.driveOrientation = new DriveOrientation(dl.driveOrientation);
 			this.numRows = dl.numRows;
 			this.numColumns = dl.numColumns;
 			this.primaryTraversal = dl.primaryTraversal;

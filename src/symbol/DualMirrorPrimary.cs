@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 			m_mirrorVolume = new MirrorProxyRef();
 			// Replaces the new instance made on the line above, so the copy shares the source's
 			// MirrorProxyRef.
-			m_mirrorVolume = dmp.m_mirrorVolume;
+			m_mirrorVolume = new MirrorProxyRef(dmp.m_mirrorVolume);
 		}
 
 

@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 			m_mirrorVolume = new MirrorProxyRef();
 			// The copy shares the MirrorProxyRef object with the source; the instance made just
 			// above is discarded.
-			m_mirrorVolume = dms.m_mirrorVolume;
+			m_mirrorVolume = new MirrorProxyRef(dms.m_mirrorVolume);
 		}
 
 

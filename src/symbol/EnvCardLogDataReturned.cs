@@ -19,8 +19,8 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new ReturnCode();
 			this.envCardLog = new EnvCardLogData();
-			this.returnCode = ecldr.returnCode;
-			this.envCardLog = ecldr.envCardLog;
+			this.returnCode = new ReturnCode(ecldr.returnCode);
+			this.envCardLog = new EnvCardLogData(ecldr.envCardLog);
 		}
 		public virtual ReturnCode getReturnCode()
 		{

@@ -20,7 +20,7 @@ namespace devmgr.versioned.symbol {
             esmLostRedundancy = new ComponentRef();
             // Replaces the new reference with the source's object, so both instances share one
             // ComponentRef.
-            esmLostRedundancy = elrf.esmLostRedundancy;
+            esmLostRedundancy = new ComponentRef(elrf.esmLostRedundancy);
             workingChannel = elrf.workingChannel;
         }
 

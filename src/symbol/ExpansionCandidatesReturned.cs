@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			// The fresh ReturnCode is replaced at once; the copy shares returnCode and the
 			// candidates array with the source rather than cloning them.
-			this.returnCode = ecr.returnCode;
+			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(ecr.returnCode);
 			this.candidates = ecr.candidates;
 		}
 		public virtual global::devmgr.versioned.symbol.ReturnCode getReturnCode()

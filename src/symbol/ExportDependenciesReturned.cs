@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			// The copy shares returnCode and the dependency array with the source; the new
 			// ReturnCode is discarded.
-			this.returnCode = edr.returnCode;
+			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(edr.returnCode);
 			this.dependency = edr.dependency;
 		}
 		public virtual global::devmgr.versioned.symbol.ReturnCode getReturnCode()

@@ -70,8 +70,8 @@ namespace devmgr.versioned.symbol
 			// them.
 			this.dependentVolume = new global::devmgr.versioned.symbol.VolumeRef();
 			this.dependency = new global::devmgr.versioned.symbol.ExportDependencyTypeData();
-			this.dependentVolume = ed.dependentVolume;
-			this.dependency = ed.dependency;
+			this.dependentVolume = new global::devmgr.versioned.symbol.VolumeRef(ed.dependentVolume);
+			this.dependency = new global::devmgr.versioned.symbol.ExportDependencyTypeData(ed.dependency);
 			this.isPortable = ed.isPortable;
 		}
 		public virtual global::devmgr.versioned.symbol.VolumeRef getDependentVolume()

@@ -145,7 +145,7 @@ namespace devmgr.versioned.symbol
             this.featureAttrId = new FeatureAttrId();
             // The copy shares fa's id object and supportedValues array, so changes made through
             // one object show in the other; a null fa throws NullReferenceException.
-            this.featureAttrId = fa.featureAttrId;
+            this.featureAttrId = new FeatureAttrId(fa.featureAttrId);
             this.keyEnabled = fa.keyEnabled;
             this.keyLimit = fa.keyLimit;
             this.shippedEnabled = fa.shippedEnabled;

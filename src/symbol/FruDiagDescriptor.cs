@@ -42,9 +42,9 @@ namespace devmgr.versioned.symbol
 		{
 			fruDiagTestType = new FruDiagTestType();
 			fruDiagTestIdentifier = new FruDiagTestIdentifier();
-			fruDiagTestType = fdd.fruDiagTestType;
+			fruDiagTestType = new FruDiagTestType(fdd.fruDiagTestType);
 			slot = fdd.slot;
-			fruDiagTestIdentifier = fdd.fruDiagTestIdentifier;
+			fruDiagTestIdentifier = new FruDiagTestIdentifier(fdd.fruDiagTestIdentifier);
 		}
 
 		public virtual FruDiagTestType getFruDiagTestType()

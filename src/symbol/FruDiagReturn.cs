@@ -38,8 +38,8 @@ namespace devmgr.versioned.symbol
 		{
 			returnCode = new ReturnCode();
 			fruDiagReturnData = new FruDiagReturnData();
-			returnCode = fdr.returnCode;
-			fruDiagReturnData = fdr.fruDiagReturnData;
+			returnCode = new ReturnCode(fdr.returnCode);
+			fruDiagReturnData = new FruDiagReturnData(fdr.fruDiagReturnData);
 		}
 
 		public virtual ReturnCode getReturnCode()

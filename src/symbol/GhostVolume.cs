@@ -77,7 +77,7 @@ namespace devmgr.versioned.symbol {
             // with the source.
             this.volumeRef = new GhostVolRef();
             this.worldWideName = gv.worldWideName;
-            this.volumeRef = gv.volumeRef;
+            this.volumeRef = new GhostVolRef(gv.volumeRef);
             this.reserved1 = gv.reserved1;
             this.reserved2 = gv.reserved2;
         }

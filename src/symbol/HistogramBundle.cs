@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol
         {
             this.objectRef = new ObjectReference();
             this.observationTime = hb.observationTime;
-            this.objectRef = hb.objectRef;
+            this.objectRef = new ObjectReference(hb.objectRef);
             this.histogram = hb.histogram;
         }
 

@@ -38,8 +38,8 @@ namespace devmgr.versioned.symbol
             this.returnCode = new ReturnCode();
             this.histogramBundle = new HistogramBundle();
             // Shares the source's return code and bundle objects.
-            this.returnCode = hbr.returnCode;
-            this.histogramBundle = hbr.histogramBundle;
+            this.returnCode = new ReturnCode(hbr.returnCode);
+            this.histogramBundle = new HistogramBundle(hbr.histogramBundle);
         }
 
         public virtual ReturnCode getReturnCode()

@@ -47,8 +47,8 @@ namespace devmgr.versioned.symbol
             this.objectRef = new ObjectReference();
             this.streamType = new StatStreamType();
             this.scaleType = new HistogramScaleType();
-            this.objectRef = hd.objectRef;
-            this.streamType = hd.streamType;
+            this.objectRef = new ObjectReference(hd.objectRef);
+            this.streamType = new StatStreamType(hd.streamType);
             this.duration = hd.duration;
             this.lowestValue = hd.lowestValue;
             this.lowestRange = hd.lowestRange;

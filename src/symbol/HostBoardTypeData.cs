@@ -71,8 +71,8 @@ namespace devmgr.versioned.symbol
             // data with the source, so changing one changes both.
             type = new devmgr.versioned.symbol.HostBoardType();
             dualPortIbTypeData = new devmgr.versioned.symbol.HostBoard2PortIbTypeData();
-            type = hbtd.type;
-            dualPortIbTypeData = hbtd.dualPortIbTypeData;
+            type = new devmgr.versioned.symbol.HostBoardType(hbtd.type);
+            dualPortIbTypeData = new devmgr.versioned.symbol.HostBoard2PortIbTypeData(hbtd.dualPortIbTypeData);
         }
 
         public virtual devmgr.versioned.symbol.HostBoardType getType()

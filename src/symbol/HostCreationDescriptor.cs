@@ -35,9 +35,9 @@ namespace devmgr.versioned.symbol
             label = new devmgr.versioned.symbol.UserAssignedLabel();
             clusterRef = new devmgr.versioned.symbol.ClusterRef();
             settings = new devmgr.versioned.symbol.HostChangeableProperties();
-            label = hcd.label;
-            clusterRef = hcd.clusterRef;
-            settings = hcd.settings;
+            label = new devmgr.versioned.symbol.UserAssignedLabel(hcd.label);
+            clusterRef = new devmgr.versioned.symbol.ClusterRef(hcd.clusterRef);
+            settings = new devmgr.versioned.symbol.HostChangeableProperties(hcd.settings);
         }
 
         public virtual devmgr.versioned.symbol.UserAssignedLabel getLabel()

@@ -29,7 +29,7 @@ public class HostPortCreateDescriptor : global::java.lang.Object, global::devmgr
     this.settings = new HostPortMutableProperties();
     // Replaces the fresh object made on the line above, so both descriptors share one settings
     // object.
-    this.settings = hpcd.settings;
+    this.settings = new HostPortMutableProperties(hpcd.settings);
   }
 
   public virtual global::devmgr.versioned.symbol.HostPortMutableProperties getSettings()

@@ -35,7 +35,7 @@ namespace devmgr.versioned.symbol
             HostPortTypeUpdateDescriptor hostPortTypeUpdateDescriptor = this;
             this.hostPortRef = new HostPortRef();
             // The reference object is shared with the source, while the index is copied by value.
-            this.hostPortRef = hptud.hostPortRef;
+            this.hostPortRef = new HostPortRef(hptud.hostPortRef);
             this.hostPortTypeIndex = hptud.hostPortTypeIndex;
         }
 

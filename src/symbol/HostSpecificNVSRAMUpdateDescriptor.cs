@@ -38,7 +38,7 @@ namespace devmgr.versioned.symbol
 			regionId = new NVSRAMRegionId();
 			// The data array is shared by reference with the source, so changes to its bytes show
 			// in both instances.
-			regionId = hsnvsramud.regionId;
+			regionId = new NVSRAMRegionId(hsnvsramud.regionId);
 			offset = hsnvsramud.offset;
 			regionData = hsnvsramud.regionData;
 			hostIndex = hsnvsramud.hostIndex;

@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 			// the result-code object with the source, and no element is cloned.
 			returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			hotSpareCoverage = hscl.hotSpareCoverage;
-			returnCode = hscl.returnCode;
+			returnCode = new global::devmgr.versioned.symbol.ReturnCode(hscl.returnCode);
 		}
 
 		public virtual global::devmgr.versioned.symbol.HotSpareCoverage[] getHotSpareCoverage() 

@@ -243,7 +243,7 @@ namespace devmgr.versioned.symbol
 			trayRef = new TrayRef();
 			// The copy shares both the tray reference and the attribute array with the source;
 			// replacing an element in one array is seen by the other descriptor.
-			trayRef = taud.trayRef;
+			trayRef = new TrayRef(taud.trayRef);
 			trayAttributes = taud.trayAttributes;
 		}
 		
@@ -475,7 +475,7 @@ namespace devmgr.versioned.symbol
 		public StorageArrayPropertiesUpdateDescriptor(StorageArrayPropertiesUpdateDescriptor sapud)
 		{
 			settings = new StorageArrayChangeableProperties();
-			settings = sapud.settings;
+			settings = new StorageArrayChangeableProperties(sapud.settings);
 		}
 		
 		public virtual StorageArrayChangeableProperties getSettings()
@@ -560,8 +560,8 @@ namespace devmgr.versioned.symbol
 			candidate = new VolumeCandidate();
 			label = new UserAssignedLabel();
 			// The candidate and label are shared with the source descriptor rather than copied.
-			candidate = vgcd.candidate;
-			label = vgcd.label;
+			candidate = new VolumeCandidate(vgcd.candidate);
+			label = new UserAssignedLabel(vgcd.label);
 		}
 		
 		public virtual VolumeCandidate getCandidate()

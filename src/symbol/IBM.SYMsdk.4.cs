@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
             // them, so changing a nested reference through one instance is visible through the
             // other.
             this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef();
-            this.volumeRef = vdd.volumeRef;
+            this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef(vdd.volumeRef);
             this.deleteGroupOnLastVolDeletion = vdd.deleteGroupOnLastVolDeletion;
 		}
 		
@@ -133,7 +133,7 @@ namespace devmgr.versioned.symbol
 		{
             this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef();
             this.settings = new global::devmgr.versioned.symbol.VolumeChangeableProperties();
-            this.volumeRef = vpud.volumeRef;
+            this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef(vpud.volumeRef);
             this.settings = vpud.@settings;
 		}
 		
@@ -425,7 +425,7 @@ namespace devmgr.versioned.symbol
 		{
             this.arrayId = new global::devmgr.versioned.symbol.SAIdentifier();
             this.clientIp = syma.clientIp;
-            this.arrayId = syma.arrayId;
+            this.arrayId = new global::devmgr.versioned.symbol.SAIdentifier(syma.arrayId);
             this.configGeneration = syma.configGeneration;
             this.digest = syma.digest;
 		}
@@ -574,8 +574,8 @@ namespace devmgr.versioned.symbol
             this.channelType = new global::devmgr.versioned.symbol.ChannelType();
             this.sasAttachedDeviceData = new global::devmgr.versioned.symbol.SasAttachedDeviceTypeData();
             this.channel = sad.channel;
-            this.channelType = sad.channelType;
-            this.sasAttachedDeviceData = sad.sasAttachedDeviceData;
+            this.channelType = new global::devmgr.versioned.symbol.ChannelType(sad.channelType);
+            this.sasAttachedDeviceData = new global::devmgr.versioned.symbol.SasAttachedDeviceTypeData(sad.sasAttachedDeviceData);
 		}
 
 		public virtual int getChannel()

@@ -29,7 +29,7 @@ namespace devmgr.versioned.symbol
 			timeData = new devmgr.versioned.symbol.StatisticalTimeData();
 			// Replaces the new object built on the line above, so the copy shares the time data
 			// and both arrays with its source.
-			timeData = ibs.timeData;
+			timeData = new devmgr.versioned.symbol.StatisticalTimeData(ibs.timeData);
 			ibInterfaceStatisticsRaw = ibs.ibInterfaceStatisticsRaw;
 			ibInterfaceStatisticsRel = ibs.ibInterfaceStatisticsRel;
 		}

@@ -121,7 +121,7 @@ namespace devmgr.versioned.symbol
 		{
 			// This fresh instance is replaced by the next line.
 			interfaceRef = new devmgr.versioned.symbol.InterfaceRef();
-			interfaceRef = iis.interfaceRef;
+			interfaceRef = new devmgr.versioned.symbol.InterfaceRef(iis.interfaceRef);
 			symbolErrors = iis.symbolErrors;
 			recoveredLinkErrors = iis.recoveredLinkErrors;
 			unrecoveredLinkErrors = iis.unrecoveredLinkErrors;

@@ -25,8 +25,8 @@ namespace devmgr.versioned.symbol
 			// These fresh instances are replaced by the assignments just below.
 			hostBoardRef = new devmgr.versioned.symbol.ComponentRef();
 			iocProfile = new devmgr.versioned.symbol.IbIocProfile();
-			hostBoardRef = iia.hostBoardRef;
-			iocProfile = iia.iocProfile;
+			hostBoardRef = new devmgr.versioned.symbol.ComponentRef(iia.hostBoardRef);
+			iocProfile = new devmgr.versioned.symbol.IbIocProfile(iia.iocProfile);
 			serviceEntries = iia.serviceEntries;
 		}
 		public virtual devmgr.versioned.symbol.ComponentRef getHostBoardRef()

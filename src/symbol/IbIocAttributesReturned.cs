@@ -17,7 +17,7 @@ namespace devmgr.versioned.symbol
 		public IbIocAttributesReturned(IbIocAttributesReturned iiar)
 		{
 			returnCode = new ReturnCode();
-			returnCode = iiar.returnCode;
+			returnCode = new ReturnCode(iiar.returnCode);
 			iocAttributes = iiar.iocAttributes;
 		}
 

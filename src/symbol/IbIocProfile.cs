@@ -130,7 +130,7 @@ namespace devmgr.versioned.symbol
 		public IbIocProfile(IbIocProfile iip)
 		{
 			iocGuid = new Guid();
-			iocGuid = iip.iocGuid;
+			iocGuid = new Guid(iip.iocGuid);
 			vendorId = iip.vendorId;
 			ioDeviceId = iip.ioDeviceId;
 			deviceVersion = iip.deviceVersion;

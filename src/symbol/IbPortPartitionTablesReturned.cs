@@ -21,7 +21,7 @@ using IKVM.Attributes;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public IbPortPartitionTablesReturned(IbPortPartitionTablesReturned ipptr) {
 			returnCode = new ReturnCode();
-			returnCode = ipptr.returnCode;
+			returnCode = new ReturnCode(ipptr.returnCode);
 			portPartitionTables = ipptr.portPartitionTables;
 		}
 

@@ -28,7 +28,7 @@ using IKVM.Attributes;
 			// endpoints and channelState are shared rather than copied.
 			endpoints = new IbRdmaChannelEndpoints();
 			channelState = new IbRdmaChannelState();
-			endpoints = irc.endpoints;
+			endpoints = new IbRdmaChannelEndpoints(irc.endpoints);
 			maximumRdmaMessageSize = irc.maximumRdmaMessageSize;
 			pathMaximumTransmissionUnit = irc.pathMaximumTransmissionUnit;
 			maximumQueueDepth = irc.maximumQueueDepth;

@@ -99,7 +99,7 @@ using IKVM.Attributes;
 			endpoints = new IbRdmaChannelEndpoints();
 			// Replaces the fresh endpoints with the source's own instance. The copy shares
 			// endpoints with the source rather than cloning them.
-			endpoints = ircs.endpoints;
+			endpoints = new IbRdmaChannelEndpoints(ircs.endpoints);
 			activeMessages = ircs.activeMessages;
 			queuedMessages = ircs.queuedMessages;
 			txMessages = ircs.txMessages;

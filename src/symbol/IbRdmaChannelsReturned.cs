@@ -36,7 +36,7 @@ namespace devmgr.versioned.symbol
 		public IbRdmaChannelsReturned(IbRdmaChannelsReturned ircr)
 		{
 			this.returnCode = new ReturnCode();
-			this.returnCode = ircr.returnCode;
+			this.returnCode = new ReturnCode(ircr.returnCode);
 			this.rdmaChannels = ircr.rdmaChannels;
 		}
 		

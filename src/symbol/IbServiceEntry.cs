@@ -47,8 +47,8 @@ namespace devmgr.versioned.symbol
 		{
 			serviceName = new IbServiceName();
 			serviceId = new IbServiceId();
-			serviceName = ise.serviceName;
-			serviceId = ise.serviceId;
+			serviceName = new IbServiceName(ise.serviceName);
+			serviceId = new IbServiceId(ise.serviceId);
 		}
 
 		public virtual IbServiceName getServiceName()

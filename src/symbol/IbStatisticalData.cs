@@ -42,9 +42,9 @@ namespace devmgr.versioned.symbol
 			this.controller = new ControllerRef();
 			this.baselinedStats = new IbBaselinedStatistics();
 			this.pitStats = new IbPointInTimeStatistics();
-			this.controller = isd.controller;
-			this.baselinedStats = isd.baselinedStats;
-			this.pitStats = isd.pitStats;
+			this.controller = new ControllerRef(isd.controller);
+			this.baselinedStats = new IbBaselinedStatistics(isd.baselinedStats);
+			this.pitStats = new IbPointInTimeStatistics(isd.pitStats);
 		}
 		
 		public virtual ControllerRef getController()

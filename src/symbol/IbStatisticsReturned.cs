@@ -21,7 +21,7 @@ namespace devmgr.versioned.symbol
 		public IbStatisticsReturned(devmgr.versioned.symbol.IbStatisticsReturned isr)
 		{
 			this.returnCode = new devmgr.versioned.symbol.ReturnCode();
-			this.returnCode = isr.returnCode;
+			this.returnCode = new devmgr.versioned.symbol.ReturnCode(isr.returnCode);
 			this.ibStatistics = isr.ibStatistics;
 		}
 

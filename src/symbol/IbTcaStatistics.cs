@@ -73,7 +73,7 @@ namespace devmgr.versioned.symbol
 		public IbTcaStatistics(IbTcaStatistics its)
 		{
 			hostBoardRef = new ComponentRef();
-			hostBoardRef = its.hostBoardRef;
+			hostBoardRef = new ComponentRef(its.hostBoardRef);
 			maximumQpairsUsedSimultaneously = its.maximumQpairsUsedSimultaneously;
 			minimumQpairsUsedSimultaneously = its.minimumQpairsUsedSimultaneously;
 			averageQpairsUsedSimultaneously = its.averageQpairsUsedSimultaneously;

@@ -45,7 +45,7 @@ namespace devmgr.versioned.symbol
 		public ImportDependenciesReturned(devmgr.versioned.symbol.ImportDependenciesReturned idr)
 		{
 			returnCode = new devmgr.versioned.symbol.ReturnCode();
-			returnCode = idr.returnCode;
+			returnCode = new devmgr.versioned.symbol.ReturnCode(idr.returnCode);
 			dependencyTypes = idr.dependencyTypes;
 		}
 

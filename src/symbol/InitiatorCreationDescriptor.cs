@@ -25,7 +25,7 @@ namespace devmgr.versioned.symbol
 		public InitiatorCreationDescriptor(devmgr.versioned.symbol.InitiatorCreationDescriptor icd)
 		{
 			settings = new devmgr.versioned.symbol.InitiatorChangeableProperties();
-			settings = icd.settings;
+			settings = new devmgr.versioned.symbol.InitiatorChangeableProperties(icd.settings);
 		}
 
 		public virtual devmgr.versioned.symbol.InitiatorChangeableProperties getSettings()

@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new ReturnCode();
 			this.@ref = new SYMbolRef();
 			// Shallow copy: the source's returnCode and ref objects are shared, not duplicated.
-			this.returnCode = ir.returnCode;
+			this.returnCode = new ReturnCode(ir.returnCode);
 			this.@ref = ir.@ref;
 		}
 		public virtual ReturnCode getReturnCode()

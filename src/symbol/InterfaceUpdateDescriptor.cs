@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.controllerRef = new ControllerRef();
 			// Shallow copy: controllerRef and the portName array are shared with the source.
-			this.controllerRef = iud.controllerRef;
+			this.controllerRef = new ControllerRef(iud.controllerRef);
 			this.preferredID = iud.preferredID;
 			this.portName = iud.portName;
 		}

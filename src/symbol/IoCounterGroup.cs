@@ -170,7 +170,7 @@ namespace devmgr.versioned.symbol
       {
         controllerRef = new ControllerRef();
       }
-      controllerRef = icg.controllerRef;
+      controllerRef = new ControllerRef(icg.controllerRef);
       baseTime = icg.baseTime;
       opcodeCounters = icg.opcodeCounters;
       bytesIn = icg.bytesIn;

@@ -54,8 +54,8 @@ namespace devmgr.versioned.symbol
 			// address and state.
 			address = new IpV6Address();
 			addressState = new IpV6AddressState();
-			address = ivad.address;
-			addressState = ivad.addressState;
+			address = new IpV6Address(ivad.address);
+			addressState = new IpV6AddressState(ivad.addressState);
         }
 		
 		///<returns> the contents of the address field

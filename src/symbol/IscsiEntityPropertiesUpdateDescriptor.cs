@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 			settings = new IscsiEntityChangeableProperties();
 			// The copy shares the source's settings object rather than cloning it, so changes
 			// through either descriptor are seen by both.
-			settings = iepud.settings;
+			settings = new IscsiEntityChangeableProperties(iepud.settings);
 		}
 
 		public virtual IscsiEntityChangeableProperties getSettings()

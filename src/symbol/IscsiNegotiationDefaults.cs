@@ -68,8 +68,8 @@ namespace devmgr.versioned.symbol
 			// shares both parts with the source.
 			this.sessionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableSessionSettings();
 			this.connectionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableConnectionSettings();
-			this.sessionDefaults = ind.sessionDefaults;
-			this.connectionDefaults = ind.connectionDefaults;
+			this.sessionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableSessionSettings(ind.sessionDefaults);
+			this.connectionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableConnectionSettings(ind.connectionDefaults);
 		}
 
 		public virtual global::devmgr.versioned.symbol.IscsiNegotiableSessionSettings getSessionDefaults()

@@ -68,8 +68,8 @@ namespace devmgr.versioned.symbol
 			// shares them.
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			this.defaults = new global::devmgr.versioned.symbol.IscsiNegotiationDefaults();
-			this.returnCode = indr.returnCode;
-			this.defaults = indr.defaults;
+			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(indr.returnCode);
+			this.defaults = new global::devmgr.versioned.symbol.IscsiNegotiationDefaults(indr.defaults);
 		}
 
 		public virtual global::devmgr.versioned.symbol.ReturnCode getReturnCode()

@@ -61,8 +61,8 @@ namespace devmgr.versioned.symbol
 			localEndpoint = new ScsiProtocolEndpoint();
 			remoteEndpoint = new ScsiProtocolEndpoint();
 			// Shares the source's endpoint objects rather than copying them.
-			localEndpoint = ise.localEndpoint;
-			remoteEndpoint = ise.remoteEndpoint;
+			localEndpoint = new ScsiProtocolEndpoint(ise.localEndpoint);
+			remoteEndpoint = new ScsiProtocolEndpoint(ise.remoteEndpoint);
 		}
 
 		public virtual ScsiProtocolEndpoint getLocalEndpoint()

@@ -37,7 +37,7 @@ public class IscsiSessionsReturned : global::java.lang.Object, global::devmgr.ve
         this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
         unchecked
         {
-            this.returnCode = isr.returnCode;
+            this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(isr.returnCode);
             this.sessions = isr.sessions;
         }
     }

@@ -34,9 +34,9 @@ namespace devmgr.versioned.symbol {
             this.controller = new global::devmgr.versioned.symbol.ControllerRef();
             this.timeData = new global::devmgr.versioned.symbol.StatisticalTimeData();
             this.iscsiInterfaceStatistics = new global::devmgr.versioned.symbol.IscsiInterfaceStatistics();
-            this.controller = isd.controller;
-            this.timeData = isd.timeData;
-            this.iscsiInterfaceStatistics = isd.iscsiInterfaceStatistics;
+            this.controller = new global::devmgr.versioned.symbol.ControllerRef(isd.controller);
+            this.timeData = new global::devmgr.versioned.symbol.StatisticalTimeData(isd.timeData);
+            this.iscsiInterfaceStatistics = new global::devmgr.versioned.symbol.IscsiInterfaceStatistics(isd.iscsiInterfaceStatistics);
             this.iscsiTargetStatistics = isd.iscsiTargetStatistics;
         }
 

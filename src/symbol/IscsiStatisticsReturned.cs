@@ -37,7 +37,7 @@ public class IscsiStatisticsReturned : global::java.lang.Object, global::devmgr.
         this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
         unchecked
         {
-            this.returnCode = isr.returnCode;
+            this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(isr.returnCode);
             this.iscsiStatistics = isr.iscsiStatistics;
         }
     }

@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol
 			targetNodeName = new devmgr.versioned.symbol.IscsiName();
 			// The copy shares the same IscsiName instance as the source, so a change made through
 			// one is seen by the other.
-			targetNodeName = itpi.targetNodeName;
+			targetNodeName = new devmgr.versioned.symbol.IscsiName(itpi.targetNodeName);
 			targetPortalGroupTag = itpi.targetPortalGroupTag;
 		}
 

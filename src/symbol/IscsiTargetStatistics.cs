@@ -131,7 +131,7 @@ namespace devmgr.versioned.symbol
 			// This new node is thrown away on the next line. The copy shares its target reference
 			// with the source rather than holding its own copy.
 			target = new ScsiNodeRef();
-			target = its.target;
+			target = new ScsiNodeRef(its.target);
 			successfulLogins = its.successfulLogins;
 			loginFailures = its.loginFailures;
 			successfulLoginAuthentications = its.successfulLoginAuthentications;

@@ -69,7 +69,7 @@ namespace devmgr.versioned.symbol
 		public IsnsServerLocation(IsnsServerLocation isl)
 		{
 			ipAddress = new IpVxAddress();
-			ipAddress = isl.ipAddress;
+			ipAddress = new IpVxAddress(isl.ipAddress);
 			tcpListenPort = isl.tcpListenPort;
 		}
 

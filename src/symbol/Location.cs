@@ -82,9 +82,9 @@ namespace devmgr.versioned.symbol
 		{
 			trayRef = new TrayRef();
 			locationParent = new ObjectReference();
-			trayRef = l.trayRef;
+			trayRef = new TrayRef(l.trayRef);
 			slot = l.slot;
-			locationParent = l.locationParent;
+			locationParent = new ObjectReference(l.locationParent);
 			locationPosition = l.locationPosition;
 		}
 

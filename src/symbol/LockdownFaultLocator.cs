@@ -54,7 +54,7 @@ namespace devmgr.versioned.symbol
       this.objectType = new devmgr.versioned.symbol.LockdownFaultObjectType();
       // This shares the source's type object rather than copying it, so the object made on the
       // line above is discarded and later edits through either locator affect both.
-      this.objectType = lfl.objectType;
+      this.objectType = new devmgr.versioned.symbol.LockdownFaultObjectType(lfl.objectType);
       this.objectNumber = lfl.objectNumber;
     }
 

@@ -230,9 +230,9 @@ namespace devmgr.versioned.symbol
             this.pendingHost = new PendingHost();
             this.matchingConfiguredHost = new HostRef();
             this.matchType = new PendingHostMatchType();
-            this.pendingHost = mph.pendingHost;
-            this.matchingConfiguredHost = mph.matchingConfiguredHost;
-            this.matchType = mph.matchType;
+            this.pendingHost = new PendingHost(mph.pendingHost);
+            this.matchingConfiguredHost = new HostRef(mph.matchingConfiguredHost);
+            this.matchType = new PendingHostMatchType(mph.matchType);
             this.hostNameChange = mph.hostNameChange;
             this.hostTypeChange = mph.hostTypeChange;
             this.unconfiguredPorts = mph.unconfiguredPorts;

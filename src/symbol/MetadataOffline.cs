@@ -60,7 +60,7 @@ namespace devmgr.versioned.symbol
 			this.metadataVolume = new MetadataVolRef();
 			// The copy shares the source's MetadataVolRef, so nested changes show through both
 			// objects.
-			this.metadataVolume = mo.metadataVolume;
+			this.metadataVolume = new MetadataVolRef(mo.metadataVolume);
 		}
 
 		public virtual MetadataVolRef getMetadataVolume()

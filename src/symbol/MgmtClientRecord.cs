@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 			// The fresh id is replaced at once, so the copy shares both the id object and the byte
 			// array with the source.
 			this.id = new MgmtClientRecordId();
-			this.id = mcr.id;
+			this.id = new MgmtClientRecordId(mcr.id);
 			this.content = mcr.content;
 		}
 		public virtual MgmtClientRecordId getId()

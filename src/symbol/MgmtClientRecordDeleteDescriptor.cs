@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
             // identifiers with the source. Changing one affects the other.
             rangeBegin = new MgmtClientRecordId();
             rangeEnd = new MgmtClientRecordId();
-            rangeBegin = mcrdd.rangeBegin;
-            rangeEnd = mcrdd.rangeEnd;
+            rangeBegin = new MgmtClientRecordId(mcrdd.rangeBegin);
+            rangeEnd = new MgmtClientRecordId(mcrdd.rangeEnd);
         }
 
         public virtual MgmtClientRecordId getRangeBegin()

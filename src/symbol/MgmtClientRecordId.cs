@@ -77,7 +77,7 @@ namespace devmgr.versioned.symbol
             groupId = new MCR_GROUP_ID();
             reserved = mcri.reserved;
             recordNum = mcri.recordNum;
-            groupId = mcri.groupId;
+            groupId = new MCR_GROUP_ID(mcri.groupId);
         }
 
         public virtual int getReserved()

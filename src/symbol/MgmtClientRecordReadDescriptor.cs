@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
             // with the source rather than cloning them.
             rangeBegin = new MgmtClientRecordId();
             rangeEnd = new MgmtClientRecordId();
-            rangeBegin = mcrrd.rangeBegin;
-            rangeEnd = mcrrd.rangeEnd;
+            rangeBegin = new MgmtClientRecordId(mcrrd.rangeBegin);
+            rangeEnd = new MgmtClientRecordId(mcrrd.rangeEnd);
         }
 
         public virtual MgmtClientRecordId getRangeBegin()

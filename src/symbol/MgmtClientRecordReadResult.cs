@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 			retCode = new ReturnCode();
 			// Shares the source's ReturnCode and array, so later changes to either instance show
 			// in both.
-			retCode = mcrrr.retCode;
+			retCode = new ReturnCode(mcrrr.retCode);
 			records = mcrrr.records;
 		}
 		

@@ -81,7 +81,7 @@ namespace devmgr.versioned.symbol
 		public MinihubLocation(MinihubLocation ml)
 		{
 			minihubType = new MinihubType();
-			minihubType = ml.minihubType;
+			minihubType = new MinihubType(ml.minihubType);
 			channel = ml.channel;
 			controllerSlot = ml.controllerSlot;
 			tray = ml.tray;

@@ -62,8 +62,8 @@ namespace devmgr.versioned.symbol
             minihubType = new MinihubType();
             parentController = new ControllerRef();
             // Replaces the fresh objects with references shared with the source.
-            minihubType = mtd.minihubType;
-            parentController = mtd.parentController;
+            minihubType = new MinihubType(mtd.minihubType);
+            parentController = new ControllerRef(mtd.parentController);
         }
 
         // getter method for field minihubType

@@ -28,7 +28,7 @@ namespace devmgr.versioned.symbol
         {
             mirrorProxy = new MirrorProxyRef();
             // Shares the source's MirrorProxyRef, so the object made just before is dropped.
-            mirrorProxy = mard.mirrorProxy;
+            mirrorProxy = new MirrorProxyRef(mard.mirrorProxy);
             allowFlag = mard.allowFlag;
         }
 

@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
         {
             this.baseVolume = new AbstractVolRef();
             this.remoteNodeWWN = mcd.remoteNodeWWN;
-            this.baseVolume = mcd.baseVolume;
+            this.baseVolume = new AbstractVolRef(mcd.baseVolume);
         }
 
         public virtual byte[] getRemoteNodeWWN()

@@ -57,7 +57,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.mirrorVolume = new MirrorProxyRef();
 			// The reference is shared with the source rather than cloned.
-			this.mirrorVolume = mu.mirrorVolume;
+			this.mirrorVolume = new MirrorProxyRef(mu.mirrorVolume);
 		}
 
 		public virtual MirrorProxyRef getMirrorVolume()

@@ -28,7 +28,7 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new ReturnCode();
 			// The copy shares the source's array and its elements; nothing is cloned.
 			this.mirrorVolumeCandidate = mvcl.mirrorVolumeCandidate;
-			this.returnCode = mvcl.returnCode;
+			this.returnCode = new ReturnCode(mvcl.returnCode);
 			this.remoteCfgGeneration = mvcl.remoteCfgGeneration;
 		 }
 

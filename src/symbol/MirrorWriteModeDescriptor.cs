@@ -32,9 +32,9 @@ namespace devmgr.versioned.symbol
 			this.mirrorProxy = new MirrorProxyRef();
 			this.writeMode = new MirrorProxyWriteMode();
 			this.consistencyGroupRef = new ConsistencyGroupRef();
-			this.mirrorProxy = mwmd.mirrorProxy;
-			this.writeMode = mwmd.writeMode;
-			this.consistencyGroupRef = mwmd.consistencyGroupRef;
+			this.mirrorProxy = new MirrorProxyRef(mwmd.mirrorProxy);
+			this.writeMode = new MirrorProxyWriteMode(mwmd.writeMode);
+			this.consistencyGroupRef = new ConsistencyGroupRef(mwmd.consistencyGroupRef);
 		}
 
 		public virtual MirrorProxyRef getMirrorProxy()

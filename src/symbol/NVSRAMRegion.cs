@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.regionId = new NVSRAMRegionId();
 			// Shares the region id and the byte array with the source.
-			this.regionId = nvsramr.regionId;
+			this.regionId = new NVSRAMRegionId(nvsramr.regionId);
 			this.regionData = nvsramr.regionData;
 		}
 

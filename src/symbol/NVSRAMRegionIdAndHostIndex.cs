@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.regionId = new NVSRAMRegionId();
 			// The region id object is shared with the source, not cloned.
-			this.regionId = nvsramriahi.regionId;
+			this.regionId = new NVSRAMRegionId(nvsramriahi.regionId);
 			this.hostIndex = nvsramriahi.hostIndex;
 		}
 

@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.regionId = new NVSRAMRegionId();
 			// Region id and data array are shared with the source.
-			this.regionId = nvsramud.regionId;
+			this.regionId = new NVSRAMRegionId(nvsramud.regionId);
 			this.offset = nvsramud.offset;
 			this.regionData = nvsramud.regionData;
 		}

@@ -80,7 +80,7 @@ namespace devmgr.versioned.symbol
 		public NotOnPreferredPath(NotOnPreferredPath nopp)
 		{
 			this.preferredOwner = new ControllerRef();
-			this.preferredOwner = nopp.preferredOwner;
+			this.preferredOwner = new ControllerRef(nopp.preferredOwner);
 			// The array is shared, not copied, so changes to its elements show through both
 			// objects.
 			this.volumes = nopp.volumes;

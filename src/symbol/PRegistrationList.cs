@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new ReturnCode();
 			// Shallow copy: the returned code and the registration array are shared with the
 			// source.
-			this.returnCode = prl.returnCode;
+			this.returnCode = new ReturnCode(prl.returnCode);
 			this.persistentRegistration = prl.persistentRegistration;
 		}
 

@@ -69,7 +69,7 @@ namespace devmgr.versioned.symbol
 			this.componentType = new global::devmgr.versioned.symbol.EventComponentType();
 			// The copy shares the source's component type object; the instance made on the line
 			// above is dropped.
-			this.componentType = prl.componentType;
+			this.componentType = new global::devmgr.versioned.symbol.EventComponentType(prl.componentType);
 			this.relativePosition = prl.relativePosition;
 		}
 

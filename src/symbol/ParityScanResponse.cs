@@ -36,8 +36,8 @@ namespace devmgr.versioned.symbol
 		{
 			returnCode = new ReturnCode();
 			parityStatus = new ParityStatus();
-			returnCode = psr.returnCode;
-			parityStatus = psr.parityStatus;
+			returnCode = new ReturnCode(psr.returnCode);
+			parityStatus = new ParityStatus(psr.parityStatus);
 			endingLBA = psr.endingLBA;
 		}
 

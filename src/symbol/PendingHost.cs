@@ -115,7 +115,7 @@ namespace devmgr.versioned.symbol
       this.hostLabel = new devmgr.versioned.symbol.UserAssignedLabel();
       // This shares the label, and line 374 shares the port array. The copy is shallow, so
       // changing either through one host shows in the other.
-      this.hostLabel = ph.hostLabel;
+      this.hostLabel = new devmgr.versioned.symbol.UserAssignedLabel(ph.hostLabel);
       this.hostType = ph.hostType;
       this.hostPortId = ph.hostPortId;
     }

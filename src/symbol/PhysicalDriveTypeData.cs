@@ -61,8 +61,8 @@ namespace devmgr.versioned.symbol
 			this.phyDriveType = new global::devmgr.versioned.symbol.PhysicalDriveType();
 			this.sataDriveAttributes = new global::devmgr.versioned.symbol.SataDriveAttributes();
 			// The source's component objects are shared, not cloned.
-			this.phyDriveType = pdtd.phyDriveType;
-			this.sataDriveAttributes = pdtd.sataDriveAttributes;
+			this.phyDriveType = new global::devmgr.versioned.symbol.PhysicalDriveType(pdtd.phyDriveType);
+			this.sataDriveAttributes = new global::devmgr.versioned.symbol.SataDriveAttributes(pdtd.sataDriveAttributes);
 		}
 
 		public virtual global::devmgr.versioned.symbol.PhysicalDriveType getPhyDriveType()

@@ -71,8 +71,8 @@ namespace devmgr.versioned.symbol
 			type = new PhysicalInterfaceType();
 			ethernetData = new EthernetInterfaceData();
 			// The copy shares the type and ethernet objects with the source.
-			type = pitd.type;
-			ethernetData = pitd.ethernetData;
+			type = new PhysicalInterfaceType(pitd.type);
+			ethernetData = new EthernetInterfaceData(pitd.ethernetData);
 		}
 
 		public virtual PhysicalInterfaceType getType()

@@ -81,7 +81,7 @@ namespace devmgr.versioned.symbol
 		{
 			capability = new Capability();
 			featureId = new FeatureId();
-			capability = pf.capability;
+			capability = new Capability(pf.capability);
 			isEnabled = pf.isEnabled;
 			isCompliant = pf.isCompliant;
 			isWithinLimits = pf.isWithinLimits;

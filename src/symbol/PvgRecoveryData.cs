@@ -58,8 +58,8 @@ namespace devmgr.versioned.symbol
 		{
 			drive = new DriveRef();
 			volumeGroup = new VolumeGroupRef();
-			drive = prd.drive;
-			volumeGroup = prd.volumeGroup;
+			drive = new DriveRef(prd.drive);
+			volumeGroup = new VolumeGroupRef(prd.volumeGroup);
 		}
 		public virtual DriveRef getDrive()
 		{

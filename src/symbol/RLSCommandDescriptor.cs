@@ -30,9 +30,9 @@ namespace devmgr.versioned.symbol
 			// command, channels and devices.
 			command = new devmgr.versioned.symbol.RLSCommand();
 			devices = new devmgr.versioned.symbol.RLSDevices();
-			command = rlscd.command;
+			command = new devmgr.versioned.symbol.RLSCommand(rlscd.command);
 			channels = rlscd.channels;
-			devices = rlscd.devices;
+			devices = new devmgr.versioned.symbol.RLSDevices(rlscd.devices);
 		}
 
 		public virtual devmgr.versioned.symbol.RLSCommand getCommand()

@@ -94,7 +94,7 @@ namespace devmgr.versioned.symbol
 			
 			device = new RLSDevice();
 			rlsCount = new RLSCount();
-			device = rlsd.device;
+			device = new RLSDevice(rlsd.device);
 			channel = rlsd.channel;
 			loopMapIndex = rlsd.loopMapIndex;
 			rlsCount = rlsd.rlsCount;

@@ -23,7 +23,7 @@ namespace devmgr.versioned.symbol
 			// Overwritten on the next line; the copy shares the source's ReturnCode and all three
 			// arrays.
 			returnCode = new devmgr.versioned.symbol.ReturnCode();
-			returnCode = rlsr.returnCode;
+			returnCode = new devmgr.versioned.symbol.ReturnCode(rlsr.returnCode);
 			overallRLSTime = rlsr.overallRLSTime;
 			controllers = rlsr.controllers;
 			drives = rlsr.drives;

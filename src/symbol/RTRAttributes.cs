@@ -89,9 +89,9 @@ namespace devmgr.versioned.symbol
 			cruType = new CruType();
 			parentCru = new ParentCru();
 			rtrAttributeData = new RTRAttributeData();
-			cruType = rtra.cruType;
-			parentCru = rtra.parentCru;
-			rtrAttributeData = rtra.rtrAttributeData;
+			cruType = new CruType(rtra.cruType);
+			parentCru = new ParentCru(rtra.parentCru);
+			rtrAttributeData = new RTRAttributeData(rtra.rtrAttributeData);
 		}
 
 		public virtual CruType getCruType()

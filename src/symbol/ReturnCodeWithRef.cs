@@ -37,7 +37,7 @@ namespace devmgr.versioned.symbol
         {
             this.returnCode = new ReturnCode();
             this.@ref = new SYMbolRef();
-            this.returnCode = rcwr.returnCode;
+            this.returnCode = new ReturnCode(rcwr.returnCode);
             this.@ref = rcwr.@ref;
         }
 

@@ -40,7 +40,7 @@ namespace devmgr.versioned.symbol
         public RloginUpdateDescriptor(RloginUpdateDescriptor rud)
         {
             this.controllerRef = new ControllerRef();
-            this.controllerRef = rud.controllerRef;
+            this.controllerRef = new ControllerRef(rud.controllerRef);
             this.interfaceName = rud.interfaceName;
             this.channel = rud.channel;
             this.enableRlogin = rud.enableRlogin;

@@ -45,8 +45,8 @@ namespace devmgr.versioned.symbol
         {
             this.controllerRef = new ControllerRef();
             this.runtimeDiagTestID = new RuntimeDiagTestID();
-            this.controllerRef = rdd.controllerRef;
-            this.runtimeDiagTestID = rdd.runtimeDiagTestID;
+            this.controllerRef = new ControllerRef(rdd.controllerRef);
+            this.runtimeDiagTestID = new RuntimeDiagTestID(rdd.runtimeDiagTestID);
             this.channel = rdd.channel;
             this.usePattern = rdd.usePattern;
             this.pattern = rdd.pattern;

@@ -103,9 +103,9 @@ namespace devmgr.versioned.symbol
 			saPortRef = new devmgr.versioned.symbol.SAPortRef();
 			saPortGroupRef = new devmgr.versioned.symbol.SAPortGroupRef();
 			controllerRef = new devmgr.versioned.symbol.ControllerRef();
-			saPortRef = sap.saPortRef;
-			saPortGroupRef = sap.saPortGroupRef;
-			controllerRef = sap.controllerRef;
+			saPortRef = new devmgr.versioned.symbol.SAPortRef(sap.saPortRef);
+			saPortGroupRef = new devmgr.versioned.symbol.SAPortGroupRef(sap.saPortGroupRef);
+			controllerRef = new devmgr.versioned.symbol.ControllerRef(sap.controllerRef);
 			portId = sap.portId;
 		}
 		public static implicit operator java.io.Serializable(SAPort _dummy)

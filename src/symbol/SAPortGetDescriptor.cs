@@ -68,7 +68,7 @@ namespace devmgr.versioned.symbol
 		public SAPortGetDescriptor(devmgr.versioned.symbol.SAPortGetDescriptor sapgd)
 		{
 			controllerRef = new devmgr.versioned.symbol.ControllerRef();
-			controllerRef = sapgd.controllerRef;
+			controllerRef = new devmgr.versioned.symbol.ControllerRef(sapgd.controllerRef);
 			portId = sapgd.portId;
 		}
 		public static implicit operator java.io.Serializable(SAPortGetDescriptor _dummy)

@@ -73,8 +73,8 @@ namespace devmgr.versioned.symbol
 		{
 			saPortGroupRef = new devmgr.versioned.symbol.SAPortGroupRef();
 			label = new devmgr.versioned.symbol.UserAssignedLabel();
-			saPortGroupRef = sapg.saPortGroupRef;
-			label = sapg.label;
+			saPortGroupRef = new devmgr.versioned.symbol.SAPortGroupRef(sapg.saPortGroupRef);
+			label = new devmgr.versioned.symbol.UserAssignedLabel(sapg.label);
 		}
 		public static implicit operator java.io.Serializable(SAPortGroup _dummy)
 		{

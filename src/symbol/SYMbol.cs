@@ -254,7 +254,7 @@ namespace devmgr.versioned.symbol
 			itNexus = new ITNexus();
 			// The copy shares the source's nexus and byte arrays, so editing the array contents
 			// through one record also changes the other.
-			itNexus = pr.itNexus;
+			itNexus = new ITNexus(pr.itNexus);
 			registrationKey = pr.registrationKey;
 			reserved = pr.reserved;
 		}

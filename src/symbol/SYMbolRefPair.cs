@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
         {
             this.itemRef = new SYMbolRef();
             this.containerRef = new SYMbolRef();
-            this.itemRef = symrp.itemRef;
-            this.containerRef = symrp.containerRef;
+            this.itemRef = new SYMbolRef(symrp.itemRef);
+            this.containerRef = new SYMbolRef(symrp.containerRef);
         }
         
         public virtual SYMbolRef getItemRef()

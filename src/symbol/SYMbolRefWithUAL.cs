@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
             this.@ref = new SYMbolRef();
             this.label = new UserAssignedLabel();
             this.@ref = symrwual.@ref;
-            this.label = symrwual.label;
+            this.label = new UserAssignedLabel(symrwual.label);
         }
         
         public virtual SYMbolRef getRef()

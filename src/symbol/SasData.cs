@@ -84,7 +84,7 @@ namespace devmgr.versioned.symbol
 			// The fresh provider is overwritten at once. The copy shares portProvider and the
 			// portData array with the source.
 			this.portProvider = new SasPortProviderDevice();
-			this.portProvider = sd.portProvider;
+			this.portProvider = new SasPortProviderDevice(sd.portProvider);
 			this.portData = sd.portData;
 		}
 

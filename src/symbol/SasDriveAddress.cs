@@ -91,7 +91,7 @@ namespace devmgr.versioned.symbol
 		public SasDriveAddress(SasDriveAddress sda)
 		{
 			m_deviceName = new SasAddress();
-			m_deviceName = sda.m_deviceName;
+			m_deviceName = new SasAddress(sda.m_deviceName);
 			// The array is shared with the source, not cloned, so changes to its elements show up
 			// in both objects.
 			m_drivePortAddresses = sda.m_drivePortAddresses;

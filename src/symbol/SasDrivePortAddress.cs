@@ -60,7 +60,7 @@ namespace devmgr.versioned.symbol
 		{
 			portIdentifier = new SasAddress();
 			channel = sdpa.channel;
-			portIdentifier = sdpa.portIdentifier;
+			portIdentifier = new SasAddress(sdpa.portIdentifier);
 		}
 
 		public virtual int getChannel()

@@ -113,8 +113,8 @@ public SasExpander(devmgr.versioned.symbol.SasExpander se)
 			this.expanderRef = new ComponentRef();
 			this.parent = new SasExpanderParent();
 			this.deviceName = new SasAddress();
-			this.expanderRef = se.expanderRef;
-			this.parent = se.parent;
+			this.expanderRef = new ComponentRef(se.expanderRef);
+			this.parent = new SasExpanderParent(se.parent);
 			this.channel = se.channel;
 			this.deviceName = se.deviceName;
 			this.vendorId = se.vendorId;

@@ -70,7 +70,7 @@ namespace devmgr.versioned.symbol
 		public SasPortData(SasPortData spd)
 		{
 			attachedDevice = new SasAttachedDevice();
-			attachedDevice = spd.attachedDevice;
+			attachedDevice = new SasAttachedDevice(spd.attachedDevice);
 			sasPhyData = spd.sasPhyData;
 		}
 

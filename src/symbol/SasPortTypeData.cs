@@ -91,9 +91,9 @@ namespace devmgr.versioned.symbol
 				this.portType = new SasPortType();
 				this.portIdentifier = new SasAddress();
 				this.routingType = new SasRoutingType();
-				this.portType = sptd.portType;
-				this.portIdentifier = sptd.portIdentifier;
-				this.routingType = sptd.routingType;
+				this.portType = new SasPortType(sptd.portType);
+				this.portIdentifier = new SasAddress(sptd.portIdentifier);
+				this.routingType = new SasRoutingType(sptd.routingType);
 			}
 		}
 

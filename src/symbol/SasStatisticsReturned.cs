@@ -19,8 +19,8 @@ namespace devmgr.versioned.symbol
         {
             returnCode = new ReturnCode();
             sasStatistics = new SasStatistics();
-            returnCode = ssr.returnCode;
-            sasStatistics = ssr.sasStatistics;
+            returnCode = new ReturnCode(ssr.returnCode);
+            sasStatistics = new SasStatistics(ssr.sasStatistics);
         }
 
         public virtual ReturnCode getReturnCode()

@@ -57,8 +57,8 @@ namespace devmgr.versioned.symbol
 		{
 			ioInterfaceType = new devmgr.versioned.symbol.IOInterfaceType();
 			iscsiAlias = new devmgr.versioned.symbol.IscsiAlias();
-			ioInterfaceType = sa.ioInterfaceType;
-			iscsiAlias = sa.iscsiAlias;
+			ioInterfaceType = new devmgr.versioned.symbol.IOInterfaceType(sa.ioInterfaceType);
+			iscsiAlias = new devmgr.versioned.symbol.IscsiAlias(sa.iscsiAlias);
 		}
 
 		public virtual devmgr.versioned.symbol.IOInterfaceType getIoInterfaceType()

@@ -36,9 +36,9 @@ namespace devmgr.versioned.symbol
 			endpointRole = new ScsiProtocolEndpointRole();
 			initiatorId = new SCSIInitiatorPortId();
 			targetId = new SCSITargetPortId();
-			endpointRole = spe.endpointRole;
-			initiatorId = spe.initiatorId;
-			targetId = spe.targetId;
+			endpointRole = new ScsiProtocolEndpointRole(spe.endpointRole);
+			initiatorId = new SCSIInitiatorPortId(spe.initiatorId);
+			targetId = new SCSITargetPortId(spe.targetId);
 		}
 
 		public virtual ScsiProtocolEndpointRole getEndpointRole()

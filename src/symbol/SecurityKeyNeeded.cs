@@ -64,7 +64,7 @@ namespace devmgr.versioned.symbol
 			this.lockKeyIDRef = new LockKeyIDRef();
 			// Replaces the fresh instance with the source's reference, so both objects share one
 			// LockKeyIDRef.
-			this.lockKeyIDRef = skn.lockKeyIDRef;
+			this.lockKeyIDRef = new LockKeyIDRef(skn.lockKeyIDRef);
 		}
 
 		public virtual LockKeyIDRef getLockKeyIDRef()

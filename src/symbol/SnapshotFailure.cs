@@ -78,8 +78,8 @@ namespace devmgr.versioned.symbol
 				repositoryVolume = new LegacyVolRef();
 				snapshotVolume = new SnapshotRef();
 			}
-			repositoryVolume = sf.repositoryVolume;
-			snapshotVolume = sf.snapshotVolume;
+			repositoryVolume = new LegacyVolRef(sf.repositoryVolume);
+			snapshotVolume = new SnapshotRef(sf.snapshotVolume);
 			repositoryFull = sf.repositoryFull;
 		}
 		

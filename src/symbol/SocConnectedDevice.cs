@@ -28,7 +28,7 @@ public class SocConnectedDevice : global::java.lang.Object, global::devmgr.versi
 		// SocConnectedDeviceTypeData, so changes to it show in both objects.
 		socConnectedDeviceData = new global::devmgr.versioned.symbol.SocConnectedDeviceTypeData();
 		channel = scd.channel;
-		socConnectedDeviceData = scd.socConnectedDeviceData;
+		socConnectedDeviceData = new global::devmgr.versioned.symbol.SocConnectedDeviceTypeData(scd.socConnectedDeviceData);
 	}
 
 	public virtual int getChannel()

@@ -96,7 +96,7 @@ namespace devmgr.versioned.symbol
 			
 			socDeviceData = new SocDeviceData();
 			valid = sd.valid;
-			socDeviceData = sd.socDeviceData;
+			socDeviceData = new SocDeviceData(sd.socDeviceData);
 			socPortData = sd.socPortData;
 		}
 

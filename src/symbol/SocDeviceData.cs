@@ -108,7 +108,7 @@ namespace devmgr.versioned.symbol
 		public SocDeviceData(SocDeviceData sdd)
 		{
 			this.parent = new SocParent();
-			parent = sdd.parent;
+			parent = new SocParent(sdd.parent);
 			hubMode = sdd.hubMode;
 			managedMode = sdd.managedMode;
 			collectionElapsedTime = sdd.collectionElapsedTime;

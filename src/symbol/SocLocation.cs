@@ -92,7 +92,7 @@ namespace devmgr.versioned.symbol
 		public SocLocation(SocLocation sl)
 		{
 			channelType = new ChannelType();
-			channelType = sl.channelType;
+			channelType = new ChannelType(sl.channelType);
 			channel = sl.channel;
 			soc = sl.soc;
 			port = sl.port;

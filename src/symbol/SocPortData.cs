@@ -63,9 +63,9 @@ namespace devmgr.versioned.symbol
 			this.socPortMode = new SocPortMode();
 			this.device = new SocConnectedDevice();
 			this.socPortDiagData = new SocPortDiagnosticData();
-			socPortMode = spd.socPortMode;
-			device = spd.device;
-			socPortDiagData = spd.socPortDiagData;
+			socPortMode = new SocPortMode(spd.socPortMode);
+			device = new SocConnectedDevice(spd.device);
+			socPortDiagData = new SocPortDiagnosticData(spd.socPortDiagData);
 		}
 		
 		virtual public global::devmgr.versioned.symbol.SocPortMode getSocPortMode()

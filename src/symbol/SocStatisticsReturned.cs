@@ -21,8 +21,8 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new devmgr.versioned.symbol.ReturnCode();
 			this.socStatistics = new devmgr.versioned.symbol.SocStatistics();
 			// Both fields are shared with the source object, not copied.
-			this.returnCode = ssr.returnCode;
-			this.socStatistics = ssr.socStatistics;
+			this.returnCode = new devmgr.versioned.symbol.ReturnCode(ssr.returnCode);
+			this.socStatistics = new devmgr.versioned.symbol.SocStatistics(ssr.socStatistics);
 		}
 
 		public virtual devmgr.versioned.symbol.ReturnCode getReturnCode()

@@ -69,7 +69,7 @@ namespace devmgr.versioned.symbol
 			{
 				parentRef = new ControllerRef();
 			}
-			parentRef = sne.parentRef;
+			parentRef = new ControllerRef(sne.parentRef);
 			channel = sne.channel;
 		}
 		

@@ -84,8 +84,8 @@ namespace devmgr.versioned.symbol
 		{
 			returnCode = new ReturnCode();
 			streamId = new StatStreamId();
-			returnCode = ssir.returnCode;
-			streamId = ssir.streamId;
+			returnCode = new ReturnCode(ssir.returnCode);
+			streamId = new StatStreamId(ssir.streamId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -64,7 +64,7 @@ namespace devmgr.versioned.symbol
 		public LUNMappings(global::devmgr.versioned.symbol.LUNMappings lunm)
 		{
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
-			this.returnCode = lunm.returnCode;
+			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(lunm.returnCode);
 			this.lunMapping = lunm.lunMapping;
 		}
 		
@@ -509,8 +509,8 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			this.lockDownInfo = new global::devmgr.versioned.symbol.LockDownInfo();
-			this.returnCode = ldir.returnCode;
-			this.lockDownInfo = ldir.lockDownInfo;
+			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(ldir.returnCode);
+			this.lockDownInfo = new global::devmgr.versioned.symbol.LockDownInfo(ldir.lockDownInfo);
 		}
 		
 		[global::IKVM.Attributes.Throws(new string[] { "devmgr.versioned.jrpc.RPCError" })]
@@ -615,7 +615,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.lockKey = new global::devmgr.versioned.symbol.WrappedLockKey();
 			this.passPhrase = lkb.passPhrase;
-			this.lockKey = lkb.lockKey;
+			this.lockKey = new global::devmgr.versioned.symbol.WrappedLockKey(lkb.lockKey);
 		}
 		
 		[global::IKVM.Attributes.Throws(new string[] { "devmgr.versioned.jrpc.RPCError" })]
@@ -820,7 +820,7 @@ namespace devmgr.versioned.symbol
 		public LockKeyID(global::devmgr.versioned.symbol.LockKeyID lkid)
 		{
 			this.lockKeyIDRef = new global::devmgr.versioned.symbol.LockKeyIDRef();
-			this.lockKeyIDRef = lkid.lockKeyIDRef;
+			this.lockKeyIDRef = new global::devmgr.versioned.symbol.LockKeyIDRef(lkid.lockKeyIDRef);
 			this.lockKeyID = lkid.lockKeyID;
 		}
 		

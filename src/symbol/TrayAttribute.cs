@@ -86,8 +86,8 @@ namespace devmgr.versioned.symbol
 			TrayAttribute target = this;
 			attributeId = new TrayAttributeId();
 			attributeValue = new TrayAttributeValue();
-			attributeId = ta.attributeId;
-			attributeValue = ta.attributeValue;
+			attributeId = new TrayAttributeId(ta.attributeId);
+			attributeValue = new TrayAttributeValue(ta.attributeValue);
 		}
 
 		public virtual TrayAttributeId getAttributeId()

@@ -96,7 +96,7 @@ namespace devmgr.versioned.symbol
 			: base()
 		{
 			returnCode = new ReturnCode();
-			returnCode = uir.returnCode;
+			returnCode = new ReturnCode(uir.returnCode);
 			unconfiguredInitiators = uir.unconfiguredInitiators;
 		}
 

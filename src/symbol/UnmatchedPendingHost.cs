@@ -121,7 +121,7 @@ namespace devmgr.versioned.symbol
         {
             this.pendingHost = new PendingHost();
             // Shallow copy: the PendingHost and arrays are shared with uph.
-            this.pendingHost = uph.pendingHost;
+            this.pendingHost = new PendingHost(uph.pendingHost);
             this.unconfiguredPorts = uph.unconfiguredPorts;
             this.conflictingPorts = uph.conflictingPorts;
             this.conflictingInitiators = uph.conflictingInitiators;

@@ -88,9 +88,9 @@ namespace devmgr.versioned.symbol
 			this.upsRef = new ComponentRef();
 			this.status = new UPSStatus();
 			this.physicalLocation = new Location();
-			this.upsRef = u.upsRef;
-			this.status = u.status;
-			this.physicalLocation = u.physicalLocation;
+			this.upsRef = new ComponentRef(u.upsRef);
+			this.status = new UPSStatus(u.status);
+			this.physicalLocation = new Location(u.physicalLocation);
 			this.reserved1 = u.reserved1;
 			this.reserved2 = u.reserved2;
 		}

@@ -45,7 +45,7 @@ namespace devmgr.versioned.symbol
 			volumeRef = new AbstractVolRef();
 			cacheFlushModifier = new CacheFlushModifier();
 			// The volume and flush-modifier references are shared with the source, not copied.
-			volumeRef = vcpud.volumeRef;
+			volumeRef = new AbstractVolRef(vcpud.volumeRef);
 			cwob = vcpud.cwob;
 			mirrorEnable = vcpud.mirrorEnable;
 			readCacheEnable = vcpud.readCacheEnable;

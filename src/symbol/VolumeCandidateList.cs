@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol
 		{
 			returnCode = new ReturnCode();
 			volumeCandidate = vcl.volumeCandidate;
-			returnCode = vcl.returnCode;
+			returnCode = new ReturnCode(vcl.returnCode);
 		}
 		
 		public virtual VolumeCandidate[] getVolumeCandidate()

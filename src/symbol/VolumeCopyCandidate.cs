@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
             // This instance is replaced on the next line; the copy shares the source's reference
             // rather than cloning it.
             this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef();
-            this.volumeRef = vcc.volumeRef;
+            this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef(vcc.volumeRef);
 			
 		}
 

@@ -103,7 +103,7 @@ namespace devmgr.versioned.symbol
 			returnCode = new ReturnCode();
 			// Shares the source's objects rather than copying them; the fresh ReturnCode is
 			// discarded.
-			returnCode = vccl.returnCode;
+			returnCode = new ReturnCode(vccl.returnCode);
 			volumeCopyCandidate = vccl.volumeCopyCandidate;
 		}
 

@@ -231,7 +231,7 @@ namespace devmgr.versioned.symbol {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VolumeCounterGroup(global::devmgr.versioned.symbol.VolumeCounterGroup vcg) {
             controllerRef = new global::devmgr.versioned.symbol.ControllerRef();
-            controllerRef = vcg.controllerRef;
+            controllerRef = new global::devmgr.versioned.symbol.ControllerRef(vcg.controllerRef);
             baseTime = vcg.baseTime;
             readHitOps = vcg.readHitOps;
             readHitBytes = vcg.readHitBytes;

@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
         public VolumeExpansionDescriptor(VolumeExpansionDescriptor ved)
         {
             this.volumeRef = new LegacyVolRef();
-            this.volumeRef = ved.volumeRef;
+            this.volumeRef = new LegacyVolRef(ved.volumeRef);
             this.driveRef = ved.driveRef;
             this.newCapacity = ved.newCapacity;
         }

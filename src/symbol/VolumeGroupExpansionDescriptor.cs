@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 			volumeGroupRef = new VolumeGroupRef();
 			// The copy shares the source's reference and drive array, so later changes to either
 			// object's contents show through in both.
-			volumeGroupRef = vged.volumeGroupRef;
+			volumeGroupRef = new VolumeGroupRef(vged.volumeGroupRef);
 			driveRef = vged.driveRef;
 		}
 

@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
         {
             this.volumeRef = new AbstractVolRef();
             this.label = new UserAssignedLabel();
-            this.volumeRef = vlud.volumeRef;
-            this.label = vlud.label;
+            this.volumeRef = new AbstractVolRef(vlud.volumeRef);
+            this.label = new UserAssignedLabel(vlud.label);
         }
         
         public virtual AbstractVolRef getVolumeRef()

@@ -98,7 +98,7 @@ namespace devmgr.versioned.symbol
 			retCode = new ReturnCode();
 			// Shares retCode and the array with the source; changes through either object show in
 			// both.
-			retCode = vlr.retCode;
+			retCode = new ReturnCode(vlr.retCode);
 			volumeListResponse = vlr.volumeListResponse;
 		}
 

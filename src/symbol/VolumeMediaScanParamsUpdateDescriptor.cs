@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
         {
             this.volumeRef = new AbstractVolRef();
             this.newParams = new VolumeMediaScanParams();
-            this.volumeRef = vmspud.volumeRef;
-            this.newParams = vmspud.newParams;
+            this.volumeRef = new AbstractVolRef(vmspud.volumeRef);
+            this.newParams = new VolumeMediaScanParams(vmspud.newParams);
         }
         
         public virtual AbstractVolRef getVolumeRef()

@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
         {
             this.volumeRef = new AbstractVolRef();
             this.manager = new ControllerRef();
-            this.volumeRef = voud.volumeRef;
-            this.manager = voud.manager;
+            this.volumeRef = new AbstractVolRef(voud.volumeRef);
+            this.manager = new ControllerRef(voud.manager);
         }
         
         public virtual AbstractVolRef getVolumeRef()

@@ -33,7 +33,7 @@ namespace devmgr.versioned.symbol
 		{
 			volumeRef = new AbstractVolRef();
 			// The volume reference is shared with the source, not copied.
-			volumeRef = vpud.volumeRef;
+			volumeRef = new AbstractVolRef(vpud.volumeRef);
 			reconPriority = vpud.reconPriority;
 		}
 

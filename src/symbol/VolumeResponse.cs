@@ -66,8 +66,8 @@ namespace devmgr.versioned.symbol
             // instead of deep-copying them.
             this.retCode = new global::devmgr.versioned.symbol.ReturnCode();
             this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef();
-            this.retCode = vr.retCode;
-            this.volumeRef = vr.volumeRef;
+            this.retCode = new global::devmgr.versioned.symbol.ReturnCode(vr.retCode);
+            this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef(vr.volumeRef);
             
         }
 

@@ -33,7 +33,7 @@ namespace devmgr.versioned.symbol
 		{
 			volumeRef = new AbstractVolRef();
 			// The volume reference is shared with the source, not copied.
-			volumeRef = vssd.volumeRef;
+			volumeRef = new AbstractVolRef(vssd.volumeRef);
 			newSegmentSize = vssd.newSegmentSize;
 		}
 

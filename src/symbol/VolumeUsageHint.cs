@@ -80,7 +80,7 @@ namespace devmgr.versioned.symbol
             this.usageHint = new VolumeUsage();
             // Shares the source's VolumeUsage instead of copying it, so changes through either
             // object are seen by both.
-            this.usageHint = vuh.usageHint;
+            this.usageHint = new VolumeUsage(vuh.usageHint);
             this.segmentSize = vuh.segmentSize;
             this.readAhead = vuh.readAhead;
         }

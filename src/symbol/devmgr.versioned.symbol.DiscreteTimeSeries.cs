@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 			controllerRef = new ControllerRef();
 			// The reference is shared with the source, not copied, so a change to one controller
 			// reference shows in both objects. The series array is shared in the same way.
-			controllerRef = dts.controllerRef;
+			controllerRef = new ControllerRef(dts.controllerRef);
 			wrapCount = dts.@wrapCount;
 			series = dts.@series;
 		}

@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 			objectRef = new ObjectReference();
 			observationTime = dtsb.@observationTime;
 			// The object reference and the dts array are shared with the source, not copied.
-			objectRef = dtsb.objectRef;
+			objectRef = new ObjectReference(dtsb.objectRef);
 			dts = dtsb.dts;
 		}
 		
