@@ -110,13 +110,15 @@ namespace devmgr.versioned.symbol
 			thisController.xdrDecode(xdris);
 			
 			int size = xdris.getInt();
-			allControllers = new ControllerRef[size];
+			System.Collections.Generic.List<ControllerRef> decoded = new System.Collections.Generic.List<ControllerRef>();
 			
 			for (int i = 0; i < size; i++)
 			{
-				allControllers[i] = new ControllerRef();
-				allControllers[i].xdrDecode(xdris);
+				ControllerRef controllerRef = new ControllerRef();
+				controllerRef.xdrDecode(xdris);
+				decoded.Add(controllerRef);
 			}
+			allControllers = decoded.ToArray();
 		}
 		
 		[HideFromJava]

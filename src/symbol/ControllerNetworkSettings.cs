@@ -76,6 +76,10 @@ namespace devmgr.versioned.symbol
 				int count = xdris.getInt();
 				// The array is sized from the stream count without bounds checking; a negative
 				// count throws.
+				if (count > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				this.ipv6CandidateDefaultRouterAddresses = new global::devmgr.versioned.symbol.IpV6AddressData[count];
 				for (int i = 0; i < count; i++)
 				{

@@ -102,8 +102,12 @@ namespace devmgr.versioned.symbol{
 			if (xdris.getPosition() < end)
 			{
 				int count = xdris.getInt();
-				// The count comes from the stream unchecked; a negative value throws when the
+				// The count must fit in the remaining record bytes; a negative value throws when the
 				// array is created.
+				if (count > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				this.downloadSet = new DriveDownloadSet[count];
 				int index = 0;
 				while (true)

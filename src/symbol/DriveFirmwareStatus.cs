@@ -107,6 +107,10 @@ namespace devmgr.versioned.symbol{
 			if (xdris.getPosition() < end)
 			{
 				int count = xdris.getInt();
+				if (count > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				this.driveStatus = new DriveDownloadDriveStatus[count];
 				int index = 0;
 				while (true)

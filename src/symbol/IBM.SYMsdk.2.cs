@@ -352,9 +352,13 @@ namespace devmgr.versioned.symbol
 			// which is null on a new instance.
 			if (xdris.getPosition() < __end)
 			{
-				// The element count comes straight from the stream and sets the array size; a
+				// The element count must fit in the remaining record bytes and sets the array size; a
 				// negative count makes the array allocation throw.
 				int __sizeof_autoConfigTemplate = xdris.getInt();
+				if (__sizeof_autoConfigTemplate > __end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				autoConfigTemplate = new global::devmgr.versioned.symbol.AutoConfigTemplate[__sizeof_autoConfigTemplate];
 				int @__i = 0;
 				

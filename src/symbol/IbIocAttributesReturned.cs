@@ -69,6 +69,10 @@ namespace devmgr.versioned.symbol
 			if (returnCode.getValue() == 1)
 			{
 				int __array_len_iocAttributes = xdris.getInt();
+				if (__array_len_iocAttributes > endPos - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				iocAttributes = new IbIocAttributes[__array_len_iocAttributes];
 				for (int i = 0; i < __array_len_iocAttributes; i++)
 				{

@@ -83,9 +83,13 @@ namespace devmgr.versioned.symbol
 			}
 			if (xdris.getPosition() < endPos)
 			{
-				// The count comes straight from the stream and sizes the array; each element is
+				// The count must fit in the remaining record bytes and sizes the array; each element is
 				// then decoded through its own length prefix.
 				int __array_len_ibTcaStatistics = xdris.getInt();
+				if (__array_len_ibTcaStatistics > endPos - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				ibTcaStatistics = new IbTcaStatistics[__array_len_ibTcaStatistics];
 				for (int i = 0; i < __array_len_ibTcaStatistics; i++)
 				{
@@ -98,6 +102,10 @@ namespace devmgr.versioned.symbol
 			if (xdris.getPosition() < endPos)
 			{
 				int __array_len_ibRdmaChannelStatistics = xdris.getInt();
+				if (__array_len_ibRdmaChannelStatistics > endPos - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				ibRdmaChannelStatistics = new IbRdmaChannelStatistics[__array_len_ibRdmaChannelStatistics];
 				for (int i_0 = 0; i_0 < __array_len_ibRdmaChannelStatistics; i_0++)
 				{

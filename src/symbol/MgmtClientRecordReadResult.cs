@@ -85,6 +85,10 @@ namespace devmgr.versioned.symbol
 			if (xdris.getPosition() < decodeLength)
 			{
 				int __records_length = xdris.getInt();
+				if (__records_length > decodeLength - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				records = new MgmtClientRecord[__records_length];
 				for (int __i1 = 0; __i1 < __records_length; __i1++)
 				{

@@ -56,6 +56,10 @@ namespace devmgr.versioned.symbol
 			if (xdris.getPosition() < num)
 			{
 				int num2 = xdris.getInt();
+				if (num2 > num - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				sasPhyData = new SasPhyData[num2];
 				for (int i = 0; i < num2; i++)
 				{

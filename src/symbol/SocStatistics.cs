@@ -64,9 +64,13 @@ namespace devmgr.versioned.symbol {
             unchecked {
                 int endPos = xdris.getInt() + xdris.getPosition();
                 if (xdris.getPosition() < endPos) {
-                    // The count is taken as sent. A negative count makes the array allocation
-                    // throw, and a huge count allocates before any element is read.
+                    // The count must fit in the remaining record bytes. A negative count makes the array
+                    // allocation throw.
                     int len = xdris.getInt();
+                    if (len > endPos - xdris.getPosition())
+                    {
+                        throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                    }
                     this.socData = new global::devmgr.versioned.symbol.SocData[len];
                     {
                         int i = 0;

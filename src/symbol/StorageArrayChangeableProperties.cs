@@ -155,8 +155,12 @@ namespace devmgr.versioned.symbol
             if (xdris.getPosition() < num_byte_position_)
             {
                 int i = xdris.getInt();
-                // The count comes straight from the stream; a negative count throws when the array
+                // The count must fit in the remaining record bytes; a negative count throws when the array
                 // is allocated.
+                if (i > num_byte_position_ - xdris.getPosition())
+                {
+                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                }
                 this.defaultHostTypeIndex = new int[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -166,6 +170,10 @@ namespace devmgr.versioned.symbol
             if (xdris.getPosition() < num_byte_position_)
             {
                 int i = xdris.getInt();
+                if (i > num_byte_position_ - xdris.getPosition())
+                {
+                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                }
                 this.nextBatteryLearnCycle = new long[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -175,6 +183,10 @@ namespace devmgr.versioned.symbol
             if (xdris.getPosition() < num_byte_position_)
             {
                 int i = xdris.getInt();
+                if (i > num_byte_position_ - xdris.getPosition())
+                {
+                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                }
                 this.syslogEnabled = new bool[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -184,6 +196,10 @@ namespace devmgr.versioned.symbol
             if (xdris.getPosition() < num_byte_position_)
             {
                 int i = xdris.getInt();
+                if (i > num_byte_position_ - xdris.getPosition())
+                {
+                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                }
                 this.syslogServerIpAddress = new IpVxAddress[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -194,6 +210,10 @@ namespace devmgr.versioned.symbol
             if (xdris.getPosition() < num_byte_position_)
             {
                 int i = xdris.getInt();
+                if (i > num_byte_position_ - xdris.getPosition())
+                {
+                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                }
                 this.syslogServerPortNumber = new int[i];
                 for (int j = 0; j < i; j++)
                 {

@@ -145,9 +145,13 @@ namespace devmgr.versioned.symbol
 			}
 			if (xdris.getPosition() < end)
 			{
-				// The element count comes from the stream as is and directly sizes the array; a
+				// The element count must fit in the remaining record bytes and sizes the array; a
 				// negative count makes the allocation throw.
 				int count = xdris.getInt();
+				if (count > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				configuredComponents = new global::devmgr.versioned.symbol.ComponentType[count];
 				for (int i = 0; i < count; i++)
 				{

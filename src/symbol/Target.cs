@@ -87,6 +87,10 @@ namespace devmgr.versioned.symbol
             if (xdris.getPosition() < num_byte_position_)
             {
                 int i = xdris.getInt();
+                if (i > num_byte_position_ - xdris.getPosition())
+                {
+                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+                }
                 this.portals = new TargetPortal[i];
                 for (int j = 0; j < i; j++)
                 {

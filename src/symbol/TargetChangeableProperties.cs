@@ -118,6 +118,10 @@ namespace devmgr.versioned.symbol
 			if (xdris.getPosition() < end)
 			{
 				int arrLen = xdris.getInt();
+				if (arrLen > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				alias = new ScsiAlias[arrLen];
 				int i = 0;
 				while (true)
@@ -134,6 +138,10 @@ namespace devmgr.versioned.symbol
 			if (xdris.getPosition() < end)
 			{
 				int arrLen2 = xdris.getInt();
+				if (arrLen2 > end - xdris.getPosition())
+				{
+					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+				}
 				configuredAuthMethods = new AuthenticationBundle[arrLen2];
 				int j = 0;
 				while (true)
