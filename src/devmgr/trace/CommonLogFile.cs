@@ -116,7 +116,7 @@ namespace devmgr.trace
 			}
 			
             // Close the handler when exitting
-			java.lang.Runtime.getRuntime().addShutdownHook(new java.lang.Thread(new x(logProxy)));
+			java.lang.Runtime.getRuntime().addShutdownHook(new java.lang.Thread(new LogFileCloser(logProxy)));
 		}
 
 		/**
@@ -140,7 +140,7 @@ namespace devmgr.trace
 		
 		private static File m_LockFile = null;
 
-		internal static FileHandler bb()
+		internal static FileHandler accessLogFileHandler()
 		{
 			return m_LogFileHandler;
 		}
