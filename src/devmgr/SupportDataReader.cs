@@ -15,6 +15,7 @@ using MessageFormat = java.text.MessageFormat;
 using ResourceBundle = java.util.ResourceBundle;
 using StringBuilder = java.lang.StringBuilder;
 using Trace = devmgr.trace.Trace;
+using TraceConstants = devmgr.trace.TraceConstants;
 using String = java.lang.String;
 using Throwable = java.lang.Throwable;
 
@@ -223,16 +224,16 @@ namespace devmgr
 				((Map) filters).put("CallNumber", Integer.toString(procs));
 				((Map) inputs).put("arg", xmlBuf);
 				((Map) inputs).put("controller", controller);
-				Trace.println(66, Level.FINE, "Processing Procedure:" + procs);
+				Trace.println(TraceConstants.GATHER_SUPPORT_DATA, Level.FINE, "Processing Procedure:" + procs);
 				Map result = m_XMLreader.readElement("PROC", filters, "CallInstance", inputs);
-				Trace.println(66, Level.FINE, "Result length for Procedure:" + procs + ": " + result.size());
+				Trace.println(TraceConstants.GATHER_SUPPORT_DATA, Level.FINE, "Result length for Procedure:" + procs + ": " + result.size());
 				// An empty reply only logs a warning. The caller still gets whatever "result"
 				// holds.
 				if (result == null || result.size() == 0)
 				{
 					// should have SOMETHING in the reply! Complain, but at least
 					// we'll be able to keep going until we crash. :)
-					Trace.println(66, Level.WARNING, MessageFormat.format(m_Resource.getString("PROCEDURE_RETURNED_ZERO_RESULTS"), new object[]{Integer.valueOf(procs)}));
+					Trace.println(TraceConstants.GATHER_SUPPORT_DATA, Level.WARNING, MessageFormat.format(m_Resource.getString("PROCEDURE_RETURNED_ZERO_RESULTS"), new object[]{Integer.valueOf(procs)}));
 				}
 				return (byte[]) result.get("result");
 			}

@@ -7,6 +7,7 @@ using java.net;
 using java.util;
 using System.Runtime.CompilerServices;
 using Trace = devmgr.trace.Trace;
+using TraceConstants = devmgr.trace.TraceConstants;
 
 namespace devmgr.versioned.jrpc
 {
@@ -56,7 +57,7 @@ namespace devmgr.versioned.jrpc
             }
             catch (SocketException e)
             {
-                Trace.printStackTrace(79, e);
+                Trace.printStackTrace(TraceConstants.ALL_ERRORS, e);
                 throw;
             }
             // Collects IPv6 link-local addresses and IPv4 non-loopback addresses; any other
@@ -69,9 +70,9 @@ namespace devmgr.versioned.jrpc
                     InetAddress inetAddress = (InetAddress)inetAddresses.nextElement();
                     if (inetAddress is Inet6Address)
                     {
-                        if (Trace.isTracing(38))
+                        if (Trace.isTracing(TraceConstants.DMV_AUTO_DISCOVERY))
                         {
-                            Trace.println(38, "" + " Inet6Address, " + inetAddress.toString());
+                            Trace.println(TraceConstants.DMV_AUTO_DISCOVERY, "" + " Inet6Address, " + inetAddress.toString());
                         }
                         if (((Inet6Address)inetAddress).isLinkLocalAddress() && !((Inet6Address)inetAddress).isLoopbackAddress())
                         {
@@ -82,16 +83,16 @@ namespace devmgr.versioned.jrpc
                     {
                         if (!inetAddress.isLoopbackAddress())
                         {
-                            if (Trace.isTracing(38))
+                            if (Trace.isTracing(TraceConstants.DMV_AUTO_DISCOVERY))
                             {
-                                Trace.println(38, "" + " Inet4Address, " + inetAddress.toString());
+                                Trace.println(TraceConstants.DMV_AUTO_DISCOVERY, "" + " Inet4Address, " + inetAddress.toString());
                             }
                             vector.add(inetAddress);
                         }
                     }
-                    else if (Trace.isTracing(79))
+                    else if (Trace.isTracing(TraceConstants.ALL_ERRORS))
                     {
-                        Trace.println(79, "" + " There is an unknown inetAddress format." + inetAddress.toString());
+                        Trace.println(TraceConstants.ALL_ERRORS, "" + " There is an unknown inetAddress format." + inetAddress.toString());
                     }
                 }
             }
@@ -118,10 +119,10 @@ namespace devmgr.versioned.jrpc
                     }
                     catch (BindException e)
                     {
-                        if (Trace.isTracing(38))
+                        if (Trace.isTracing(TraceConstants.DMV_AUTO_DISCOVERY))
                         {
-                            Trace.printStackTrace(38, e);
-                            Trace.println(38, "" + " Can not construct DatagramSocket with host: " + array[i]);
+                            Trace.printStackTrace(TraceConstants.DMV_AUTO_DISCOVERY, e);
+                            Trace.println(TraceConstants.DMV_AUTO_DISCOVERY, "" + " Can not construct DatagramSocket with host: " + array[i]);
                         }
                     }
                 }
@@ -198,7 +199,7 @@ namespace devmgr.versioned.jrpc
                 }
                 catch (Exception e)
                 {
-                    Trace.printStackTrace(79, e);
+                    Trace.printStackTrace(TraceConstants.ALL_ERRORS, e);
                 }
             }
             m_AllChannels = null;
@@ -274,7 +275,7 @@ namespace devmgr.versioned.jrpc
                 }
                 catch (InterruptedException e)
                 {
-                    Trace.printStackTrace(79, e);
+                    Trace.printStackTrace(TraceConstants.ALL_ERRORS, e);
                 }
             }
             // Returns only when every worker has finished its own receive timeout.
@@ -286,7 +287,7 @@ namespace devmgr.versioned.jrpc
                 }
                 catch (InterruptedException e)
                 {
-                    Trace.printStackTrace(79, e);
+                    Trace.printStackTrace(TraceConstants.ALL_ERRORS, e);
                 }
             }
         }
@@ -345,14 +346,14 @@ namespace devmgr.versioned.jrpc
                 // group, since an IPv4 broadcast address cannot be reached from it.
                 for (int i = 0; i < m_Client.m_ServerAddresses.Length; i++)
                 {
-                    Trace.printf(4, "Sending RPC broadcast to %o\n", m_Client.m_ServerAddresses[i]);
+                    Trace.printf(TraceConstants.JRPC, "Sending RPC broadcast to %o\n", m_Client.m_ServerAddresses[i]);
                     try
                     {
                         if (m_UdpChannel.getLocalAddress() is Inet6Address && i == 0)
                         {
-                            if (Trace.isTracing(38))
+                            if (Trace.isTracing(TraceConstants.DMV_AUTO_DISCOVERY))
                             {
-                                Trace.println(38, "" + " Send through Inet6Address, " + m_UdpChannel.getLocalAddress().toString());
+                                Trace.println(TraceConstants.DMV_AUTO_DISCOVERY, "" + " Send through Inet6Address, " + m_UdpChannel.getLocalAddress().toString());
                             }
                             UDPMessageBundle uDPMessageBundle = new UDPMessageBundle(xDRMessageIOV, InetAddress.getByName("FF02::1"), m_Client.m_ServerPort);
                             m_UdpChannel.sendMsg(uDPMessageBundle);
@@ -364,9 +365,9 @@ namespace devmgr.versioned.jrpc
                         }
                         else
                         {
-                            if (Trace.isTracing(38))
+                            if (Trace.isTracing(TraceConstants.DMV_AUTO_DISCOVERY))
                             {
-                                Trace.println(38, "" + " Send through Inet4Address, " + m_UdpChannel.getLocalAddress().toString());
+                                Trace.println(TraceConstants.DMV_AUTO_DISCOVERY, "" + " Send through Inet4Address, " + m_UdpChannel.getLocalAddress().toString());
                             }
                             UDPMessageBundle uDPMessageBundle = new UDPMessageBundle(xDRMessageIOV, m_Client.m_ServerAddresses[i], m_Client.m_ServerPort);
                             m_UdpChannel.sendMsg(uDPMessageBundle);
@@ -404,7 +405,7 @@ namespace devmgr.versioned.jrpc
                             }
                             catch (IOException e)
                             {
-                                Trace.printStackTrace(79, e);
+                                Trace.printStackTrace(TraceConstants.ALL_ERRORS, e);
                             }
                         }
                     }
@@ -415,7 +416,7 @@ namespace devmgr.versioned.jrpc
                             // Any failure, including a receive timeout or a reply that does not
                             // decode, is only traced and the loop continues until the deadline.
                             UDPMessageBundle uDPMessageBundle2 = m_UdpChannel.receiveMsg();
-                            Trace.printf(4, "Broadcast reply from %o\n", uDPMessageBundle2.getAddress());
+                            Trace.printf(TraceConstants.JRPC, "Broadcast reply from %o\n", uDPMessageBundle2.getAddress());
                             lock (m_Client.m_ReplyLock)
                             {
                             m_Client.processReplyMsg(uDPMessageBundle2.getMsg(), m_Client.m_Xid, m_Result);
@@ -426,7 +427,7 @@ namespace devmgr.versioned.jrpc
                         }
                         catch (Exception e)
                         {
-                            Trace.printStackTrace(79, e);
+                            Trace.printStackTrace(TraceConstants.ALL_ERRORS, e);
                         }
                     }
                 }

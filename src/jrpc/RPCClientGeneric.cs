@@ -153,10 +153,10 @@ namespace devmgr.versioned.jrpc
             // bytes after the credential.
             xDROutputStream.setPosition(CLIENT_AUTH_OFFSET);
             finalAuthData.xdrEncode(xDROutputStream);
-            global::devmgr.trace.Trace.printf(4, "Sending call message; xid=%d, proc=%d size=%d\n", 
+            global::devmgr.trace.Trace.printf(global::devmgr.trace.TraceConstants.JRPC, "Sending call message; xid=%d, proc=%d size=%d\n", 
                 new global::java.lang.Integer(i2), new global::java.lang.Integer(i1), 
                 new global::java.lang.Integer(message.getMessageSize()));
-            if (global::devmgr.trace.Trace.isTracing(6))
+            if (global::devmgr.trace.Trace.isTracing(global::devmgr.trace.TraceConstants.JRPC_OUT))
             {
                 global::devmgr.versioned.jrpc.RPCDebug.dumpIOV(6, message);
             }
@@ -171,9 +171,9 @@ namespace devmgr.versioned.jrpc
             global::devmgr.versioned.jrpc.XDRMessageIOV xdrmiov, int i, global::devmgr.versioned.jrpc.XDRType xdrt)
         {
             global::devmgr.versioned.jrpc.RPCMsg rPCMsg = new global::devmgr.versioned.jrpc.RPCMsg();
-            global::devmgr.trace.Trace.printf(4, "Processing reply message for xid=%d size=%d \n", 
+            global::devmgr.trace.Trace.printf(global::devmgr.trace.TraceConstants.JRPC, "Processing reply message for xid=%d size=%d \n", 
                 new global::java.lang.Integer(i), new global::java.lang.Integer(xdrmiov.getMessageSize()));
-            if (global::devmgr.trace.Trace.isTracing(5))
+            if (global::devmgr.trace.Trace.isTracing(global::devmgr.trace.TraceConstants.JRPC_IN))
             {
                 global::devmgr.versioned.jrpc.RPCDebug.dumpIOV(5, xdrmiov);
             }

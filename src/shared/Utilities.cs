@@ -110,14 +110,14 @@ namespace devmgr.versioned.shared
 			{
 				if (path == null || path.Length == 0)
 				{
-					Trace.println(79, "Utilities#createLocalizedURL: both reference and path cannot be null.");
+					Trace.println(TraceConstants.ALL_ERRORS, "Utilities#createLocalizedURL: both reference and path cannot be null.");
 					return null;
 				}
 				// Without a reference class the path is resolved against this class, so it must be
 				// absolute under /devmgr; anything else returns null.
 				if (!path.StartsWith("/devmgr", StringComparison.Ordinal))
 				{
-					Trace.println(79, "Utilities#createLocalizedURL: path must be absolute starting from devmgr when the referenceClass isn't specified.");
+					Trace.println(TraceConstants.ALL_ERRORS, "Utilities#createLocalizedURL: path must be absolute starting from devmgr when the referenceClass isn't specified.");
 					return null;
 				}
 				referenceClass = ClassLiteral<Utilities>.Value;
@@ -226,7 +226,7 @@ namespace devmgr.versioned.shared
 			catch (UnsupportedEncodingException)
 			{
 				// The failure is traced and then rethrown, so callers still see the exception.
-				Trace.println(79, new StringBuilder().append("UnsupportedEncodingException caught when trying to encode string \"").append(str).append("\" to UTF-8.").toString());
+				Trace.println(TraceConstants.ALL_ERRORS, new StringBuilder().append("UnsupportedEncodingException caught when trying to encode string \"").append(str).append("\" to UTF-8.").toString());
 				throw;
 			}
 		}
@@ -240,7 +240,7 @@ namespace devmgr.versioned.shared
 			}
 			catch (UnsupportedEncodingException)
 			{
-				Trace.println(79, new StringBuilder().append("UnsupportedEncodingException caught when trying to decode UTF-8 bytes to string, \"").append((object)barr).append("\".").toString());
+				Trace.println(TraceConstants.ALL_ERRORS, new StringBuilder().append("UnsupportedEncodingException caught when trying to decode UTF-8 bytes to string, \"").append((object)barr).append("\".").toString());
 				// Decoding failures are not rethrown; the caller gets a localized error string
 				// instead of text.
 				return SharedResource.getString("UNSUPPORTED_ENCODING_ERROR_STRING");

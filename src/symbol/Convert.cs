@@ -51,9 +51,9 @@ namespace devmgr.versioned.symbol
 			// raised to 2 if below 2.
 			if ((i%2) != 0)
 			{
-				if (Trace.isTracing(79)) 
+				if (Trace.isTracing(TraceConstants.ALL_ERRORS)) 
 				{
-					Trace.println(79, "Convert.toHexWithColonSeparator throwing NumberFormatException - width " + i + "is not even ");
+					Trace.println(TraceConstants.ALL_ERRORS, "Convert.toHexWithColonSeparator throwing NumberFormatException - width " + i + "is not even ");
 				}
 				if (i < 2)
 				{
@@ -310,9 +310,9 @@ namespace devmgr.versioned.symbol
 			// NumberFormatException.
 			if ((str.Length != (i * 2)))
 			{
-				if (Trace.isTracing(79)) 
+				if (Trace.isTracing(TraceConstants.ALL_ERRORS)) 
 				{
-					Trace.println(79, "Convert.toBin throwing NumberFormatException - length of '" + str + "' != " + (i * 2));
+					Trace.println(TraceConstants.ALL_ERRORS, "Convert.toBin throwing NumberFormatException - length of '" + str + "' != " + (i * 2));
 				}
                 throw new java.lang.NumberFormatException();
 			}
@@ -325,9 +325,9 @@ namespace devmgr.versioned.symbol
 					// other bad characters.
 					if (java.lang.Character.isWhitespace(s[0]))
 					{
-						if (Trace.isTracing(79)) 
+						if (Trace.isTracing(TraceConstants.ALL_ERRORS)) 
 						{
-							Trace.println(79, "Convert.toBin throwing NumberFormatException - string '" + str + "' contains whitespace");
+							Trace.println(TraceConstants.ALL_ERRORS, "Convert.toBin throwing NumberFormatException - string '" + str + "' contains whitespace");
 						}
 						throw new java.lang.NumberFormatException();
 					}
@@ -336,8 +336,8 @@ namespace devmgr.versioned.symbol
 			}
 			catch (java.lang.StringIndexOutOfBoundsException exc)
 			{
-				Trace.println(79, "Convert.toBin caught StringIndexOutOfBoundsException");
-				Trace.printStackTrace(79, exc);
+				Trace.println(TraceConstants.ALL_ERRORS, "Convert.toBin caught StringIndexOutOfBoundsException");
+				Trace.printStackTrace(TraceConstants.ALL_ERRORS, exc);
 				throw new java.lang.NumberFormatException();
 			}
 			return barr;

@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
 			}
 			catch (System.Exception)
 			{
-				devmgr.trace.Trace.println(79, "ProcedureTimout ERROR - Error in loadingProcedureTimeout.properties file");
+				devmgr.trace.Trace.println(devmgr.trace.TraceConstants.ALL_ERRORS, "ProcedureTimout ERROR - Error in loadingProcedureTimeout.properties file");
 			}
 			finally
 			{

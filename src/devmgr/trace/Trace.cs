@@ -320,7 +320,7 @@ namespace devmgr.trace{
                         sb.append(sw.toString());
                     }catch(java.lang.Exception unhandled){
                         // Component 107 is used for errors inside tracing itself.
-                        Trace.printStackTrace(107, Level.WARNING, unhandled);
+                        Trace.printStackTrace(TraceConstants.TRACE_ERRORS, Level.WARNING, unhandled);
                     }finally{
                         if(pw != null){
                             pw.close();
