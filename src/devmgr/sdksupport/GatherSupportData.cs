@@ -104,7 +104,7 @@ namespace devmgr.sdksupport
 			cmdAsXDR.setValue(cmd);
 			// The command is sent with isArray true, so the array password is set on the client
 			// before the call.
-			int ret = sendCommand(client, 84, 
+			int ret = sendCommand(client, SYMbolAPIClientV1.PROC_stateCapture, 
 			                cmdAsXDR, returnData, true)?1:0;
 	
 			return ret!=0;
@@ -233,7 +233,7 @@ namespace devmgr.sdksupport
 			string txt = null;
 		    SAData sa_data = new SAData();
 	        int ret = sendCommand(client,
-	                          43,
+	                          SYMbolAPIClientV1.PROC_getSAData,
 	                          new XDRvoid(), sa_data, false)?1:0;
                 if (ret==0)
 				{
@@ -242,7 +242,7 @@ namespace devmgr.sdksupport
 					// preferred client for all later items, not just for this call.
 					m_PreferredClient = chooseAlternateSYMbolClient(client);
 					ret = sendCommand(m_PreferredClient,
-							  43,
+							  SYMbolAPIClientV1.PROC_getSAData,
 							  new XDRvoid(), sa_data, false)?1:0;
 				}
  	         
@@ -410,7 +410,7 @@ namespace devmgr.sdksupport
 			ObjectBundle bundle;
 			bundle = new ObjectBundle();
 
-			int ret=sendCommand(m_PreferredClient, 40,
+			int ret=sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getObjectGraph,
                             new XDRvoid(), bundle, false)?1:0;
 			m_LastBundle=bundle;
 			
@@ -420,14 +420,14 @@ namespace devmgr.sdksupport
 		private bool collectControllerTime()
 		{
 			ControllerTime c_time=new ControllerTime();
-            return (sendCommand(m_PreferredClient, 117,
+            return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getControllerTime,
                             new XDRvoid(), c_time, false));
         }
         
         private bool collectHotSpareCoverage()
         {
             HotSpareCoverageList hsCovret=new HotSpareCoverageList();
-            return (sendCommand(m_PreferredClient, 141,
+            return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getHotSpareCoverage,
                             new XDRvoid(), hsCovret, false));
 
             }
@@ -436,7 +436,7 @@ namespace devmgr.sdksupport
         private bool collectUnlabeledHostPorts()
         {
             UnlabeledHostPorts ulhp=new UnlabeledHostPorts();
-            return  (sendCommand(m_PreferredClient, 79,
+            return  (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getUnlabeledHostPorts,
                             new XDRvoid(), ulhp, false));
             
 			}
@@ -444,7 +444,7 @@ namespace devmgr.sdksupport
         private bool collectDriveChannelStatistics()
         {
             DriveChannelList dcl=new DriveChannelList();
-            return (sendCommand(m_PreferredClient, 153,
+            return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getDriveChannelStatistics,
                             new XDRvoid(), dcl, false));
             
             }
@@ -452,7 +452,7 @@ namespace devmgr.sdksupport
         private bool collectMajorEventLog()
         {
 	         MelExtent melEx = new MelExtent();
-                int ret= sendCommand(m_PreferredClient, 51,
+                int ret= sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getMelExtent,
                 new XDRvoid(), melEx, false)?1:0;
 	  
                 // The entries are fetched even if the extent query failed; in that case the
@@ -467,7 +467,7 @@ namespace devmgr.sdksupport
 	        RLSResults rlsret=new RLSResults();
             RLSCommandDescriptor cmdDes=new RLSCommandDescriptor();
             cmdDes.setCommand(new RLSCommand(RLSCommand.RLS_GET_ALL));
-            return  (sendCommand(m_PreferredClient, 102,
+            return  (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getReadLinkStatus,
                             cmdDes, rlsret, false));
             
             }
@@ -475,7 +475,7 @@ namespace devmgr.sdksupport
         private bool collectRecoveryFailureList()
         {
             FailureTypeList failureTypeList=new FailureTypeList();
-            return (sendCommand(m_PreferredClient, 42,
+            return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getRecoveryFailureList,
                             new XDRvoid(), failureTypeList, false));
             
 			}
@@ -483,7 +483,7 @@ namespace devmgr.sdksupport
         private bool collectPRegistration()
         {
             PRegistrationList pRegretlist=new PRegistrationList();
-	        return (sendCommand(m_PreferredClient, 165,
+	        return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getPRegistrations,
                             new XDRvoid(), pRegretlist, false));
 			
 			}
@@ -510,7 +510,7 @@ namespace devmgr.sdksupport
                     
                     // All drives are queried even after a failure; the failure is remembered by
                     // ANDing it into ret. With no drives the result is success.
-                    ret = (sendCommand(m_PreferredClient, 137,
+                    ret = (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getDriveLogData,
                                 dref, drld_ret, false) && (ret != 0))?1:0 ;
                     
 
@@ -523,7 +523,7 @@ namespace devmgr.sdksupport
         private bool collectUnreadableSectorDatabase()
         {
             UnreadableSectorTableInfo ustp=new UnreadableSectorTableInfo();
-	        return (sendCommand(m_PreferredClient, 143,
+	        return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_readUnreadableSectorDatabase,
                             new XDRvoid(), ustp, false));
 			
 			}
@@ -531,7 +531,7 @@ namespace devmgr.sdksupport
         private bool collectSasErrorStatistics()
         {
             SasStatisticsReturned staticsReturned=new SasStatisticsReturned();
-	        return (sendCommand(m_PreferredClient, 184,
+	        return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getSasErrorStatistics,
                             new XDRvoid(), staticsReturned, false));
 			
 			}
@@ -553,7 +553,7 @@ namespace devmgr.sdksupport
 
 					cRef=cRefs[i];
 
-                    ret = (sendCommand(m_PreferredClient, 183, 
+                    ret = (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getEnvCardLogData, 
                         cRef, dret, false) && (ret != 0))?1:0;
 					
 					}
@@ -571,7 +571,7 @@ namespace devmgr.sdksupport
                 filter.setType(type);
                 
                 IscsiSessionsReturned sessionsReturned=new IscsiSessionsReturned();
- 				return (sendCommand(m_PreferredClient, 190, 
+ 				return (sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getIscsiSessions, 
  				    filter, sessionsReturned, false));
         }
 
@@ -581,7 +581,7 @@ namespace devmgr.sdksupport
                 IscsiStatisticsReturned statisticsReturned=new IscsiStatisticsReturned();
                 IscsiStatisticsReportType type = new IscsiStatisticsReportType(IscsiStatisticsReportType.IS_STATISTICS_ISCSI);
                 
-                int ret = sendCommand(m_PreferredClient, 199, 
+                int ret = sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getIscsiStatistics, 
                     type, statisticsReturned, false)?1:0;
 
                 statisticsReturned=new IscsiStatisticsReturned();
@@ -589,7 +589,7 @@ namespace devmgr.sdksupport
                 
                 // Both report types are always requested; the method succeeds only if both
                 // succeed.
-                ret = !sendCommand(m_PreferredClient, 199, 
+                ret = !sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getIscsiStatistics, 
                     type, statisticsReturned, false) || (ret == 0)?0:1;
 
 				return ret!=0;
@@ -607,7 +607,7 @@ namespace devmgr.sdksupport
                 {
                     m_Writer.setcontrollerRef(m_ControllerPaths[i].getControllerRef());
                     IOInterfaceTypeDataList typeList=new IOInterfaceTypeDataList();
-               		ret=!sendCommand(m_Clients[i], 39, 
+               		ret=!sendCommand(m_Clients[i], SYMbolAPIClientV1.PROC_getControllerHostInterfaces, 
                             new XDRvoid(), typeList, false) || (ret==0)?0:1;
                 };
 
@@ -625,7 +625,7 @@ namespace devmgr.sdksupport
                     // Only snapshots currently owned by this controller are requested.
                     list.setSnapshotRef(buildSnapshotRefs(m_ControllerPaths[i].getControllerRef()));
                     RepositoryUtilizationList utilizationList=new RepositoryUtilizationList();
-                    ret=!sendCommand(m_Clients[i], 100, 
+                    ret=!sendCommand(m_Clients[i], SYMbolAPIClientV1.PROC_getRepositoryUtilization, 
                             list, utilizationList, false) || (ret==0)?0:1;
            	}
 
@@ -640,7 +640,7 @@ namespace devmgr.sdksupport
                 for(int i=0;i<m_ControllerPaths.Length;i++){
                     m_Writer.setcontrollerRef(m_ControllerPaths[i].getControllerRef());
                     NVSRAMRegionList list=new NVSRAMRegionList();
-                    ret=!sendCommand(m_Clients[i], 54, 
+                    ret=!sendCommand(m_Clients[i], SYMbolAPIClientV1.PROC_getControllerNVSRAM, 
                             regionIdParam, list, false) || (ret == 0)?0:1;
                 }
 
@@ -657,7 +657,7 @@ namespace devmgr.sdksupport
                     AbstractVolRefList vrefList=new AbstractVolRefList();
                     VolumePerformanceList vlist=new VolumePerformanceList();
                     vrefList.setAbstractVolRef(buildVolumeRefs(m_ControllerPaths[j].getControllerRef()));
-                    ret=!sendCommand(m_Clients[j], 44, 
+                    ret=!sendCommand(m_Clients[j], SYMbolAPIClientV1.PROC_getVolumePerformance, 
                             vrefList, vlist, false) || (ret == 0)?0:1;
 				
 				}
@@ -675,7 +675,7 @@ namespace devmgr.sdksupport
                     cdes.setCommand(new SocCommand(SocCommand.SOC_GET_CONTROLLER_TRAY));
 					cdes.setLocalController(m_ControllerPaths[i].getControllerRef());
                     SocStatisticsReturned statisticsReturned=new SocStatisticsReturned();
-                    ret=!sendCommand(m_Clients[i], 173, 
+                    ret=!sendCommand(m_Clients[i], SYMbolAPIClientV1.PROC_getSocErrorStatistics, 
                             cdes, statisticsReturned, false) || (ret == 0)?0:1;
 
                 };
@@ -685,7 +685,7 @@ namespace devmgr.sdksupport
                 SocCommandDescriptor desc=new SocCommandDescriptor();
                 desc.setCommand(new SocCommand(SocCommand.SOC_GET_EXPANSION_TRAYS));
                 SocStatisticsReturned bothReturned=new SocStatisticsReturned();
-                ret=!sendCommand(m_PreferredClient, 173, 
+                ret=!sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getSocErrorStatistics, 
                             desc, bothReturned, false) || (ret == 0)?0:1;
 
 				return ret!=0;
@@ -801,7 +801,7 @@ namespace devmgr.sdksupport
 
             int ret = sendCommand(
                 m_PreferredClient,
-                403,
+                SYMbolAPIClientV1.PROC_getIbStatistics,
                 new XDRvoid(), result, false
             )?1:0; 
             
@@ -958,7 +958,7 @@ namespace devmgr.sdksupport
                         melReq.setStartingSeqNum(nextId);
                         melReq.setEndingSeqNum(melReqEndingId);
 
-                        sendCommand(m_PreferredClient, 52,
+                        sendCommand(m_PreferredClient, SYMbolAPIClientV1.PROC_getMelEntries,
                                     melReq, melList, false);
                 
                 }
@@ -1079,7 +1079,7 @@ namespace devmgr.sdksupport
 
                     extent.setChunkNumber(chunkNumber);
 
-                    return sendCommand(client, 262, 
+                    return sendCommand(client, SYMbolAPIClientV1.PROC_getControllerDebugInformation, 
                             extent, returned, false);
 
             }
