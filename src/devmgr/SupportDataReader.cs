@@ -221,9 +221,9 @@ namespace devmgr
 				// passed to this procedure as an arguement.
 				HashMap inputs = new HashMap();
 				HashMap filters = new HashMap();
-				((Map) filters).put("CallNumber", Integer.toString(procs));
-				((Map) inputs).put("arg", xmlBuf);
-				((Map) inputs).put("controller", controller);
+				filters.put("CallNumber", Integer.toString(procs));
+				inputs.put("arg", xmlBuf);
+				inputs.put("controller", controller);
 				Trace.println(TraceConstants.GATHER_SUPPORT_DATA, Level.FINE, "Processing Procedure:" + procs);
 				Map result = m_XMLreader.readElement("PROC", filters, "CallInstance", inputs);
 				Trace.println(TraceConstants.GATHER_SUPPORT_DATA, Level.FINE, "Result length for Procedure:" + procs + ": " + result.size());

@@ -445,8 +445,7 @@ namespace devmgr.versioned.jrpc
 			}
 			catch (global::java.lang.Exception e)
 			{
-				global::java.lang.Exception ex = e;
-				devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ex);
+				devmgr.trace.Trace.printStackTrace(TRACE_ERROR, e);
 			}
 		}
 		
@@ -581,8 +580,7 @@ namespace devmgr.versioned.jrpc
 					}
 					catch (global::java.lang.Exception e)
 					{
-						global::java.lang.Exception ex = e;
-						m_Server.exceptionHandler(ex);
+						m_Server.exceptionHandler(e);
 						// Any exception, including the peer closing the connection or a timeout,
 						// ends this connection's loop and closes its channel.
 						haveError = true;
@@ -597,8 +595,7 @@ namespace devmgr.versioned.jrpc
 				}
 				catch (global::java.lang.Exception e)
 				{
-					global::java.lang.Exception ex = e;
-					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ex);
+					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, e);
 				}
 			}
 		}
@@ -669,10 +666,9 @@ namespace devmgr.versioned.jrpc
 					}
 					catch (global::java.lang.Exception e)
 					{
-						global::java.lang.Exception ex = e;
 						// Errors do not stop the UDP loop; one bad datagram is logged and the next
 						// one is read.
-						m_Server.exceptionHandler(ex);
+						m_Server.exceptionHandler(e);
 					}
 				}
 				try
@@ -682,8 +678,7 @@ namespace devmgr.versioned.jrpc
 				}
 				catch (global::java.lang.Exception e)
 				{
-					global::java.lang.Exception ex = e;
-					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ex);
+					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, e);
 				}
 			}
 		}
@@ -751,8 +746,7 @@ namespace devmgr.versioned.jrpc
 				}
 				catch (global::java.io.IOException e)
 				{
-					global::java.io.IOException ex = e;
-					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, ex);
+					devmgr.trace.Trace.printStackTrace(TRACE_ERROR, e);
 				}
 			}
 		}

@@ -844,14 +844,13 @@ namespace devmgr.sdksupport
             private bool sendCommand(SYMbolClient client, int cmdCode, 
                                     XDRType param, XDRType returnedInfo, bool isArray)
             {
-                int bool_isArray = isArray?1:0;
                 int ret = 1;
 	     
 		int opCode=ReturnCode.RETCODE_OK;
                try {
                         issueCommand(client, cmdCode, 
                                      param, returnedInfo, 
-                                     (bool_isArray!=0));
+                                     isArray);
 						// The reply status is read from the returned object itself, because
 						// issueCommand reports success only by not throwing; a reply that is
 						// neither a ReturnCodeType nor a ReturnCode leaves opCode at RETCODE_OK.
@@ -875,7 +874,7 @@ namespace devmgr.sdksupport
                             if (client != null)
                                 issueCommand(client, cmdCode, 
                                              param, returnedInfo, 
-                                             (bool_isArray!=0));
+                                             isArray);
 
                             if(returnedInfo is devmgr.versioned.symbol.ReturnCodeType)
                             {

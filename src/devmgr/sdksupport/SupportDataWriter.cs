@@ -41,7 +41,7 @@ namespace devmgr.sdksupport
 			if (str != null)
 			{
 				HashMap attributes = new HashMap();
-				((Map) attributes).put("MgmtVersion", str);
+				attributes.put("MgmtVersion", str);
 				m_XMLWriter.writeElement(null, null, "SUPPORT_BUNDLE", attributes);
 			}
 		}
@@ -85,18 +85,18 @@ namespace devmgr.sdksupport
 			HashMap attributes = new HashMap();
 			HashMap elements = new HashMap();
 			string elementName = "PROC";
-			((Map) attributes).put("CallNumber", Integer.toString(callNumber));
+			attributes.put("CallNumber", Integer.toString(callNumber));
 			if (arg != null)
 			{
-				((Map) elements).put("arg", arg);
+				elements.put("arg", arg);
 			}
 			// The controller token is recorded only for calls listed as controller-specific, and
 			// only once setcontrollerRef has supplied a reference.
 			if (isControllerSpecificCall(callNumber) && m_ControllerRef != null)
 			{
-				((Map) elements).put("controller", m_ControllerRef.getRefToken());
+				elements.put("controller", m_ControllerRef.getRefToken());
 			}
-			((Map) elements).put("result", result);
+			elements.put("result", result);
 			m_XMLWriter.writeElement(elementName, attributes, "CallInstance", elements);
 		}
 		
