@@ -419,10 +419,10 @@ namespace devmgr.versioned.jrpc
                             Trace.printf(TraceConstants.JRPC, "Broadcast reply from %o\n", uDPMessageBundle2.getAddress());
                             lock (m_Client.m_ReplyLock)
                             {
-                            m_Client.processReplyMsg(uDPMessageBundle2.getMsg(), m_Client.m_Xid, m_Result);
-                            // m_Result is one shared object that each reply overwrites, so the
-                            // handler must use it before the next reply arrives.
-                            m_Handler.processReply(uDPMessageBundle2.getAddress(), m_Result);
+                                m_Client.processReplyMsg(uDPMessageBundle2.getMsg(), m_Client.m_Xid, m_Result);
+                                // m_Result is one shared object that each reply overwrites, so the
+                                // handler must use it before the next reply arrives.
+                                m_Handler.processReply(uDPMessageBundle2.getAddress(), m_Result);
                             }
                         }
                         catch (Exception e)

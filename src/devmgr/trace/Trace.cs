@@ -1463,17 +1463,17 @@ namespace devmgr.trace{
             // expensive than a single call.
             if(isTracing(i, HIGHEST_TRACE_LEVEL)){
                 lock(typeof(Trace)){
-                if(m_GroupCache == null){
-                    // Possible memory leak here, but I don't want this variable
-                    // to continuously be alocated and garbage collected.
-                    // I am putting the actual garbage collection to end group. so
-                    // I am assuming everything ends up being called.
-                    m_GroupCache = new java.util.HashMap();
-                }else if(m_GroupCache.containsKey(Integer.valueOf(i))){
-                    Logger.getLogger(TRACE_COMPONENT_PATH).log(java.util.logging.Level.WARNING, "startGroup for {0}, was called before endGroup.", new object[]{str});
-                    return;
-                }
-                m_GroupCache.put(Integer.valueOf(i), new java.util.ArrayList());
+                    if(m_GroupCache == null){
+                        // Possible memory leak here, but I don't want this variable
+                        // to continuously be alocated and garbage collected.
+                        // I am putting the actual garbage collection to end group. so
+                        // I am assuming everything ends up being called.
+                        m_GroupCache = new java.util.HashMap();
+                    }else if(m_GroupCache.containsKey(Integer.valueOf(i))){
+                        Logger.getLogger(TRACE_COMPONENT_PATH).log(java.util.logging.Level.WARNING, "startGroup for {0}, was called before endGroup.", new object[]{str});
+                        return;
+                    }
+                    m_GroupCache.put(Integer.valueOf(i), new java.util.ArrayList());
                 }
             }
         }
@@ -1488,31 +1488,31 @@ namespace devmgr.trace{
             string str = TraceConstants.TRACE_COMPONENTS[i].getTracePath();
             // We only do this if we started grouping.
             lock(typeof(Trace)){
-            if(m_GroupCache != null){
-                // Removed before flushing, so the records are logged directly rather than cached
-                // again.
-                java.util.List al = (java.util.List)m_GroupCache.get(Integer.valueOf(i));
+                if(m_GroupCache != null){
+                    // Removed before flushing, so the records are logged directly rather than cached
+                    // again.
+                    java.util.List al = (java.util.List)m_GroupCache.get(Integer.valueOf(i));
 
-                // Remove from the cache
-                m_GroupCache.remove(Integer.valueOf(i));
+                    // Remove from the cache
+                    m_GroupCache.remove(Integer.valueOf(i));
                 
-                // Flush out the list of logging records.
-                if(al != null){
-                    java.util.Iterator it = al.iterator();
-                    while(it.hasNext()){
-                        LogRecord lr = (LogRecord)it.next();
-                        // Records are logged to the trace path of the component in the order they
-                        // were added.
-                        Logger.getLogger(str).log(lr);
+                    // Flush out the list of logging records.
+                    if(al != null){
+                        java.util.Iterator it = al.iterator();
+                        while(it.hasNext()){
+                            LogRecord lr = (LogRecord)it.next();
+                            // Records are logged to the trace path of the component in the order they
+                            // were added.
+                            Logger.getLogger(str).log(lr);
+                        }
+                    }
+                    // Clear ourselves out if there are no more groups.
+                    if(m_GroupCache.isEmpty() ){
+                        // The map is released after the last open group ends, and is created again by
+                        // startGroup.
+                        m_GroupCache = null;
                     }
                 }
-                // Clear ourselves out if there are no more groups.
-                if(m_GroupCache.isEmpty() ){
-                    // The map is released after the last open group ends, and is created again by
-                    // startGroup.
-                    m_GroupCache = null;
-                }
-            }
             }
         }
         
