@@ -37,8 +37,6 @@ namespace java.lang
 			return s.Substring(beginIndex, endIndex - beginIndex);
 		}
 
-		public static byte[] instancehelper_getBytes(string s) => global::System.Text.Encoding.UTF8.GetBytes(s);
-
 		public static byte[] instancehelper_getBytes(string s, string charsetName) =>
 			java.nio.charset.Charsets.forName(charsetName).GetBytes(s);
 	}
