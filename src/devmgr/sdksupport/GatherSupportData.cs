@@ -841,27 +841,30 @@ namespace devmgr.sdksupport
 
             }
             
+            /// <summary>
+            /// The reply status is read from the returned object itself, because issueCommand
+            /// reports success only by not throwing; a reply that is neither a ReturnCodeType nor
+            /// a ReturnCode counts as RETCODE_OK.
+            /// </summary>
+            private static int replyCode(XDRType returnedInfo)
+            {
+                if(returnedInfo is ReturnCodeType)
+                    return ((ReturnCodeType)returnedInfo).getReturnCode().getValue();
+                if(returnedInfo is ReturnCode)
+                    return ((ReturnCode)returnedInfo).getValue();
+                return ReturnCode.RETCODE_OK;
+            }
+
             private bool sendCommand(SYMbolClient client, int cmdCode, 
                                     XDRType param, XDRType returnedInfo, bool isArray)
             {
                 int ret = 1;
 	     
-		int opCode=ReturnCode.RETCODE_OK;
                try {
                         issueCommand(client, cmdCode, 
                                      param, returnedInfo, 
                                      isArray);
-						// The reply status is read from the returned object itself, because
-						// issueCommand reports success only by not throwing; a reply that is
-						// neither a ReturnCodeType nor a ReturnCode leaves opCode at RETCODE_OK.
-						if(returnedInfo is devmgr.versioned.symbol.ReturnCodeType)
-						{
-							opCode=((ReturnCodeType)returnedInfo).getReturnCode().getValue();
-						}else
-							if(returnedInfo is devmgr.versioned.symbol.ReturnCode)
-							{
-								opCode=((ReturnCode)returnedInfo).getValue();
-							}
+						int opCode=replyCode(returnedInfo);
 
                         // On a broken connection the same command is sent once more through the
                         // other controller's client. The second reply overwrites returnedInfo and
@@ -876,16 +879,7 @@ namespace devmgr.sdksupport
                                              param, returnedInfo, 
                                              isArray);
 
-                            if(returnedInfo is devmgr.versioned.symbol.ReturnCodeType)
-                            {
-                                opCode=((ReturnCodeType)returnedInfo).getReturnCode().getValue();
-                            }else
-                                if(returnedInfo is devmgr.versioned.symbol.ReturnCode)
-                                {
-                                    opCode=((ReturnCode)returnedInfo).getValue();
-                                }
-
-                            if (opCode==ReturnCode.RETURN_BROKEN_CONNECTION)
+                            if (replyCode(returnedInfo)==ReturnCode.RETURN_BROKEN_CONNECTION)
                                 ret = 0;
                         }
 
