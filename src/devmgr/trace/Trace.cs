@@ -1237,12 +1237,9 @@ namespace devmgr.trace{
             char[] radix = mask == 0 ? LOWER_DIGIT_TABLE : UPPER_DIGIT_TABLE;
             //Test for ALL ZEROs and short circuit the algorithm if 0.
             if(l == 0){
-                // Zero is padded to width like any other value; %x passes width 0, so %04x of zero
-                // prints three pad characters followed by this digit.
+                // Zero is padded to width below like any other value; %x passes width 0, so %04x
+                // of zero prints three pad characters followed by this digit.
                 sb.append('0');
-                for(int length = 1; length < width; length++){
-                    sb.append('0');
-                }
             }else{
                 //Loop while not all zero to append the hex characters
                 while(l != 0){
@@ -1251,16 +1248,16 @@ namespace devmgr.trace{
                     // Unsigned shift, so negative values end as well.
                     l = (long)((ulong)l >> 4);
                 }
-                //Pad to width
-                int length = sb.length();
-                while(length < width){
-                    sb.append('0');
-                    length++;
-                }
-                //We read the least significant bits to the left, reverse them
-                //so they can be read normally.
-                sb.reverse();
             }
+            //Pad to width
+            int length = sb.length();
+            while(length < width){
+                sb.append('0');
+                length++;
+            }
+            //We read the least significant bits to the left, reverse them
+            //so they can be read normally.
+            sb.reverse();
             
             return sb.toString();
         }
