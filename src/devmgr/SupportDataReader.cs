@@ -161,7 +161,6 @@ namespace devmgr
 					zf.close();
 					throw new java.io.IOException("Invalid input file");
 				}
-				zf.close();
 			}
 			
 			
