@@ -85,11 +85,7 @@ namespace devmgr.versioned.symbol
 			{
 				// The count must fit in the remaining record bytes and sizes the array; each element is
 				// then decoded through its own length prefix.
-				int __array_len_ibTcaStatistics = xdris.getInt();
-				if (__array_len_ibTcaStatistics > endPos - xdris.getPosition())
-				{
-					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-				}
+				int __array_len_ibTcaStatistics = checkCount(xdris.getInt(), endPos - xdris.getPosition());
 				ibTcaStatistics = new IbTcaStatistics[__array_len_ibTcaStatistics];
 				for (int i = 0; i < __array_len_ibTcaStatistics; i++)
 				{
@@ -101,11 +97,7 @@ namespace devmgr.versioned.symbol
 			// record leaves the channel statistics unchanged.
 			if (xdris.getPosition() < endPos)
 			{
-				int __array_len_ibRdmaChannelStatistics = xdris.getInt();
-				if (__array_len_ibRdmaChannelStatistics > endPos - xdris.getPosition())
-				{
-					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-				}
+				int __array_len_ibRdmaChannelStatistics = checkCount(xdris.getInt(), endPos - xdris.getPosition());
 				ibRdmaChannelStatistics = new IbRdmaChannelStatistics[__array_len_ibRdmaChannelStatistics];
 				for (int i_0 = 0; i_0 < __array_len_ibRdmaChannelStatistics; i_0++)
 				{
@@ -114,6 +106,16 @@ namespace devmgr.versioned.symbol
 				}
 			}
 			xdris.skip(endPos - xdris.getPosition());
+		}
+
+		// A count that the bytes left in the record cannot hold is refused before its array is built.
+		private static int checkCount(int count, int remaining)
+		{
+			if (count > remaining)
+			{
+				throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+			}
+			return count;
 		}
 
 		private long timeOfReading;

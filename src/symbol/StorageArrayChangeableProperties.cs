@@ -154,13 +154,9 @@ namespace devmgr.versioned.symbol
             // A missing trailing array leaves its field unchanged, which is null on a new object.
             if (xdris.getPosition() < num_byte_position_)
             {
-                int i = xdris.getInt();
                 // The count must fit in the remaining record bytes; a negative count throws when the array
                 // is allocated.
-                if (i > num_byte_position_ - xdris.getPosition())
-                {
-                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-                }
+                int i = checkCount(xdris.getInt(), num_byte_position_ - xdris.getPosition());
                 this.defaultHostTypeIndex = new int[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -169,11 +165,7 @@ namespace devmgr.versioned.symbol
             }
             if (xdris.getPosition() < num_byte_position_)
             {
-                int i = xdris.getInt();
-                if (i > num_byte_position_ - xdris.getPosition())
-                {
-                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-                }
+                int i = checkCount(xdris.getInt(), num_byte_position_ - xdris.getPosition());
                 this.nextBatteryLearnCycle = new long[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -182,11 +174,7 @@ namespace devmgr.versioned.symbol
             }
             if (xdris.getPosition() < num_byte_position_)
             {
-                int i = xdris.getInt();
-                if (i > num_byte_position_ - xdris.getPosition())
-                {
-                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-                }
+                int i = checkCount(xdris.getInt(), num_byte_position_ - xdris.getPosition());
                 this.syslogEnabled = new bool[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -195,11 +183,7 @@ namespace devmgr.versioned.symbol
             }
             if (xdris.getPosition() < num_byte_position_)
             {
-                int i = xdris.getInt();
-                if (i > num_byte_position_ - xdris.getPosition())
-                {
-                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-                }
+                int i = checkCount(xdris.getInt(), num_byte_position_ - xdris.getPosition());
                 this.syslogServerIpAddress = new IpVxAddress[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -209,11 +193,7 @@ namespace devmgr.versioned.symbol
             }
             if (xdris.getPosition() < num_byte_position_)
             {
-                int i = xdris.getInt();
-                if (i > num_byte_position_ - xdris.getPosition())
-                {
-                    throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-                }
+                int i = checkCount(xdris.getInt(), num_byte_position_ - xdris.getPosition());
                 this.syslogServerPortNumber = new int[i];
                 for (int j = 0; j < i; j++)
                 {
@@ -222,6 +202,16 @@ namespace devmgr.versioned.symbol
             }
             // Moves past fields added by a newer sender.
             xdris.skip(num_byte_position_ - xdris.getPosition());
+        }
+
+        // A count that the bytes left in the record cannot hold is refused before its array is built.
+        private static int checkCount(int count, int remaining)
+        {
+            if (count > remaining)
+            {
+                throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+            }
+            return count;
         }
         
         [HideFromJava]

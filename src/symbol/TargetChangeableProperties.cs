@@ -117,11 +117,7 @@ namespace devmgr.versioned.symbol
 			// leaves the later fields unchanged, null when freshly built.
 			if (xdris.getPosition() < end)
 			{
-				int arrLen = xdris.getInt();
-				if (arrLen > end - xdris.getPosition())
-				{
-					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-				}
+				int arrLen = checkCount(xdris.getInt(), end - xdris.getPosition());
 				alias = new ScsiAlias[arrLen];
 				int i = 0;
 				while (true)
@@ -137,11 +133,7 @@ namespace devmgr.versioned.symbol
 			}
 			if (xdris.getPosition() < end)
 			{
-				int arrLen2 = xdris.getInt();
-				if (arrLen2 > end - xdris.getPosition())
-				{
-					throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
-				}
+				int arrLen2 = checkCount(xdris.getInt(), end - xdris.getPosition());
 				configuredAuthMethods = new AuthenticationBundle[arrLen2];
 				int j = 0;
 				while (true)
@@ -158,6 +150,16 @@ namespace devmgr.versioned.symbol
 			// Moves past any trailing fields added by a newer peer, so the next object starts at
 			// the right place.
 			xdris.skip(end - xdris.getPosition());
+		}
+
+		// A count that the bytes left in the record cannot hold is refused before its array is built.
+		private static int checkCount(int count, int remaining)
+		{
+			if (count > remaining)
+			{
+				throw new global::java.lang.IllegalArgumentException("Element count exceeds record length");
+			}
+			return count;
 		}
 
 		public static implicit operator global::java.io.Serializable(TargetChangeableProperties source)
