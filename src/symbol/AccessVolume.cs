@@ -145,7 +145,7 @@ namespace devmgr.versioned.symbol
 			enabled = av.enabled;
 			volumeHandle = av.volumeHandle;
 			capacity = av.capacity;
-			accessVolumeRef = av.accessVolumeRef;
+			accessVolumeRef = new AccessVolumeRef(av.accessVolumeRef);
 			reserved1 = av.reserved1;
 		}
 

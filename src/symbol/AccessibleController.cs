@@ -36,8 +36,8 @@ namespace devmgr.versioned.symbol
 			thisController = new ControllerRef();
 			trayId = ac.trayId;
 			slot = ac.slot;
-			saId = ac.saId;
-			thisController = ac.thisController;
+			saId = new SAIdentifier(ac.saId);
+			thisController = new ControllerRef(ac.thisController);
 			allControllers = ac.allControllers;
 		}
 		

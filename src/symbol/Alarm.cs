@@ -167,11 +167,11 @@ namespace devmgr.versioned.symbol
 			status = new AlarmStatus();
 			rtrAttributes = new RTRAttributes();
 			repairPolicy = new RepairPolicy();
-			alarmRef = a.alarmRef;
-			physicalLocation = a.physicalLocation;
-			status = a.status;
+			alarmRef = new ComponentRef(a.alarmRef);
+			physicalLocation = new Location(a.physicalLocation);
+			status = new AlarmStatus(a.status);
 			isManageable = a.isManageable;
-			rtrAttributes = a.rtrAttributes;
+			rtrAttributes = new RTRAttributes(a.rtrAttributes);
 			repairPolicy = a.repairPolicy;
 		}
 

@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
             }
             // The fresh objects created just above are replaced here, so the copy shares the same
             // referenced objects as the source.
-            alarmRef = aud.alarmRef;
-            alarmControl = aud.alarmControl;
+            alarmRef = new global::devmgr.versioned.symbol.ComponentRef(aud.alarmRef);
+            alarmControl = new global::devmgr.versioned.symbol.AlarmControl(aud.alarmControl);
         }
 
         public virtual global::devmgr.versioned.symbol.ComponentRef getAlarmRef()

@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
             }
             // The fresh defaults are replaced, so the copy shares the template and summary with
             // the source.
-            autoConfigTemplate = acc.autoConfigTemplate;
-            autoConfigSummary = acc.autoConfigSummary;
+            autoConfigTemplate = new global::devmgr.versioned.symbol.AutoConfigTemplate(acc.autoConfigTemplate);
+            autoConfigSummary = new global::devmgr.versioned.symbol.AutoConfigSummary(acc.autoConfigSummary);
         }
 
         public virtual global::devmgr.versioned.symbol.AutoConfigTemplate getAutoConfigTemplate()

@@ -24,7 +24,7 @@ public class AutoConfigCandidateList
         autoConfigCandidate = accl.autoConfigCandidate;
         // Replaces the fresh return code made just above; the copy shares both the return code
         // object and the candidate array with the source.
-        returnCode = accl.returnCode;
+        returnCode = new devmgr.versioned.symbol.ReturnCode(accl.returnCode);
     }
     
     public virtual devmgr.versioned.symbol.AutoConfigCandidate[] getAutoConfigCandidate()

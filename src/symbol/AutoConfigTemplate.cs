@@ -136,16 +136,16 @@ namespace devmgr.versioned.symbol
 			// These assignments replace the objects just created, so the copy shares its nested
 			// type objects with act, and a change made through either instance shows in both. The
 			// integers are copied by value.
-			phyDriveType = act.phyDriveType;
-			raidLevel = act.raidLevel;
+			phyDriveType = new PhysicalDriveType(act.phyDriveType);
+			raidLevel = new RAIDLevel(act.raidLevel);
 			volumeGroupWidth = act.volumeGroupWidth;
 			volumesPerGroup = act.volumesPerGroup;
 			numberHotSpares = act.numberHotSpares;
 			numberUnassignedDrives = act.numberUnassignedDrives;
 			segmentSize = act.segmentSize;
 			readAhead = act.readAhead;
-			volumeGroupSecurityType = act.volumeGroupSecurityType;
-			driveMediaType = act.driveMediaType;
+			volumeGroupSecurityType = new SecurityType(act.volumeGroupSecurityType);
+			driveMediaType = new DriveMediaType(act.driveMediaType);
 		}
 
 		public virtual PhysicalDriveType getPhyDriveType()

@@ -40,11 +40,11 @@ namespace devmgr.versioned.symbol
 			supportCRUBRef=new ComponentRef();
 			batteryPackRef=new ComponentRef();
 			
-			controllerARef = bpiccf.controllerARef;
-			controllerBRef = bpiccf.controllerBRef;
-			supportCRUARef = bpiccf.supportCRUARef;
-			supportCRUBRef = bpiccf.supportCRUBRef;
-			batteryPackRef = bpiccf.batteryPackRef;
+			controllerARef = new ControllerRef(bpiccf.controllerARef);
+			controllerBRef = new ControllerRef(bpiccf.controllerBRef);
+			supportCRUARef = new ComponentRef(bpiccf.supportCRUARef);
+			supportCRUBRef = new ComponentRef(bpiccf.supportCRUBRef);
+			batteryPackRef = new ComponentRef(bpiccf.batteryPackRef);
 		}
 		
 		public virtual ControllerRef getControllerARef()

@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
 		{
 			component=new ComponentRef();
 			resetBatteryAge = bpud.resetBatteryAge;
-			component = bpud.component;
+			component = new ComponentRef(bpud.component);
 		}
 		
 		public virtual bool getResetBatteryAge()

@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 			keyVersion = bk.keyVersion;
 			sourceSubmodelId = bk.sourceSubmodelId;
 			targetSubmodelId = bk.targetSubmodelId;
-			saId = bk.saId;
+			saId = new SAIdentifier(bk.saId);
 			digest = bk.digest;
 		}
 		

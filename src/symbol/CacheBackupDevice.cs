@@ -53,15 +53,15 @@ namespace devmgr.versioned.symbol
 			// Only references are copied here. The copy and the source share the same ref, type,
 			// status, VPD, policy and location objects, and a setter on one shows through the
 			// other.
-			backupDeviceRef = cbd.backupDeviceRef;
+			backupDeviceRef = new ComponentRef(cbd.backupDeviceRef);
 			backupDeviceControllerSlot = cbd.backupDeviceControllerSlot;
-			parentController = cbd.parentController;
-			backupDeviceType = cbd.backupDeviceType;
-			backupDeviceStatus = cbd.backupDeviceStatus;
-			backupDeviceVpd = cbd.backupDeviceVpd;
+			parentController = new ControllerRef(cbd.parentController);
+			backupDeviceType = new CacheBackupDeviceType(cbd.backupDeviceType);
+			backupDeviceStatus = new CacheBackupDeviceStatus(cbd.backupDeviceStatus);
+			backupDeviceVpd = new CacheBackupDeviceVpd(cbd.backupDeviceVpd);
 			backupDeviceCapacity = cbd.backupDeviceCapacity;
 			repairPolicy = cbd.repairPolicy;
-			physicalLocation = cbd.physicalLocation;
+			physicalLocation = new Location(cbd.physicalLocation);
 		}
 
 		public virtual ComponentRef getBackupDeviceRef()

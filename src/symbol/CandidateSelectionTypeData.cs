@@ -33,8 +33,8 @@ namespace devmgr.versioned.symbol
 			this.driveRefList = new DriveRefList();
 			// The fresh objects made just above are replaced, so the copy shares the same type and
 			// list instances with the source rather than owning its own.
-			this.candidateSelectionType = cstd.candidateSelectionType;
-			this.driveRefList = cstd.driveRefList;
+			this.candidateSelectionType = new CandidateSelectionType(cstd.candidateSelectionType);
+			this.driveRefList = new DriveRefList(cstd.driveRefList);
 		}
 
 		public virtual CandidateSelectionType getCandidateSelectionType()

@@ -32,10 +32,10 @@ namespace devmgr.versioned.symbol
             esm = new ComponentRef();
             // Replaces the freshly made defaults with the source's objects, so both instances
             // share the same references.
-            deviceType = cdd.deviceType;
-            controller = cdd.controller;
-            drive = cdd.drive;
-            esm = cdd.esm;
+            deviceType = new ChannelDiagDeviceType(cdd.deviceType);
+            controller = new ControllerRef(cdd.controller);
+            drive = new DriveRef(cdd.drive);
+            esm = new ComponentRef(cdd.esm);
         }
 
         public virtual ChannelDiagDeviceType getDeviceType()

@@ -84,7 +84,7 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new ReturnCode(cdrr.returnCode);
 			this.testStartTime = cdrr.testStartTime;
 			this.testEndTime = cdrr.testEndTime;
-			this.diagResults = cdrr.diagResults;
+			this.diagResults = new ChannelDiagResults(cdrr.diagResults);
 		}
 
 		public virtual ReturnCode getReturnCode()

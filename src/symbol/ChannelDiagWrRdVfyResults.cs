@@ -200,7 +200,7 @@ namespace devmgr.versioned.symbol
 			this.varianceInElapsedTimeForOutboundPhases = cdwrvr.varianceInElapsedTimeForOutboundPhases;
 			this.averageElapsedTimeForInboundPhases = cdwrvr.averageElapsedTimeForInboundPhases;
 			this.varianceInElapsedTimeForInboundPhases = cdwrvr.varianceInElapsedTimeForInboundPhases;
-			this.interfaceDependentResults = cdwrvr.interfaceDependentResults;
+			this.interfaceDependentResults = new ChannelDiagInterfaceDepResults(cdwrvr.interfaceDependentResults);
 			this.driveChannel = cdwrvr.driveChannel;
 		}
 

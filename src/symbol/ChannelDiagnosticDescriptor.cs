@@ -46,7 +46,7 @@ namespace devmgr.versioned.symbol
 			this.driveChannel = cdd.driveChannel;
 			this.devices = cdd.devices;
 			this.maxTimeInterval = cdd.maxTimeInterval;
-			this.diagParams = cdd.diagParams;
+			this.diagParams = new ChannelDiagTypeParams(cdd.diagParams);
 		}
 
 		public virtual ControllerRef getController()

@@ -61,12 +61,12 @@ namespace devmgr.versioned.symbol
 			// The fields take cp's values as they are, so portRef becomes the same ChannelPortRef
 			// instance as cp's, and changes made through either object show in both. A null cp
 			// throws NullReferenceException.
-			portRef = cp.portRef;
+			portRef = new ChannelPortRef(cp.portRef);
 			portParent = cp.portParent;
 			portNumber = cp.portNumber;
 			channel = cp.channel;
-			channelType = cp.channelType;
-			physicalLocation = cp.physicalLocation;
+			channelType = new ChannelType(cp.channelType);
+			physicalLocation = new Location(cp.physicalLocation);
 			isTrunkActive = cp.isTrunkActive;
 		}
 
@@ -291,8 +291,8 @@ namespace devmgr.versioned.symbol
 			port2 = new ChannelPortRef();
 			// Both references are taken from cpp as they are, so the pair shares its
 			// ChannelPortRef objects with cpp.
-			port1 = cpp.port1;
-			port2 = cpp.port2;
+			port1 = new ChannelPortRef(cpp.port1);
+			port2 = new ChannelPortRef(cpp.port2);
 		}
 
 		public virtual ChannelPortRef getPort1()
@@ -706,9 +706,9 @@ namespace devmgr.versioned.symbol
 			unmatchedPendingHost = new UnmatchedPendingHost();
 			// All three fields take cph's values as they are, including the record that the type
 			// does not select.
-			type = cph.type;
-			matchedPendingHost = cph.matchedPendingHost;
-			unmatchedPendingHost = cph.unmatchedPendingHost;
+			type = new CheckedPendingHostType(cph.type);
+			matchedPendingHost = new MatchedPendingHost(cph.matchedPendingHost);
+			unmatchedPendingHost = new UnmatchedPendingHost(cph.unmatchedPendingHost);
 		}
 
 		public virtual CheckedPendingHostType getType()

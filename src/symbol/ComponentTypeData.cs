@@ -307,24 +307,24 @@ namespace devmgr.versioned.symbol
 			thermalSensor = new ThermalSensor();
 			ups = new Ups();
 			
-			componentType = ctd.componentType;
-			alarm = ctd.alarm;
-			battery = ctd.battery;
-			cacheBackupDevice = ctd.cacheBackupDevice;
+			componentType = new ComponentType(ctd.componentType);
+			alarm = new Alarm(ctd.alarm);
+			battery = new Battery(ctd.battery);
+			cacheBackupDevice = new CacheBackupDevice(ctd.cacheBackupDevice);
 			cacheMemoryDimm = ctd.cacheMemoryDimm;
-			esm = ctd.esm;
-			fan = ctd.fan;
-			gbic = ctd.gbic;
-			hostBoard = ctd.hostBoard;
-			sasExpander = ctd.sasExpander;
-			interconnectCRU = ctd.interconnectCRU;
-			minihub = ctd.minihub;
+			esm = new Esm(ctd.esm);
+			fan = new Fan(ctd.fan);
+			gbic = new Gbic(ctd.gbic);
+			hostBoard = new HostBoard(ctd.hostBoard);
+			sasExpander = new SasExpander(ctd.sasExpander);
+			interconnectCRU = new InterconnectCRU(ctd.interconnectCRU);
+			minihub = new Minihub(ctd.minihub);
 			powerSupply = ctd.powerSupply;
 			processorMemoryDimm = ctd.processorMemoryDimm;
-			sfp = ctd.sfp;
-			supportCRU = ctd.supportCRU;
-			thermalSensor = ctd.thermalSensor;
-			ups = ctd.ups;
+			sfp = new Sfp(ctd.sfp);
+			supportCRU = new SupportCRU(ctd.supportCRU);
+			thermalSensor = new ThermalSensor(ctd.thermalSensor);
+			ups = new Ups(ctd.ups);
 		}
 		
 		public virtual ComponentType getComponentType()

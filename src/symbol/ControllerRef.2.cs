@@ -47,8 +47,8 @@ namespace devmgr.versioned.symbol {
       this.handle = new DebugInfoHandle();
       // The nested controller and handle are shared with the source, not copied, so a change to
       // them shows in both objects.
-      this.controller = die.controller;
-      this.handle = die.handle;
+      this.controller = new ControllerRef(die.controller);
+      this.handle = new DebugInfoHandle(die.handle);
       this.chunkNumber = die.chunkNumber;
     }
 

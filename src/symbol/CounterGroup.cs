@@ -31,11 +31,11 @@ namespace devmgr.versioned.symbol
 			volCounterGroup = new VolumeCounterGroup();
 			// The copy shares the source's member objects instead of cloning them, replacing the
 			// ones just created.
-			groupType = cg.groupType;
-			drvCounterGroup = cg.drvCounterGroup;
-			implCounterGroup = cg.implCounterGroup;
-			ioCounterGroup = cg.ioCounterGroup;
-			volCounterGroup = cg.volCounterGroup;
+			groupType = new CounterGroupType(cg.groupType);
+			drvCounterGroup = new DriveCounterGroup(cg.drvCounterGroup);
+			implCounterGroup = new ImplementationCounterGroup(cg.implCounterGroup);
+			ioCounterGroup = new IoCounterGroup(cg.ioCounterGroup);
+			volCounterGroup = new VolumeCounterGroup(cg.volCounterGroup);
 		} 
 
 		public virtual CounterGroupType getGroupType()

@@ -25,7 +25,7 @@ public class CumulativeStatisticsBundle : Object, XDRType, SYMbolAPIConstants, j
         observationTime = csb.observationTime;
         // Replaces the fresh reference made above; the copy shares objectRef and the counter group
         // array with the source.
-        objectRef = csb.objectRef;
+        objectRef = new ObjectReference(csb.objectRef);
         counterGroup = csb.counterGroup;
     }
 

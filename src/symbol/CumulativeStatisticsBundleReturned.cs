@@ -37,8 +37,8 @@ namespace devmgr.versioned.symbol
 			this.statBundle = new CumulativeStatisticsBundle();
 			// These assignments replace the fresh defaults, so the copy shares the source's return
 			// code and bundle objects.
-			this.returnCode = csbr.returnCode;
-			this.statBundle = csbr.statBundle;
+			this.returnCode = new ReturnCode(csbr.returnCode);
+			this.statBundle = new CumulativeStatisticsBundle(csbr.statBundle);
 		}
 
 		public virtual ReturnCode getReturnCode()

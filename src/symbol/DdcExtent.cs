@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol
 			// Tag and controller objects are shared with the source.
 			this.ddcTag = new DdcTag(de.ddcTag);
 			this.chunkNumber = de.chunkNumber;
-			this.controllerRef = de.controllerRef;
+			this.controllerRef = new ControllerRef(de.controllerRef);
 		}
 
 		public virtual DdcTag getDdcTag()

@@ -55,7 +55,7 @@ public class DebugInfoReturned : global::java.lang.Object, global::devmgr.versio
         this.debugInfo = new global::devmgr.versioned.symbol.DebugInfo();
         unchecked
         {
-            this.returnCode = dir.returnCode;
+            this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(dir.returnCode);
             this.debugInfo = dir.debugInfo;
         }
     }

@@ -50,11 +50,11 @@ public class DriveChannel : java.lang.Object, XDRType, SYMbolAPIConstants, java.
             // made through one copy's getters shows in the other. The fresh objects created just
             // above are discarded.
             this.channel = dc.channel;
-            this.state = dc.state;
-            this.reason = dc.reason;
-            this.degradingController = dc.degradingController;
-            this.statsControllerA = dc.statsControllerA;
-            this.statsControllerB = dc.statsControllerB;
+            this.state = new DriveChannelState(dc.state);
+            this.reason = new DriveChannelDegradeReason(dc.reason);
+            this.degradingController = new ControllerRef(dc.degradingController);
+            this.statsControllerA = new DriveChannelStatistics(dc.statsControllerA);
+            this.statsControllerB = new DriveChannelStatistics(dc.statsControllerB);
         }
         
         public virtual int getChannel() {

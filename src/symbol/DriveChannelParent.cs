@@ -37,9 +37,9 @@ public class DriveChannelParent : java.lang.Object, XDRType, SYMbolAPIConstants,
             this.controllerRef = new ControllerRef();
             this.minihubRef = new ComponentRef();
             // Shares the source's objects, including the arm not selected by the type.
-            this.driveChannelParent = dcp.driveChannelParent;
-            this.controllerRef = dcp.controllerRef;
-            this.minihubRef = dcp.minihubRef;
+            this.driveChannelParent = new DriveChannelParentType(dcp.driveChannelParent);
+            this.controllerRef = new ControllerRef(dcp.controllerRef);
+            this.minihubRef = new ComponentRef(dcp.minihubRef);
         }
         
         public virtual DriveChannelParentType getDriveChannelParent() {

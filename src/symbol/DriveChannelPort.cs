@@ -32,10 +32,10 @@ namespace devmgr.versioned.symbol
 			this.parentType = new global::devmgr.versioned.symbol.DriveChannelParent();
 			// The copy shares the nested objects with the source rather than cloning them, so a
 			// change through one instance's nested field shows in the other.
-			this.portRef = dcp.portRef;
+			this.portRef = new global::devmgr.versioned.symbol.DriveChannelPortRef(dcp.portRef);
 			this.channel = dcp.channel;
-			this.portType = dcp.portType;
-			this.parentType = dcp.parentType;
+			this.portType = new global::devmgr.versioned.symbol.DriveChannelPortType(dcp.portType);
+			this.parentType = new global::devmgr.versioned.symbol.DriveChannelParent(dcp.parentType);
 		}
 		
 		public virtual global::devmgr.versioned.symbol.DriveChannelPortRef getPortRef()

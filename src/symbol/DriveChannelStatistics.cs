@@ -95,8 +95,8 @@ public class DriveChannelStatistics : java.lang.Object, XDRType, SYMbolAPIConsta
             this.endTimeStamp = dcs.endTimeStamp;
             this.totalIoCount = dcs.totalIoCount;
             this.totalIoErrorCount = dcs.totalIoErrorCount;
-            this.linkStatus = dcs.linkStatus;
-            this.errorCounts = dcs.errorCounts;
+            this.linkStatus = new LinkStatus(dcs.linkStatus);
+            this.errorCounts = new DriveChannelErrorCounts(dcs.errorCounts);
         }
         
         public virtual long getStartTimeStamp() {

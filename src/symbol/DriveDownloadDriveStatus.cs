@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
 			this.status = new global::devmgr.versioned.symbol.DriveDownloadStatus();
 			// The copy shares the drive reference and status objects with the source rather than
 			// cloning them.
-			this.driveRef = ddds.driveRef;
-			this.status = ddds.status;
+			this.driveRef = new global::devmgr.versioned.symbol.DriveRef(ddds.driveRef);
+			this.status = new global::devmgr.versioned.symbol.DriveDownloadStatus(ddds.status);
 		}
 		
 		public virtual global::devmgr.versioned.symbol.DriveRef getDriveRef()

@@ -53,8 +53,8 @@ namespace devmgr.versioned.symbol{
 			this.driveOrientation = new DriveOrientation(dl.driveOrientation);
 			this.numRows = dl.numRows;
 			this.numColumns = dl.numColumns;
-			this.primaryTraversal = dl.primaryTraversal;
-			this.secondaryTraversal = dl.secondaryTraversal;
+			this.primaryTraversal = new Traversal(dl.primaryTraversal);
+			this.secondaryTraversal = new Traversal(dl.secondaryTraversal);
 		}
 		
 		public virtual DriveOrientation getDriveOrientation()

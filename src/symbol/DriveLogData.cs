@@ -36,9 +36,9 @@ namespace devmgr.versioned.symbol
 			this.physicalLocation = new Location();
 			// Shallow copy: references and the logs array are shared with the source, and the
 			// objects built above are discarded.
-			this.returnCode = dld.returnCode;
+			this.returnCode = new ReturnCode(dld.returnCode);
 			this.serialNumber = dld.serialNumber;
-			this.physicalLocation = dld.physicalLocation;
+			this.physicalLocation = new Location(dld.physicalLocation);
 			this.logs = dld.logs;
 		}
 

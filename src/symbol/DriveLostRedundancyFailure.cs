@@ -27,9 +27,9 @@ public class DriveLostRedundancyFailure : Object, XDRType, SYMbolAPIConstants, j
         failedEsm = new ComponentRef();
         // These assignments replace the objects made just above, so the copy shares both
         // references with the source.
-        driveLostRedundancy = dlrf.driveLostRedundancy;
+        driveLostRedundancy = new DriveRef(dlrf.driveLostRedundancy);
         workingChannel = dlrf.workingChannel;
-        failedEsm = dlrf.failedEsm;
+        failedEsm = new ComponentRef(dlrf.failedEsm);
     }
 
     public virtual DriveRef getDriveLostRedundancy()

@@ -34,8 +34,8 @@ namespace devmgr.versioned.symbol
 			m_replacementDrive = new DriveRef();
 			// The fresh DriveRef instances made just above are replaced here, so the copy shares
 			// both references with the source rather than holding its own.
-			m_driveToReplace = drd.m_driveToReplace;
-			m_replacementDrive = drd.m_replacementDrive;
+			m_driveToReplace = new DriveRef(drd.m_driveToReplace);
+			m_replacementDrive = new DriveRef(drd.m_replacementDrive);
 		}
 
 		public virtual DriveRef getDriveToReplace()

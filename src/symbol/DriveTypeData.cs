@@ -102,10 +102,10 @@ namespace devmgr.versioned.symbol
 			this.scsi = new global::devmgr.versioned.symbol.SCSIDriveAddress();
 			// The fields are shared with the source, not deep-copied, so changes made through
 			// either object show up in both.
-			this.driveType = dtd.driveType;
+			this.driveType = new global::devmgr.versioned.symbol.DriveType(dtd.driveType);
 			this.fibre = dtd.fibre;
-			this.sas = dtd.sas;
-			this.scsi = dtd.scsi;
+			this.sas = new global::devmgr.versioned.symbol.SasDriveAddress(dtd.sas);
+			this.scsi = new global::devmgr.versioned.symbol.SCSIDriveAddress(dtd.scsi);
 		}
 
 		public virtual global::devmgr.versioned.symbol.DriveType getDriveType()

@@ -33,8 +33,8 @@ namespace devmgr.versioned.symbol
 			m_firmwareUpdateDescriptor = new FirmwareUpdateDescriptor();
 			// Both fields then refer to the source's objects, so the two descriptors share the
 			// tray and update details.
-			m_trayRef = esmfud.m_trayRef;
-			m_firmwareUpdateDescriptor = esmfud.m_firmwareUpdateDescriptor;
+			m_trayRef = new TrayRef(esmfud.m_trayRef);
+			m_firmwareUpdateDescriptor = new FirmwareUpdateDescriptor(esmfud.m_firmwareUpdateDescriptor);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 			// The copy shares the source's IOInterfaceType and PortList instances; the objects
 			// built just above are discarded, so changing a child through either record changes
 			// both.
-			ioInterfaceType = esmitd.ioInterfaceType;
-			portList = esmitd.portList;
+			ioInterfaceType = new IOInterfaceType(esmitd.ioInterfaceType);
+			portList = new PortList(esmitd.portList);
 		}
 		public virtual IOInterfaceType getIoInterfaceType()
 		{

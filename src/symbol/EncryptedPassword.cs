@@ -66,8 +66,8 @@ namespace devmgr.versioned.symbol
                 pkcs5Data = new global::devmgr.versioned.symbol.PKCS5EncryptionData();
             }
             // The fresh defaults are replaced, so the copy shares field objects with the source.
-            type = ep.type;
-            pkcs5Data = ep.pkcs5Data;
+            type = new global::devmgr.versioned.symbol.EncryptionType(ep.type);
+            pkcs5Data = new global::devmgr.versioned.symbol.PKCS5EncryptionData(ep.pkcs5Data);
         }
 
         public virtual global::devmgr.versioned.symbol.EncryptionType getType()

@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
 			serialNumber = ecld.serialNumber;
 			// Replaces the Location built just above with the source's instance, so the copy and
 			// the source share one Location.
-			physicalLocation = ecld.physicalLocation;
+			physicalLocation = new Location(ecld.physicalLocation);
 			log = ecld.log;
 		}
 		

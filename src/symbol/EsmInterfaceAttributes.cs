@@ -96,9 +96,9 @@ namespace devmgr.versioned.symbol
 			sasEsmAttributes = new SasEsmAttributes();
 			// Shares the tag and both attribute objects with the source; the new instances created
 			// just above are dropped.
-			ioInterfaceType = eia.ioInterfaceType;
-			fibreEsmAttributes = eia.fibreEsmAttributes;
-			sasEsmAttributes = eia.sasEsmAttributes;
+			ioInterfaceType = new IOInterfaceType(eia.ioInterfaceType);
+			fibreEsmAttributes = new FibreEsmAttributes(eia.fibreEsmAttributes);
+			sasEsmAttributes = new SasEsmAttributes(eia.sasEsmAttributes);
 		}
 		
 		public virtual IOInterfaceType getIoInterfaceType()

@@ -102,22 +102,22 @@ public class EthernetInterface : java.lang.Object, XDRType, SYMbolAPIConstants, 
         reserved1 = ei.reserved1;
         setupError = ei.setupError;
         reserved2 = ei.reserved2;
-        interfaceRef = ei.interfaceRef;
-        linkStatus = ei.linkStatus;
+        interfaceRef = new InterfaceRef(ei.interfaceRef);
+        linkStatus = new LinkStatus(ei.linkStatus);
         ipv4Enabled = ei.ipv4Enabled;
-        ipv4Address = ei.ipv4Address;
-        ipv4SubnetMask = ei.ipv4SubnetMask;
-        ipv4AddressConfigMethod = ei.ipv4AddressConfigMethod;
+        ipv4Address = new IpV4Address(ei.ipv4Address);
+        ipv4SubnetMask = new IpV4Address(ei.ipv4SubnetMask);
+        ipv4AddressConfigMethod = new IpV4ConfigMethod(ei.ipv4AddressConfigMethod);
         ipv6Enabled = ei.ipv6Enabled;
-        ipv6LocalAddress = ei.ipv6LocalAddress;
-        ipv6PortStaticRoutableAddress = ei.ipv6PortStaticRoutableAddress;
+        ipv6LocalAddress = new IpV6AddressData(ei.ipv6LocalAddress);
+        ipv6PortStaticRoutableAddress = new IpV6AddressData(ei.ipv6PortStaticRoutableAddress);
         ipv6PortRoutableAddresses = ei.ipv6PortRoutableAddresses;
-        ipv6AddressConfigMethod = ei.ipv6AddressConfigMethod;
+        ipv6AddressConfigMethod = new IpV6ConfigMethod(ei.ipv6AddressConfigMethod);
         fullDuplex = ei.fullDuplex;
         supportedSpeedSettings = ei.supportedSpeedSettings;
-        configuredSpeedSetting = ei.configuredSpeedSetting;
-        currentSpeed = ei.currentSpeed;
-        physicalLocation = ei.physicalLocation;
+        configuredSpeedSetting = new EthernetSpeedSetting(ei.configuredSpeedSetting);
+        currentSpeed = new InterfaceSpeed(ei.currentSpeed);
+        physicalLocation = new Location(ei.physicalLocation);
     }
 
     public virtual string getInterfaceName()

@@ -69,13 +69,13 @@ namespace devmgr.versioned.symbol {
 			linkStatus = new LinkStatus();
 			// The supportedInterfaceSpeeds array is shared rather than copied, so writes to its
 			// elements show through both objects. A null eid throws on this first read.
-			this.partData = eid.partData;
-			this.macAddress = eid.macAddress;
+			this.partData = new VendorPartData(eid.partData);
+			this.macAddress = new MacAddress(eid.macAddress);
 			this.fullDuplex = eid.fullDuplex;
 			this.maximumFramePayloadSize = eid.maximumFramePayloadSize;
-			this.currentInterfaceSpeed = eid.currentInterfaceSpeed;
-			this.maximumInterfaceSpeed = eid.maximumInterfaceSpeed;
-			this.linkStatus = eid.linkStatus;
+			this.currentInterfaceSpeed = new InterfaceSpeed(eid.currentInterfaceSpeed);
+			this.maximumInterfaceSpeed = new InterfaceSpeed(eid.maximumInterfaceSpeed);
+			this.linkStatus = new LinkStatus(eid.linkStatus);
 			this.supportedInterfaceSpeeds = eid.supportedInterfaceSpeeds;
 			this.autoconfigSupport = eid.autoconfigSupport;
 		}

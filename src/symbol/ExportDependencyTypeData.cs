@@ -115,11 +115,11 @@ namespace devmgr.versioned.symbol
 			this.volcopyRef = new global::devmgr.versioned.symbol.VolumeCopyRef();
 			// Takes the source's own objects, so the copy shares all five with edtd and an
 			// xdrDecode on either changes what the other holds too.
-			this.type = edtd.type;
-			this.metadataRef = edtd.metadataRef;
-			this.mirrorRef = edtd.mirrorRef;
-			this.snapshotRef = edtd.snapshotRef;
-			this.volcopyRef = edtd.volcopyRef;
+			this.type = new global::devmgr.versioned.symbol.ExportDependencyType(edtd.type);
+			this.metadataRef = new global::devmgr.versioned.symbol.MetadataVolRef(edtd.metadataRef);
+			this.mirrorRef = new global::devmgr.versioned.symbol.MirrorProxyRef(edtd.mirrorRef);
+			this.snapshotRef = new global::devmgr.versioned.symbol.SnapshotRef(edtd.snapshotRef);
+			this.volcopyRef = new global::devmgr.versioned.symbol.VolumeCopyRef(edtd.volcopyRef);
 		}
 		public virtual global::devmgr.versioned.symbol.ExportDependencyType getType()
 		{

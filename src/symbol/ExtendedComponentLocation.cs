@@ -41,12 +41,12 @@ public class ExtendedComponentLocation : java.lang.Object, devmgr.versioned.jrpc
         compLabel = new devmgr.versioned.symbol.UserAssignedLabel();
         // The fields take ecl's references, so afterwards both objects share the same type and
         // location objects. Only compTray, an int, is independent.
-        this.extLocType = ecl.extLocType;
-        this.compChannelLoc = ecl.compChannelLoc;
-        this.compMinihubLoc = ecl.compMinihubLoc;
+        this.extLocType = new devmgr.versioned.symbol.ExtendedComponentLocationType(ecl.extLocType);
+        this.compChannelLoc = new devmgr.versioned.symbol.ChannelLocation(ecl.compChannelLoc);
+        this.compMinihubLoc = new devmgr.versioned.symbol.MinihubLocation(ecl.compMinihubLoc);
         this.compTray = ecl.compTray;
-        this.compTraySlot = ecl.compTraySlot;
-        this.compLabel = ecl.compLabel;
+        this.compTraySlot = new devmgr.versioned.symbol.TraySlot(ecl.compTraySlot);
+        this.compLabel = new devmgr.versioned.symbol.UserAssignedLabel(ecl.compLabel);
     }
 
     public virtual devmgr.versioned.symbol.ExtendedComponentLocationType getExtLocType() 

@@ -98,12 +98,12 @@ namespace devmgr.versioned.symbol
 			rtrAttributes = new RTRAttributes();
 			repairPolicy = new RepairPolicy();
 			
-			fanRef = f.fanRef;
-			status = f.status;
-			physicalLocation = f.physicalLocation;
+			fanRef = new ComponentRef(f.fanRef);
+			status = new FanStatus(f.status);
+			physicalLocation = new Location(f.physicalLocation);
 			reserved1 = f.reserved1;
 			reserved2 = f.reserved2;
-			rtrAttributes = f.rtrAttributes;
+			rtrAttributes = new RTRAttributes(f.rtrAttributes);
 			repairPolicy = f.repairPolicy;
 		}
 		

@@ -44,8 +44,8 @@ namespace devmgr.versioned.symbol
 			this.keyVersion = fk.keyVersion;
 			// Replaces the fresh instances with the source's, so nested objects and the digest
 			// array are shared.
-			this.capability = fk.capability;
-			this.saId = fk.saId;
+			this.capability = new Capability(fk.capability);
+			this.saId = new SAIdentifier(fk.saId);
 			this.digest = fk.digest;
 		}
 

@@ -65,9 +65,9 @@ namespace devmgr.versioned.symbol
 			portRef = new ChannelPortRef();
 			// The copy shares both port reference instances with the source; only loopID is a true
 			// value copy.
-			esmPortRef = fesma.esmPortRef;
+			esmPortRef = new DriveChannelPortRef(fesma.esmPortRef);
 			loopID = fesma.loopID;
-			portRef = fesma.portRef;
+			portRef = new ChannelPortRef(fesma.portRef);
 		}
 		
 		public virtual DriveChannelPortRef getEsmPortRef()

@@ -52,7 +52,7 @@ namespace devmgr.versioned.symbol {
             isSwitched = fea.isSwitched;
             // The copy shares the source's address object rather than duplicating it, so a change
             // made through either instance shows in both.
-            fibreEsmAddress = fea.fibreEsmAddress;
+            fibreEsmAddress = new FibreESMAddress(fea.fibreEsmAddress);
         }
 
         public virtual bool getIsSwitched() {

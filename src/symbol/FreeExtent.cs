@@ -51,9 +51,9 @@ namespace devmgr.versioned.symbol
 			rawCapacity = fe.rawCapacity;
 			// The nested objects and arrays are assigned by reference, so the copy shares them
 			// with fe and a change through one shows in both.
-			raidLevel = fe.raidLevel;
-			volumeGroupRef = fe.volumeGroupRef;
-			freeExtentRef = fe.freeExtentRef;
+			raidLevel = new RAIDLevel(fe.raidLevel);
+			volumeGroupRef = new VolumeGroupRef(fe.volumeGroupRef);
+			freeExtentRef = new FreeExtentRef(fe.freeExtentRef);
 			reserved1 = fe.reserved1;
 			reserved2 = fe.reserved2;
 		}

@@ -94,9 +94,9 @@ namespace devmgr.versioned.symbol
 			slot = fdrd.slot;
 			startTime = fdrd.startTime;
 			endTime = fdrd.endTime;
-			testType = fdrd.testType;
-			testIdentifier = fdrd.testIdentifier;
-			status = fdrd.status;
+			testType = new FruDiagTestType(fdrd.testType);
+			testIdentifier = new FruDiagTestIdentifier(fdrd.testIdentifier);
+			status = new FruDiagStatus(fdrd.status);
 			errorCode = fdrd.errorCode;
 			percentComplete = fdrd.percentComplete;
 		}

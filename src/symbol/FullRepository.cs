@@ -73,7 +73,7 @@ namespace devmgr.versioned.symbol
 				fullPolicy = new RepositoryFullPolicy();
 			}
 			// Copies references only, so the copy shares both members with the source.
-			repositoryVolume = fr.repositoryVolume;
+			repositoryVolume = new LegacyVolRef(fr.repositoryVolume);
 			fullPolicy = fr.fullPolicy;
 		}
 		

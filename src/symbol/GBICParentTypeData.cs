@@ -47,10 +47,10 @@ namespace devmgr.versioned.symbol {
             this.controllerGBIC = new ControllerGBIC();
             this.parentEsm = new ComponentRef();
             this.parentMinihub = new ComponentRef();
-            this.gbicParentType = gbicptd.gbicParentType;
-            this.controllerGBIC = gbicptd.controllerGBIC;
-            this.parentEsm = gbicptd.parentEsm;
-            this.parentMinihub = gbicptd.parentMinihub;
+            this.gbicParentType = new GBICParentType(gbicptd.gbicParentType);
+            this.controllerGBIC = new ControllerGBIC(gbicptd.controllerGBIC);
+            this.parentEsm = new ComponentRef(gbicptd.parentEsm);
+            this.parentMinihub = new ComponentRef(gbicptd.parentMinihub);
         }
 
         #endregion

@@ -59,9 +59,9 @@ public class GetIscsiSessionsFilter : global::java.lang.Object, global::devmgr.v
         this.targetRef = new global::devmgr.versioned.symbol.ScsiNodeRef();
         unchecked
         {
-            this.type = gisf.type;
-            this.initiatorRef = gisf.initiatorRef;
-            this.targetRef = gisf.targetRef;
+            this.type = new global::devmgr.versioned.symbol.GetIscsiSessionsType(gisf.type);
+            this.initiatorRef = new global::devmgr.versioned.symbol.ScsiNodeRef(gisf.initiatorRef);
+            this.targetRef = new global::devmgr.versioned.symbol.ScsiNodeRef(gisf.targetRef);
         }
     }
 

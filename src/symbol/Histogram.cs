@@ -48,10 +48,10 @@ namespace devmgr.versioned.symbol
             this.belowRange = new HistogramSummary();
             this.inRange = new HistogramSummary();
             this.aboveRange = new HistogramSummary();
-            this.controllerRef = h.controllerRef;
-            this.belowRange = h.belowRange;
-            this.inRange = h.inRange;
-            this.aboveRange = h.aboveRange;
+            this.controllerRef = new ControllerRef(h.controllerRef);
+            this.belowRange = new HistogramSummary(h.belowRange);
+            this.inRange = new HistogramSummary(h.inRange);
+            this.aboveRange = new HistogramSummary(h.aboveRange);
             this.frequencyTable = h.frequencyTable;
         }
 

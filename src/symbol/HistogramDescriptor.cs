@@ -52,7 +52,7 @@ namespace devmgr.versioned.symbol
             this.duration = hd.duration;
             this.lowestValue = hd.lowestValue;
             this.lowestRange = hd.lowestRange;
-            this.scaleType = hd.scaleType;
+            this.scaleType = new HistogramScaleType(hd.scaleType);
             this.numCategories = hd.numCategories;
         }
 

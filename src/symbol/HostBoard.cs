@@ -147,22 +147,22 @@ public HostBoard(devmgr.versioned.symbol.HostBoard hb)
 			this.hbTypeData = new HostBoardTypeData();
 			this.repairPolicy = new RepairPolicy();
 			this.physicalLocation = new Location();
-			this.parentController = hb.parentController;
+			this.parentController = new ControllerRef(hb.parentController);
 			this.partNumber = hb.partNumber;
 			this.serialNumber = hb.serialNumber;
 			this.vendorName = hb.vendorName;
 			this.manufacturerDate = hb.manufacturerDate;
 			this.fruType = hb.fruType;
 			this.hostBoardId = hb.hostBoardId;
-			this.status = hb.status;
-			this.type = hb.type;
-			this.hostBoardRef = hb.hostBoardRef;
+			this.status = new HostBoardStatus(hb.status);
+			this.type = new HostBoardType(hb.type);
+			this.hostBoardRef = new ComponentRef(hb.hostBoardRef);
 			this.numberOfPorts = hb.numberOfPorts;
-			this.hbTypeData = hb.hbTypeData;
+			this.hbTypeData = new HostBoardTypeData(hb.hbTypeData);
 			this.oemPartNumber = hb.oemPartNumber;
 			this.hostBoardControllerSlot = hb.hostBoardControllerSlot;
 			this.repairPolicy = hb.repairPolicy;
-			this.physicalLocation = hb.physicalLocation;
+			this.physicalLocation = new Location(hb.physicalLocation);
 		}
 		
 		public virtual devmgr.versioned.symbol.ControllerRef getParentController()

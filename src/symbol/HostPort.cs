@@ -51,14 +51,14 @@ namespace devmgr.versioned.symbol
             label = new devmgr.versioned.symbol.UserAssignedLabel();
             hostRef = new devmgr.versioned.symbol.HostRef();
             portId = new devmgr.versioned.symbol.SCSIInitiatorPortId();
-            hostPortRef = hp.hostPortRef;
-            hostPortName = hp.hostPortName;
-            label = hp.label;
-            hostRef = hp.hostRef;
+            hostPortRef = new devmgr.versioned.symbol.HostPortRef(hp.hostPortRef);
+            hostPortName = new devmgr.versioned.symbol.HostPortName(hp.hostPortName);
+            label = new devmgr.versioned.symbol.UserAssignedLabel(hp.label);
+            hostRef = new devmgr.versioned.symbol.HostRef(hp.hostRef);
             hostPortTypeIndex = hp.hostPortTypeIndex;
             isSAControlled = hp.isSAControlled;
             confirmLUNMappingCreation = hp.confirmLUNMappingCreation;
-            portId = hp.portId;
+            portId = new devmgr.versioned.symbol.SCSIInitiatorPortId(hp.portId);
             portInactive = hp.portInactive;
         }
 

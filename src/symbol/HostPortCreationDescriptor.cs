@@ -41,11 +41,11 @@ public class HostPortCreationDescriptor : global::java.lang.Object, global::devm
     this.settings = new global::devmgr.versioned.symbol.HostPortChangeableProperties();
     // These assignments replace the defaults made above, so the copy shares its nested objects
     // with the source object.
-    this.hostPortName = hpcd.hostPortName;
-    this.label = hpcd.label;
+    this.hostPortName = new global::devmgr.versioned.symbol.HostPortName(hpcd.hostPortName);
+    this.label = new global::devmgr.versioned.symbol.UserAssignedLabel(hpcd.label);
     this.hostPortTypeIndex = hpcd.hostPortTypeIndex;
-    this.hostRef = hpcd.hostRef;
-    this.settings = hpcd.settings;
+    this.hostRef = new global::devmgr.versioned.symbol.HostRef(hpcd.hostRef);
+    this.settings = new global::devmgr.versioned.symbol.HostPortChangeableProperties(hpcd.settings);
   }
 
   public virtual global::devmgr.versioned.symbol.HostPortName getHostPortName()

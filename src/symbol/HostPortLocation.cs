@@ -100,10 +100,10 @@ namespace devmgr.versioned.symbol
 			fcPortName = new HostPortName();
 			ibPortName = new IbGlobalId();
 			sasPortName = new SasAddress();
-			ioInterfaceType = hpl.ioInterfaceType;
-			fcPortName = hpl.fcPortName;
-			ibPortName = hpl.ibPortName;
-			sasPortName = hpl.sasPortName;
+			ioInterfaceType = new IOInterfaceType(hpl.ioInterfaceType);
+			fcPortName = new HostPortName(hpl.fcPortName);
+			ibPortName = new IbGlobalId(hpl.ibPortName);
+			sasPortName = new SasAddress(hpl.sasPortName);
 		}
 
 		public virtual IOInterfaceType getIoInterfaceType()

@@ -40,8 +40,8 @@ namespace devmgr.versioned.symbol
             this.settings = new HostPortMutableProperties();
             // Shallow copy: the fresh objects created just above are discarded and the source's
             // member instances are shared.
-            this.hostPortRef = hppud.hostPortRef;
-            this.settings = hppud.settings;
+            this.hostPortRef = new HostPortRef(hppud.hostPortRef);
+            this.settings = new HostPortMutableProperties(hppud.settings);
         }
 
         public virtual HostPortRef getHostPortRef()

@@ -42,9 +42,9 @@ namespace devmgr.versioned.symbol
             this.label = new UserAssignedLabel();
             // The copy shares the source's member objects; the allocations just above are
             // overwritten and unused.
-            this.hostPortRef = hprd.hostPortRef;
-            this.hostPortName = hprd.hostPortName;
-            this.label = hprd.label;
+            this.hostPortRef = new HostPortRef(hprd.hostPortRef);
+            this.hostPortName = new HostPortName(hprd.hostPortName);
+            this.label = new UserAssignedLabel(hprd.label);
         }
 
         public virtual HostPortRef getHostPortRef()

@@ -40,8 +40,8 @@ namespace devmgr.versioned.symbol
             this.settings = new HostChangeableProperties();
             // Shallow copy; both descriptors end up holding the same reference and settings
             // objects.
-            this.hostRef = hpud.hostRef;
-            this.settings = hpud.settings;
+            this.hostRef = new HostRef(hpud.hostRef);
+            this.settings = new HostChangeableProperties(hpud.settings);
         }
 
         public virtual HostRef getHostRef()

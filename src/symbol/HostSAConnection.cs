@@ -42,10 +42,10 @@ namespace devmgr.versioned.symbol
             this.saPortRef = new SAPortRef();
             // The copy shares the source's reference objects while the id and online flag are
             // copied by value.
-            this.hostSAConnectionRef = hsac.hostSAConnectionRef;
+            this.hostSAConnectionRef = new HostSAConnectionRef(hsac.hostSAConnectionRef);
             this.srcHostId = hsac.srcHostId;
-            this.hostPortRef = hsac.hostPortRef;
-            this.saPortRef = hsac.saPortRef;
+            this.hostPortRef = new HostPortRef(hsac.hostPortRef);
+            this.saPortRef = new SAPortRef(hsac.saPortRef);
             this.online = hsac.online;
         }
 

@@ -39,8 +39,8 @@ namespace devmgr.versioned.symbol
             volumeGroupRefList = new VolumeGroupRefList();
             // These assign the source's references, so the copy shares its DriveRef and list with
             // the original; the objects made just above are discarded.
-            driveRef = hsc.driveRef;
-            volumeGroupRefList = hsc.volumeGroupRefList;
+            driveRef = new DriveRef(hsc.driveRef);
+            volumeGroupRefList = new VolumeGroupRefList(hsc.volumeGroupRefList);
         }
 
         public virtual DriveRef getDriveRef()

@@ -40,7 +40,7 @@ namespace devmgr.versioned.symbol
             // Shares the source's array and ReturnCode rather than copying them, so changes to
             // elements show through both lists.
             hotSpareCandidate = hscl.hotSpareCandidate;
-            returnCode = hscl.returnCode;
+            returnCode = new ReturnCode(hscl.returnCode);
         }
 
         public virtual HotSpareCandidate[] getHotSpareCandidate()

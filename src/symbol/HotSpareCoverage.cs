@@ -22,9 +22,9 @@ namespace devmgr.versioned.symbol
 			volumeGroupRefList = new global::devmgr.versioned.symbol.VolumeGroupRefList();
 			// The copy shares the source's driveRef and volumeGroupRefList objects, so later
 			// changes to those objects show through both records.
-			this.driveRef = hsc.driveRef;
+			this.driveRef = new global::devmgr.versioned.symbol.DriveRef(hsc.driveRef);
 			this.inUse = hsc.inUse;
-			this.volumeGroupRefList = hsc.volumeGroupRefList;
+			this.volumeGroupRefList = new global::devmgr.versioned.symbol.VolumeGroupRefList(hsc.volumeGroupRefList);
 		}
 
 		public virtual global::devmgr.versioned.symbol.DriveRef getDriveRef()

@@ -463,12 +463,12 @@ namespace devmgr.versioned.symbol
 			repairPolicy = new global::devmgr.versioned.symbol.RepairPolicy();
 			// These assignments replace the objects just created, so the copy shares nested
 			// objects and byte arrays with the source. The code does not copy them deeply.
-			batteryRef = b.batteryRef;
-			status = b.status;
-			physicalLocation = b.physicalLocation;
+			batteryRef = new global::devmgr.versioned.symbol.ComponentRef(b.batteryRef);
+			status = new global::devmgr.versioned.symbol.BatteryStatus(b.status);
+			physicalLocation = new global::devmgr.versioned.symbol.Location(b.physicalLocation);
 			batteryAge = b.batteryAge;
 			batteryLifeRemaining = b.batteryLifeRemaining;
-			batteryTypeData = b.batteryTypeData;
+			batteryTypeData = new global::devmgr.versioned.symbol.BatteryTypeData(b.batteryTypeData);
 			reserved1 = b.reserved1;
 			reserved2 = b.reserved2;
 			manufacturerDate = b.manufacturerDate;
@@ -476,7 +476,7 @@ namespace devmgr.versioned.symbol
 			vendorPN = b.vendorPN;
 			vendorSN = b.vendorSN;
 			fruType = b.fruType;
-			rtrAttributes = b.rtrAttributes;
+			rtrAttributes = new global::devmgr.versioned.symbol.RTRAttributes(b.rtrAttributes);
 			repairPolicy = b.repairPolicy;
 			batteryCanExpire = b.batteryCanExpire;
 			automaticAgeReset = b.automaticAgeReset;
@@ -1069,9 +1069,9 @@ namespace devmgr.versioned.symbol
 			parentController = new global::devmgr.versioned.symbol.ControllerRef();
 			// These assignments overwrite the freshly built defaults, so the copy shares the
 			// source's nested objects rather than cloning them.
-			batteryType = btd.batteryType;
-			cruParentController = btd.cruParentController;
-			parentController = btd.parentController;
+			batteryType = new global::devmgr.versioned.symbol.BatteryType(btd.batteryType);
+			cruParentController = new global::devmgr.versioned.symbol.ControllerRef(btd.cruParentController);
+			parentController = new global::devmgr.versioned.symbol.ControllerRef(btd.parentController);
 		}
 		
 		public virtual global::devmgr.versioned.symbol.BatteryType getBatteryType()

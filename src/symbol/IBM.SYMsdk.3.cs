@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 			// The fresh reference from the line above is replaced at once, so the copy shares the
 			// same volume reference object with the source; changing that object through either
 			// descriptor affects both.
-			volumeRef = vaud.volumeRef;
+			volumeRef = new AbstractVolRef(vaud.volumeRef);
 			mgmtClientAttribute = vaud.mgmtClientAttribute;
 		}
 		
@@ -144,7 +144,7 @@ namespace devmgr.versioned.symbol
 			@ref = new TrayRef();
 			// As in the other copy constructors, the tray reference object is shared with the
 			// source, not duplicated.
-			@ref = tud.@ref;
+			@ref = new TrayRef(tud.@ref);
 			trayID = tud.trayID;
 		}
 		
@@ -378,8 +378,8 @@ namespace devmgr.versioned.symbol
 			settings = new TargetChangeableProperties();
 			// Both nested objects are shared with the source after copying, so the two allocations
 			// above are dropped immediately.
-			target = tpud.target;
-			settings = tpud.settings;
+			target = new ScsiNodeRef(tpud.target);
+			settings = new TargetChangeableProperties(tpud.settings);
 		}
 		
 		public virtual ScsiNodeRef getTarget()
@@ -661,8 +661,8 @@ namespace devmgr.versioned.symbol
 			label = new UserAssignedLabel();
 			// The group reference and label are shared with the source descriptor rather than
 			// copied.
-			volumeGroupRef = vglud.volumeGroupRef;
-			label = vglud.label;
+			volumeGroupRef = new VolumeGroupRef(vglud.volumeGroupRef);
+			label = new UserAssignedLabel(vglud.label);
 		}
 		
 		public virtual VolumeGroupRef getVolumeGroupRef()

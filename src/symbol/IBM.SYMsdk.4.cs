@@ -134,7 +134,7 @@ namespace devmgr.versioned.symbol
             this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef();
             this.settings = new global::devmgr.versioned.symbol.VolumeChangeableProperties();
             this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef(vpud.volumeRef);
-            this.settings = vpud.@settings;
+            this.settings = new global::devmgr.versioned.symbol.VolumeChangeableProperties(vpud.@settings);
 		}
 		
 		public virtual global::devmgr.versioned.symbol.VolumeRef getVolumeRef()
@@ -768,13 +768,13 @@ namespace devmgr.versioned.symbol
             this.remoteHostPortAddress = new global::devmgr.versioned.symbol.SasAddress();
             this.localController = new global::devmgr.versioned.symbol.ControllerRef();
             this.physicalLocation = new global::devmgr.versioned.symbol.Location();
-            this.type = sadtd.type;
-            this.alternateController = sadtd.alternateController;
-            this.drive = sadtd.drive;
-            this.expander = sadtd.expander;
-            this.remoteHostPortAddress = sadtd.remoteHostPortAddress;
-            this.localController = sadtd.localController;
-            this.physicalLocation = sadtd.physicalLocation;
+            this.type = new global::devmgr.versioned.symbol.SasAttachedDeviceType(sadtd.type);
+            this.alternateController = new global::devmgr.versioned.symbol.ControllerRef(sadtd.alternateController);
+            this.drive = new global::devmgr.versioned.symbol.DriveRef(sadtd.drive);
+            this.expander = new global::devmgr.versioned.symbol.ComponentRef(sadtd.expander);
+            this.remoteHostPortAddress = new global::devmgr.versioned.symbol.SasAddress(sadtd.remoteHostPortAddress);
+            this.localController = new global::devmgr.versioned.symbol.ControllerRef(sadtd.localController);
+            this.physicalLocation = new global::devmgr.versioned.symbol.Location(sadtd.physicalLocation);
 		}
 
 		public virtual global::devmgr.versioned.symbol.SasAttachedDeviceType getType()

@@ -112,13 +112,13 @@ namespace devmgr.versioned.symbol
 			this.sas = new SasInterface();
 			this.sata = new SATAInterface();
 			this.scsi = new SCSIInterface();
-			this.interfaceType = ioitd.interfaceType;
+			this.interfaceType = new IOInterfaceType(ioitd.interfaceType);
 			this.fibre = ioitd.fibre;
 			this.ib = ioitd.ib;
 			this.iscsi = ioitd.iscsi;
 			this.sas = ioitd.sas;
 			this.sata = ioitd.sata;
-			this.scsi = ioitd.scsi;
+			this.scsi = new SCSIInterface(ioitd.scsi);
 		}
 		public virtual void setInterfaceType(IOInterfaceType ioit)
 		{

@@ -33,9 +33,9 @@ namespace devmgr.versioned.symbol
 			hostLabel = new devmgr.versioned.symbol.UserAssignedLabel();
 			// These assignments overwrite the objects built just above, so the copy and the source
 			// share the same port ids and label.
-			initiatorPortId = itn.initiatorPortId;
-			targetPortId = itn.targetPortId;
-			hostLabel = itn.hostLabel;
+			initiatorPortId = new devmgr.versioned.symbol.SCSIInitiatorPortId(itn.initiatorPortId);
+			targetPortId = new devmgr.versioned.symbol.SCSITargetPortId(itn.targetPortId);
+			hostLabel = new devmgr.versioned.symbol.UserAssignedLabel(itn.hostLabel);
 		}
 		public virtual devmgr.versioned.symbol.SCSIInitiatorPortId getInitiatorPortId()
 		{

@@ -33,10 +33,10 @@ using IKVM.Attributes;
 			tcaGuid = new Guid();
 			// The reference fields and the pkeys array are shared with the source, so changing an
 			// element through one object is seen by the other.
-			controllerRef = ippt.controllerRef;
+			controllerRef = new ControllerRef(ippt.controllerRef);
 			portNumber = ippt.portNumber;
-			portGuid = ippt.portGuid;
-			tcaGuid = ippt.tcaGuid;
+			portGuid = new Guid(ippt.portGuid);
+			tcaGuid = new Guid(ippt.tcaGuid);
 			pkeys = ippt.pkeys;
 		}
 

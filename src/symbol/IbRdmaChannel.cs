@@ -32,7 +32,7 @@ using IKVM.Attributes;
 			maximumRdmaMessageSize = irc.maximumRdmaMessageSize;
 			pathMaximumTransmissionUnit = irc.pathMaximumTransmissionUnit;
 			maximumQueueDepth = irc.maximumQueueDepth;
-			channelState = irc.channelState;
+			channelState = new IbRdmaChannelState(irc.channelState);
 		}
 
 		public virtual IbRdmaChannelEndpoints getEndpoints() {

@@ -61,9 +61,9 @@ using IKVM.Attributes;
 			targetChannelPort = new ChannelPortRef();
 			// Shares the source's sub-objects rather than copying them, so the objects created
 			// just before are discarded.
-			initiatorPortId = irce.initiatorPortId;
-			targetPortId = irce.targetPortId;
-			targetChannelPort = irce.targetChannelPort;
+			initiatorPortId = new IbGlobalId(irce.initiatorPortId);
+			targetPortId = new IbGlobalId(irce.targetPortId);
+			targetChannelPort = new ChannelPortRef(irce.targetChannelPort);
 		}
 
 		public virtual IbGlobalId getInitiatorPortId() {

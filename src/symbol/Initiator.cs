@@ -109,12 +109,12 @@ namespace devmgr.versioned.symbol
 			label = new devmgr.versioned.symbol.UserAssignedLabel();
 			configuredAuthMethods = new devmgr.versioned.symbol.AuthenticationBundle();
 			hostRef = new devmgr.versioned.symbol.HostRef();
-			initiatorRef = i.initiatorRef;
+			initiatorRef = new devmgr.versioned.symbol.ScsiNodeRef(i.initiatorRef);
 			nodeName = i.nodeName;
-			@alias = i.@alias;
-			label = i.label;
-			configuredAuthMethods = i.configuredAuthMethods;
-			hostRef = i.hostRef;
+			@alias = new devmgr.versioned.symbol.ScsiAlias(i.@alias);
+			label = new devmgr.versioned.symbol.UserAssignedLabel(i.label);
+			configuredAuthMethods = new devmgr.versioned.symbol.AuthenticationBundle(i.configuredAuthMethods);
+			hostRef = new devmgr.versioned.symbol.HostRef(i.hostRef);
 			initiatorInactive = i.initiatorInactive;
 		}
 

@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol{
 			this.settings = new InitiatorChangeableProperties();
 			// Shallow copy: the fresh objects built just above are replaced, so the copy shares
 			// initiatorRef and settings with the source.
-			this.initiatorRef = ipud.initiatorRef;
-			this.settings = ipud.settings;
+			this.initiatorRef = new ScsiNodeRef(ipud.initiatorRef);
+			this.settings = new InitiatorChangeableProperties(ipud.settings);
 		}
 		public virtual ScsiNodeRef getInitiatorRef()
 		{

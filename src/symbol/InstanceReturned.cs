@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
 			this.@ref = new SYMbolRef();
 			// Shallow copy: the source's returnCode and ref objects are shared, not duplicated.
 			this.returnCode = new ReturnCode(ir.returnCode);
-			this.@ref = ir.@ref;
+			this.@ref = new SYMbolRef(ir.@ref);
 		}
 		public virtual ReturnCode getReturnCode()
 		{

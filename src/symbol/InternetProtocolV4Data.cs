@@ -40,11 +40,11 @@ namespace devmgr.versioned.symbol
 			this.ipv4VlanId = new SettingControl();
 			this.ipv4AddressData = new IpV4AddressData();
 			// Shallow copy: all five nested objects are shared with the source, not duplicated.
-			this.ipv4Address = ipvd.ipv4Address;
-			this.ipv4AddressConfigMethod = ipvd.ipv4AddressConfigMethod;
-			this.ipv4OutboundPacketPriority = ipvd.ipv4OutboundPacketPriority;
-			this.ipv4VlanId = ipvd.ipv4VlanId;
-			this.ipv4AddressData = ipvd.ipv4AddressData;
+			this.ipv4Address = new IpV4Address(ipvd.ipv4Address);
+			this.ipv4AddressConfigMethod = new IpV4ConfigMethod(ipvd.ipv4AddressConfigMethod);
+			this.ipv4OutboundPacketPriority = new SettingControl(ipvd.ipv4OutboundPacketPriority);
+			this.ipv4VlanId = new SettingControl(ipvd.ipv4VlanId);
+			this.ipv4AddressData = new IpV4AddressData(ipvd.ipv4AddressData);
 		}
 		public virtual IpV4Address getIpv4Address()
 		{

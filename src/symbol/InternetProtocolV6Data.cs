@@ -51,10 +51,10 @@ namespace devmgr.versioned.symbol
 			ipv6VlanId = new  devmgr.versioned.symbol.SettingControl();
 			ipv6LocalAddresses = ipvd.ipv6LocalAddresses;
 			ipv6RoutableAddresses = ipvd.ipv6RoutableAddresses;
-			ipv6PortRouterAddress = ipvd.ipv6PortRouterAddress;
-			ipv6AddressConfigMethod = ipvd.ipv6AddressConfigMethod;
-			ipv6OutboundPacketPriority = ipvd.ipv6OutboundPacketPriority;
-			ipv6VlanId = ipvd.ipv6VlanId;
+			ipv6PortRouterAddress = new devmgr.versioned.symbol.IpV6AddressData(ipvd.ipv6PortRouterAddress);
+			ipv6AddressConfigMethod = new devmgr.versioned.symbol.IpV6ConfigMethod(ipvd.ipv6AddressConfigMethod);
+			ipv6OutboundPacketPriority = new devmgr.versioned.symbol.SettingControl(ipvd.ipv6OutboundPacketPriority);
+			ipv6VlanId = new devmgr.versioned.symbol.SettingControl(ipvd.ipv6VlanId);
 			ipv6HopLimit = ipvd.ipv6HopLimit;
 			ipv6NdReachableTime = ipvd.ipv6NdReachableTime;
 			ipv6NdRetransmitTime = ipvd.ipv6NdRetransmitTime;

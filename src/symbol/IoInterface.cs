@@ -69,9 +69,9 @@ namespace devmgr.versioned.symbol
             this.ioInterfaceTypeData = new devmgr.versioned.symbol.IOInterfaceTypeData();
             // The fresh objects made just above are replaced by the source's own, so both
             // instances share the same field objects.
-            this.interfaceRef = ii.interfaceRef;
-            this.channelType = ii.channelType;
-            this.ioInterfaceTypeData = ii.ioInterfaceTypeData;
+            this.interfaceRef = new devmgr.versioned.symbol.InterfaceRef(ii.interfaceRef);
+            this.channelType = new devmgr.versioned.symbol.ChannelType(ii.channelType);
+            this.ioInterfaceTypeData = new devmgr.versioned.symbol.IOInterfaceTypeData(ii.ioInterfaceTypeData);
         }
 
         public virtual devmgr.versioned.symbol.InterfaceRef getInterfaceRef()

@@ -84,10 +84,10 @@ namespace devmgr.versioned.symbol
 			this.ipv4SubnetMask = new IpV4Address();
 			this.ipv4GatewayAddress = new IpV4Address();
 			// Shallow copy: the four nested objects are shared with the source.
-			this.configState = ivad.configState;
-			this.ipv4Address = ivad.ipv4Address;
-			this.ipv4SubnetMask = ivad.ipv4SubnetMask;
-			this.ipv4GatewayAddress = ivad.ipv4GatewayAddress;
+			this.configState = new IpConfigState(ivad.configState);
+			this.ipv4Address = new IpV4Address(ivad.ipv4Address);
+			this.ipv4SubnetMask = new IpV4Address(ivad.ipv4SubnetMask);
+			this.ipv4GatewayAddress = new IpV4Address(ivad.ipv4GatewayAddress);
 		}
 		
 		public virtual IpConfigState getConfigState()

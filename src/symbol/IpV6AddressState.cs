@@ -96,9 +96,9 @@ namespace devmgr.versioned.symbol
 			addressType = new  devmgr.versioned.symbol.IpV6AddressType();
 			interfaceAddressState = new  devmgr.versioned.symbol.IpConfigState();
 			routerAddressState = new  devmgr.versioned.symbol.IpV6RouterAddressState();
-			addressType = ivas.addressType;
-			interfaceAddressState = ivas.interfaceAddressState;
-			routerAddressState = ivas.routerAddressState;
+			addressType = new devmgr.versioned.symbol.IpV6AddressType(ivas.addressType);
+			interfaceAddressState = new devmgr.versioned.symbol.IpConfigState(ivas.interfaceAddressState);
+			routerAddressState = new devmgr.versioned.symbol.IpV6RouterAddressState(ivas.routerAddressState);
 		}
 
 		public virtual  devmgr.versioned.symbol.IpV6AddressType getAddressType() 

@@ -40,9 +40,9 @@ namespace devmgr.versioned.symbol
             ipv6Address = new IpV6Address();
             // Shares the source's member objects rather than copying them, so later edits to those
             // members show in both instances. The three fresh objects created above are discarded.
-            addressType = iva.addressType;
-            ipv4Address = iva.ipv4Address;
-            ipv6Address = iva.ipv6Address;
+            addressType = new IpAddressType(iva.addressType);
+            ipv4Address = new IpV4Address(iva.ipv4Address);
+            ipv6Address = new IpV6Address(iva.ipv6Address);
         }
 
         public virtual IpAddressType getAddressType()

@@ -49,14 +49,14 @@ namespace devmgr.versioned.symbol
             endpoints = new IscsiConnectionEndpoints();
             // A shallow copy: the nested objects are shared with the source, and the fresh objects
             // made just above are replaced.
-            connectionId = ic.connectionId;
-            iscsiInterface = ic.iscsiInterface;
+            connectionId = new ConnectionId(ic.connectionId);
+            iscsiInterface = new InterfaceRef(ic.iscsiInterface);
             maxTransmitDataSegmentLength = ic.maxTransmitDataSegmentLength;
             sendingMarkers = ic.sendingMarkers;
             activeIscsiVersion = ic.activeIscsiVersion;
             mutualAuthentication = ic.mutualAuthentication;
-            negotiatedSettings = ic.negotiatedSettings;
-            endpoints = ic.endpoints;
+            negotiatedSettings = new IscsiNegotiableConnectionSettings(ic.negotiatedSettings);
+            endpoints = new IscsiConnectionEndpoints(ic.endpoints);
         }
 
         public virtual ConnectionId getConnectionId()

@@ -72,8 +72,8 @@ namespace devmgr.versioned.symbol
             remoteEndpoint = new TcpProtocolEndpoint();
             // The endpoint objects are shared with the source; the fresh ones created just above
             // are thrown away.
-            localEndpoint = ice.localEndpoint;
-            remoteEndpoint = ice.remoteEndpoint;
+            localEndpoint = new TcpProtocolEndpoint(ice.localEndpoint);
+            remoteEndpoint = new TcpProtocolEndpoint(ice.remoteEndpoint);
         }
 
         public virtual TcpProtocolEndpoint getLocalEndpoint()

@@ -63,11 +63,11 @@ namespace devmgr.versioned.symbol
             unnamedDiscoverySessionsEnabled = ied.@unnamedDiscoverySessionsEnabled;
 
             isnsServerTcpListenPort = ied.@isnsServerTcpListenPort;
-            ipv4IsnsServerAddressConfigMethod = ied.@ipv4IsnsServerAddressConfigMethod;
-            ipv4IsnsServerAddress = ied.@ipv4IsnsServerAddress;
-            ipv6IsnsServerAddressConfigMethod = ied.@ipv6IsnsServerAddressConfigMethod;
-            ipv6IsnsServerAddress = ied.@ipv6IsnsServerAddress;
-            isnsRegistrationState = ied.@isnsRegistrationState;
+            ipv4IsnsServerAddressConfigMethod = new IpV4ConfigMethod(ied.@ipv4IsnsServerAddressConfigMethod);
+            ipv4IsnsServerAddress = new IpV4Address(ied.@ipv4IsnsServerAddress);
+            ipv6IsnsServerAddressConfigMethod = new IpV6ConfigMethod(ied.@ipv6IsnsServerAddressConfigMethod);
+            ipv6IsnsServerAddress = new IpV6Address(ied.@ipv6IsnsServerAddress);
+            isnsRegistrationState = new IsnsRegistrationState(ied.@isnsRegistrationState);
             isnsServerRegistrationEnabled = ied.@isnsServerRegistrationEnabled;
         }
 

@@ -38,8 +38,8 @@ namespace devmgr.versioned.symbol
 			initiatorSessionId = new IscsiSessionId();
 			// Assigns references after the fresh objects, so the copy shares name and session
 			// objects with the source.
-			initiatorNodeName = iipi.initiatorNodeName;
-			initiatorSessionId = iipi.initiatorSessionId;
+			initiatorNodeName = new IscsiName(iipi.initiatorNodeName);
+			initiatorSessionId = new IscsiSessionId(iipi.initiatorSessionId);
 		}
 
 		public virtual IscsiName getInitiatorNodeName()

@@ -50,13 +50,13 @@ namespace devmgr.versioned.symbol
 			mapRef = new devmgr.versioned.symbol.SYMbolRef();
 			// From this point the copy shares each reference object with the source. The instances
 			// created just above are discarded.
-			lunMappingRef = lunm.lunMappingRef;
+			lunMappingRef = new devmgr.versioned.symbol.LUNMappingRef(lunm.lunMappingRef);
 			lun = lunm.lun;
 			ssid = lunm.ssid;
 			perms = lunm.perms;
-			volumeRef = lunm.volumeRef;
-			type = lunm.type;
-			mapRef = lunm.mapRef;
+			volumeRef = new devmgr.versioned.symbol.AbstractVolRef(lunm.volumeRef);
+			type = new devmgr.versioned.symbol.LUNMappingType(lunm.type);
+			mapRef = new devmgr.versioned.symbol.SYMbolRef(lunm.mapRef);
 		}
 		/**
 		 * The lun mapping Ref.  This value is ignored on create,

@@ -46,8 +46,8 @@ namespace devmgr.versioned.symbol
 			// source object.
 			lun = lunmcd.lun;
 			perms = lunmcd.perms;
-			volumeRef = lunmcd.volumeRef;
-			mapRef = lunmcd.mapRef;
+			volumeRef = new devmgr.versioned.symbol.AbstractVolRef(lunmcd.volumeRef);
+			mapRef = new devmgr.versioned.symbol.SYMbolRef(lunmcd.mapRef);
 		}
 
 		/**

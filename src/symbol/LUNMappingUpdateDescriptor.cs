@@ -42,9 +42,9 @@ namespace devmgr.versioned.symbol
 			mapRef = new devmgr.versioned.symbol.SYMbolRef();
 			// The copy shares the mapping and map reference objects with the source, and only lun
 			// is an independent value.
-			lunMappingRef = lunmud.lunMappingRef;
+			lunMappingRef = new devmgr.versioned.symbol.LUNMappingRef(lunmud.lunMappingRef);
 			lun = lunmud.lun;
-			mapRef = lunmud.mapRef;
+			mapRef = new devmgr.versioned.symbol.SYMbolRef(lunmud.mapRef);
 		}
 
 		/**

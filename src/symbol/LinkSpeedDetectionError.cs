@@ -124,15 +124,15 @@ namespace devmgr.versioned.symbol
 			this.connector = new SFP_CONNECT_TYPE();
 			this.supportedLinkSpeeds = new SFP_SPEED();
 			this.channelPortRef = new ChannelPortRef();
-			this.parentRef = lsde.parentRef;
+			this.parentRef = new ControllerRef(lsde.parentRef);
 			this.channel = lsde.channel;
 			this.channelPort = lsde.channelPort;
-			this.connector = lsde.connector;
-			this.supportedLinkSpeeds = lsde.supportedLinkSpeeds;
+			this.connector = new SFP_CONNECT_TYPE(lsde.connector);
+			this.supportedLinkSpeeds = new SFP_SPEED(lsde.supportedLinkSpeeds);
 			this.currentLinkSpeed = lsde.currentLinkSpeed;
 			this.manuallyBypassed = lsde.manuallyBypassed;
 			this.supportsSpeed = lsde.supportsSpeed;
-			this.channelPortRef = lsde.channelPortRef;
+			this.channelPortRef = new ChannelPortRef(lsde.channelPortRef);
 		}
 
 		public virtual ControllerRef getParentRef()

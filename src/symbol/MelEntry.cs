@@ -72,17 +72,17 @@ namespace devmgr.versioned.symbol
             sequenceNumber = me.sequenceNumber;
             eventType = me.eventType;
             timeStamp = me.timeStamp;
-            category = me.category;
-            componentType = me.componentType;
+            category = new EventCategory(me.category);
+            componentType = new EventComponentType(me.componentType);
             componentLocation = me.componentLocation;
             locationValid = me.locationValid;
-            priority = me.priority;
+            priority = new EventPriority(me.priority);
             eventSourceController = me.eventSourceController;
             ASC = me.ASC;
             ASCQ = me.ASCQ;
             senseKey = me.senseKey;
             rawData = me.rawData;
-            extComponentLocation = me.extComponentLocation;
+            extComponentLocation = new ExtendedComponentLocation(me.extComponentLocation);
         }
 
         public virtual long getSequenceNumber()

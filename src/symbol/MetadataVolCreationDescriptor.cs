@@ -49,11 +49,11 @@ namespace devmgr.versioned.symbol
             ctl1Label = new UserAssignedLabel();
             candidate = new VolumeCandidate();
             volumeGroupLabel = new UserAssignedLabel();
-            metadataVolType = mvcd.metadataVolType;
-            ctl0Label = mvcd.ctl0Label;
-            ctl1Label = mvcd.ctl1Label;
-            candidate = mvcd.candidate;
-            volumeGroupLabel = mvcd.volumeGroupLabel;
+            metadataVolType = new MetadataVolType(mvcd.metadataVolType);
+            ctl0Label = new UserAssignedLabel(mvcd.ctl0Label);
+            ctl1Label = new UserAssignedLabel(mvcd.ctl1Label);
+            candidate = new VolumeCandidate(mvcd.candidate);
+            volumeGroupLabel = new UserAssignedLabel(mvcd.volumeGroupLabel);
         }
 
         public virtual MetadataVolType getMetadataVolType()

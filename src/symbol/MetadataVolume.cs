@@ -115,11 +115,11 @@ namespace devmgr.versioned.symbol
 			this.perms = new VolumePerms();
 			// These assignments replace the objects built just above, so the copy shares its
 			// references, perms and reserved1 array with the source rather than duplicating them.
-			this.metadataVolRef = mv.metadataVolRef;
-			this.metadataVolType = mv.metadataVolType;
-			this.associatedVolume = mv.associatedVolume;
-			this.preferredManager = mv.preferredManager;
-			this.perms = mv.perms;
+			this.metadataVolRef = new MetadataVolRef(mv.metadataVolRef);
+			this.metadataVolType = new MetadataVolType(mv.metadataVolType);
+			this.associatedVolume = new AbstractVolRef(mv.associatedVolume);
+			this.preferredManager = new ControllerRef(mv.preferredManager);
+			this.perms = new VolumePerms(mv.perms);
 			this.offline = mv.offline;
 			this.reserved1 = mv.reserved1;
 		}

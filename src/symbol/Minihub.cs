@@ -172,14 +172,14 @@ namespace devmgr.versioned.symbol
 			this.maxSpeed = new InterfaceSpeed();
 			this.portList = new PortList();
 			this.rtrAttributes = new RTRAttributes();
-			this.minihubRef = m.minihubRef;
-			this.status = m.status;
-			this.physicalLocation = m.physicalLocation;
-			this.minihubData = m.minihubData;
-			this.currentSpeed = m.currentSpeed;
-			this.maxSpeed = m.maxSpeed;
+			this.minihubRef = new ComponentRef(m.minihubRef);
+			this.status = new MinihubStatus(m.status);
+			this.physicalLocation = new Location(m.physicalLocation);
+			this.minihubData = new MinihubTypeData(m.minihubData);
+			this.currentSpeed = new InterfaceSpeed(m.currentSpeed);
+			this.maxSpeed = new InterfaceSpeed(m.maxSpeed);
 			this.channel = m.channel;
-			this.portList = m.portList;
+			this.portList = new PortList(m.portList);
 			this.vendorName = m.vendorName;
 			this.partNumber = m.partNumber;
 			this.serialNumber = m.serialNumber;
@@ -187,7 +187,7 @@ namespace devmgr.versioned.symbol
 			this.manufacturerDate = m.manufacturerDate;
 			this.reserved1 = m.reserved1;
 			this.reserved2 = m.reserved2;
-			this.rtrAttributes = m.rtrAttributes;
+			this.rtrAttributes = new RTRAttributes(m.rtrAttributes);
 		}
 
 		public virtual ComponentRef getMinihubRef()

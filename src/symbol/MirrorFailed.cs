@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 			// This replaces the reference made on the line above. The copy ends up sharing the
 			// source's MirrorProxyRef instance, so changes made through one message show in the
 			// other.
-			this.mirrorVolume = mf.mirrorVolume;
+			this.mirrorVolume = new MirrorProxyRef(mf.mirrorVolume);
 		 }
 
 		 public virtual MirrorProxyRef getMirrorVolume()

@@ -170,24 +170,24 @@ namespace devmgr.versioned.symbol {
 			localWriteMode = new MirrorProxyWriteMode();
 			consistencyGroupRef = new ConsistencyGroupRef();
 			worldWideName = mpv.worldWideName;
-			mirrorProxyRef = mpv.mirrorProxyRef;
+			mirrorProxyRef = new MirrorProxyRef(mpv.mirrorProxyRef);
 			volumeHandle = mpv.volumeHandle;
-			localMirrorStatus = mpv.localMirrorStatus;
-			remoteMirrorStatus = mpv.remoteMirrorStatus;
-			localRole = mpv.localRole;
-			remoteRole = mpv.remoteRole;
-			localPriority = mpv.localPriority;
-			peerPriority = mpv.peerPriority;
+			localMirrorStatus = new MirrorProxyStatus(mpv.localMirrorStatus);
+			remoteMirrorStatus = new MirrorProxyStatus(mpv.remoteMirrorStatus);
+			localRole = new MirrorProxyRole(mpv.localRole);
+			remoteRole = new MirrorProxyRole(mpv.remoteRole);
+			localPriority = new MirrorSyncPriority(mpv.localPriority);
+			peerPriority = new MirrorSyncPriority(mpv.peerPriority);
 			usableCapacity = mpv.usableCapacity;
-			currentManager = mpv.currentManager;
-			baseVolume = mpv.baseVolume;
-			remoteVolRef = mpv.remoteVolRef;
-			action = mpv.action;
+			currentManager = new ControllerRef(mpv.currentManager);
+			baseVolume = new AbstractVolRef(mpv.baseVolume);
+			remoteVolRef = new RemoteVolRef(mpv.remoteVolRef);
+			action = new VolumeAction(mpv.action);
 			reserved1 = mpv.reserved1;
 			reserved2 = mpv.reserved2;
-			localWriteMode = mpv.localWriteMode;
+			localWriteMode = new MirrorProxyWriteMode(mpv.localWriteMode);
 			autoResync = mpv.autoResync;
-			consistencyGroupRef = mpv.consistencyGroupRef;
+			consistencyGroupRef = new ConsistencyGroupRef(mpv.consistencyGroupRef);
 		}
 
 		public virtual byte[] getWorldWideName() {

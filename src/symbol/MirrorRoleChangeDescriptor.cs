@@ -29,9 +29,9 @@ namespace devmgr.versioned.symbol
 			this.toRole = new MirrorProxyRole();
 			// These plain assignments replace the defaults made just above. The copy shares the
 			// proxy and role objects with the source, and only the bool is truly duplicated.
-			this.mirrorProxy = mrcd.mirrorProxy;
+			this.mirrorProxy = new MirrorProxyRef(mrcd.mirrorProxy);
 			this.forced = mrcd.forced;
-			this.toRole = mrcd.toRole;
+			this.toRole = new MirrorProxyRole(mrcd.toRole);
 		 }
 
 		 public virtual MirrorProxyRef getMirrorProxy()

@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
 			this.syncPriority = new MirrorSyncPriority();
 			// After this assignment the copy refers to the same proxy and priority objects as the
 			// source; they are not cloned.
-			this.mirrorProxy = mspd.mirrorProxy;
-			this.syncPriority = mspd.syncPriority;
+			this.mirrorProxy = new MirrorProxyRef(mspd.mirrorProxy);
+			this.syncPriority = new MirrorSyncPriority(mspd.syncPriority);
 		 }
 
 		 public virtual MirrorProxyRef getMirrorProxy()

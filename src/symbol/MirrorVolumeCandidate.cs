@@ -31,9 +31,9 @@ namespace devmgr.versioned.symbol
 			// The copy shares the WWN array and the label and RAID level objects with the source.
 			// Changing the array's bytes affects both.
 			this.remoteVolWWN = mvc.remoteVolWWN;
-			this.remoteVolLabel = mvc.remoteVolLabel;
+			this.remoteVolLabel = new UserAssignedLabel(mvc.remoteVolLabel);
 			this.capacity = mvc.capacity;
-			this.raidLevel = mvc.raidLevel;
+			this.raidLevel = new RAIDLevel(mvc.raidLevel);
 		 }
 
 		 public virtual byte[] getRemoteVolWWN()

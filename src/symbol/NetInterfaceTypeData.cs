@@ -60,8 +60,8 @@ namespace devmgr.versioned.symbol
 			ethernet = new EthernetInterface();
 			// The copy shares the source's interface type and ethernet objects rather than cloning
 			// them.
-			interfaceType = nitd.interfaceType;
-			ethernet = nitd.ethernet;
+			interfaceType = new NetInterfaceType(nitd.interfaceType);
+			ethernet = new EthernetInterface(nitd.ethernet);
         }
 		
 		/// <returns> Returns the NetInterfaceType. </returns>

@@ -30,9 +30,9 @@ namespace devmgr.versioned.symbol
 			this.netInterfaceTypeData = new NetInterfaceTypeData();
 			// Shares the source's component objects rather than copying them, so changes through
 			// either instance show in both.
-			this.interfaceRef = ni.interfaceRef;
-			this.channelType = ni.channelType;
-			this.netInterfaceTypeData = ni.netInterfaceTypeData;
+			this.interfaceRef = new InterfaceRef(ni.interfaceRef);
+			this.channelType = new ChannelType(ni.channelType);
+			this.netInterfaceTypeData = new NetInterfaceTypeData(ni.netInterfaceTypeData);
 		}
 
 		public virtual InterfaceRef getInterfaceRef()

@@ -79,10 +79,10 @@ public class ObjectReference : Object, XDRType, SYMbolAPIConstants, java.io.Seri
         typedReference = new TypedSYMbolReference();
         // The fresh objects made above are replaced, so the copy shares all four members with the
         // source.
-        refType = or.refType;
-        controllerRef = or.controllerRef;
-        symbolRef = or.symbolRef;
-        typedReference = or.typedReference;
+        refType = new ObjectReferenceType(or.refType);
+        controllerRef = new ControllerRef(or.controllerRef);
+        symbolRef = new SYMbolRef(or.symbolRef);
+        typedReference = new TypedSYMbolReference(or.typedReference);
     }
 
     public virtual ObjectReferenceType getRefType()

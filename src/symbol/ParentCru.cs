@@ -56,13 +56,13 @@ namespace devmgr.versioned.symbol
 			parentInterconnectCru = new ComponentRef();
 			parentSupportCru = new ComponentRef();
 			parentDrawer = new ComponentRef();
-			type = pc.type;
-			parentController = pc.parentController;
-			parentEsm = pc.parentEsm;
-			parentFan = pc.parentFan;
-			parentInterconnectCru = pc.parentInterconnectCru;
-			parentSupportCru = pc.parentSupportCru;
-			parentDrawer = pc.parentDrawer;
+			type = new ParentCruType(pc.type);
+			parentController = new ControllerRef(pc.parentController);
+			parentEsm = new ComponentRef(pc.parentEsm);
+			parentFan = new ComponentRef(pc.parentFan);
+			parentInterconnectCru = new ComponentRef(pc.parentInterconnectCru);
+			parentSupportCru = new ComponentRef(pc.parentSupportCru);
+			parentDrawer = new ComponentRef(pc.parentDrawer);
 		}
 
 		public virtual ParentCruType getType()

@@ -51,10 +51,10 @@ namespace devmgr.versioned.symbol
 			hostRef = new HostRef();
 			reservationTypeID = new ReservationTypeID();
 			registrantList = new RegistrantList();
-			volumeRef = pr.volumeRef;
+			volumeRef = new AbstractVolRef(pr.volumeRef);
 			lun = pr.lun;
-			clusterRef = pr.clusterRef;
-			hostRef = pr.hostRef;
+			clusterRef = new ClusterRef(pr.clusterRef);
+			hostRef = new HostRef(pr.hostRef);
 			reservationTypeID = pr.reservationTypeID;
 			registrantList = pr.registrantList;
 			ptpl_A = pr.ptpl_A;

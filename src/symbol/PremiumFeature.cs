@@ -85,7 +85,7 @@ namespace devmgr.versioned.symbol
 			isEnabled = pf.isEnabled;
 			isCompliant = pf.isCompliant;
 			isWithinLimits = pf.isWithinLimits;
-			featureId = pf.featureId;
+			featureId = new FeatureId(pf.featureId);
 		}
 		public virtual Capability getCapability()
 		{

@@ -55,7 +55,7 @@ namespace devmgr.versioned.symbol
 			this.protectionInformationCapable = pic.protectionInformationCapable;
 			// The ProtectionType is shared with the source, so the new instance allocated just
 			// above is discarded.
-			this.protectionType = pic.protectionType;
+			this.protectionType = new global::devmgr.versioned.symbol.ProtectionType(pic.protectionType);
 		}
 
 		public virtual bool getProtectionInformationCapable()

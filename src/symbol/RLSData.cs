@@ -97,7 +97,7 @@ namespace devmgr.versioned.symbol
 			device = new RLSDevice(rlsd.device);
 			channel = rlsd.channel;
 			loopMapIndex = rlsd.loopMapIndex;
-			rlsCount = rlsd.rlsCount;
+			rlsCount = new RLSCount(rlsd.rlsCount);
 			baselineTime = rlsd.baselineTime;
 			valid = rlsd.valid;
 		}

@@ -33,10 +33,10 @@ namespace devmgr.versioned.symbol
 			this.drive = new DriveRef();
 			this.esm = new ComponentRef();
 			// All four references are shared with the source.
-			this.type = rlsd.type;
-			this.controller = rlsd.controller;
-			this.drive = rlsd.drive;
-			this.esm = rlsd.esm;
+			this.type = new RLSDeviceType(rlsd.type);
+			this.controller = new ControllerRef(rlsd.controller);
+			this.drive = new DriveRef(rlsd.drive);
+			this.esm = new ComponentRef(rlsd.esm);
 		}
 
 		public virtual RLSDeviceType getType()

@@ -38,7 +38,7 @@ namespace devmgr.versioned.symbol
             this.returnCode = new ReturnCode();
             this.@ref = new SYMbolRef();
             this.returnCode = new ReturnCode(rcwr.returnCode);
-            this.@ref = rcwr.@ref;
+            this.@ref = new SYMbolRef(rcwr.@ref);
         }
 
         public virtual ReturnCode getReturnCode()

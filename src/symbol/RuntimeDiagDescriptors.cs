@@ -51,8 +51,8 @@ namespace devmgr.versioned.symbol
 			// The copy is shallow. Once the placeholders above are replaced, the new object shares
 			// the ReturnCode instances and both arrays with rdr, so a change made through either
 			// object is seen by both. A null rdr throws.
-			this.returnCode = rdr.returnCode;
-			this.statusCode = rdr.statusCode;
+			this.returnCode = new ReturnCode(rdr.returnCode);
+			this.statusCode = new ReturnCode(rdr.statusCode);
 			this.testResults = rdr.testResults;
 			this.extendedTestResults = rdr.extendedTestResults;
 		}
@@ -291,10 +291,10 @@ namespace devmgr.versioned.symbol
 			// Shallow copy: the new result shares rdtr's testID, testStatus and testLevel objects,
 			// so setValue on one of them through either result affects both. Only channel is
 			// copied by value.
-			this.testID = rdtr.testID;
+			this.testID = new RuntimeDiagTestID(rdtr.testID);
 			this.channel = rdtr.channel;
-			this.testStatus = rdtr.testStatus;
-			this.testLevel = rdtr.testLevel;
+			this.testStatus = new RuntimeDiagTestStatus(rdtr.testStatus);
+			this.testLevel = new RuntimeDiagTestLevel(rdtr.testLevel);
 		}
 		
 		public virtual RuntimeDiagTestID getTestID()

@@ -72,9 +72,9 @@ namespace devmgr.versioned.symbol
 			storageArrayLabel = new UserAssignedLabel();
 			this.needsAttention = sad.needsAttention;
 			this.fixing = sad.fixing;
-			this.saId = sad.saId;
+			this.saId = new SAIdentifier(sad.saId);
 			this.managementClassName = sad.managementClassName;
-			this.storageArrayLabel = sad.storageArrayLabel;
+			this.storageArrayLabel = new UserAssignedLabel(sad.storageArrayLabel);
 			this.bootTime = sad.bootTime;
 			this.fwVersion = sad.fwVersion;
 			this.appVersion = sad.appVersion;

@@ -135,11 +135,11 @@ public class SCSIInitiatorPortId : global::java.lang.Object, global::devmgr.vers
     this.sasPortName = new global::devmgr.versioned.symbol.SasAddress();
     // These assignments replace the fresh objects made just above, so the copy shares all its
     // members with the source object.
-    this.ioInterfaceType = scsiipi.ioInterfaceType;
+    this.ioInterfaceType = new global::devmgr.versioned.symbol.IOInterfaceType(scsiipi.ioInterfaceType);
     this.portName = scsiipi.portName;
-    this.ibPortName = scsiipi.ibPortName;
-    this.iscsiPortName = scsiipi.iscsiPortName;
-    this.sasPortName = scsiipi.sasPortName;
+    this.ibPortName = new global::devmgr.versioned.symbol.IbGlobalId(scsiipi.ibPortName);
+    this.iscsiPortName = new global::devmgr.versioned.symbol.IscsiInitiatorPortId(scsiipi.iscsiPortName);
+    this.sasPortName = new global::devmgr.versioned.symbol.SasAddress(scsiipi.sasPortName);
   }
 
   public virtual global::devmgr.versioned.symbol.IOInterfaceType getIoInterfaceType()

@@ -101,7 +101,7 @@ namespace devmgr.versioned.symbol
 			channel = scsii.channel;
 			scsiID = scsii.scsiID;
 			speed = scsii.speed;
-			scsiType = scsii.scsiType;
+			scsiType = new devmgr.versioned.symbol.SCSIDriverType(scsii.scsiType);
 			width = scsii.width;
 			part = scsii.part;
 			revision = scsii.revision;

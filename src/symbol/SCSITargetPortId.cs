@@ -96,11 +96,11 @@ namespace devmgr.versioned.symbol
 			sasPortName = new devmgr.versioned.symbol.SasAddress();
 			// Replaces the objects built above, so the copy shares the type, the byte array and
 			// the name objects with its source.
-			ioInterfaceType = scsitpi.ioInterfaceType;
+			ioInterfaceType = new devmgr.versioned.symbol.IOInterfaceType(scsitpi.ioInterfaceType);
 			portName = scsitpi.portName;
-			ibPortName = scsitpi.ibPortName;
-			iscsiPortName = scsitpi.iscsiPortName;
-			sasPortName = scsitpi.sasPortName;
+			ibPortName = new devmgr.versioned.symbol.IbGlobalId(scsitpi.ibPortName);
+			iscsiPortName = new devmgr.versioned.symbol.IscsiTargetPortId(scsitpi.iscsiPortName);
+			sasPortName = new devmgr.versioned.symbol.SasAddress(scsitpi.sasPortName);
 		}
 		public virtual devmgr.versioned.symbol.IOInterfaceType getIoInterfaceType()
 		{

@@ -142,10 +142,10 @@ namespace devmgr.versioned.symbol
 			controllerSFP = new devmgr.versioned.symbol.ControllerSFP();
 			parentEsm = new devmgr.versioned.symbol.ComponentRef();
 			parentMinihub = new devmgr.versioned.symbol.ComponentRef();
-			sfpParentType = sfpptd.sfpParentType;
-			controllerSFP = sfpptd.controllerSFP;
-			parentEsm = sfpptd.parentEsm;
-			parentMinihub = sfpptd.parentMinihub;
+			sfpParentType = new devmgr.versioned.symbol.SFPParentType(sfpptd.sfpParentType);
+			controllerSFP = new devmgr.versioned.symbol.ControllerSFP(sfpptd.controllerSFP);
+			parentEsm = new devmgr.versioned.symbol.ComponentRef(sfpptd.parentEsm);
+			parentMinihub = new devmgr.versioned.symbol.ComponentRef(sfpptd.parentMinihub);
 		}
 		public static implicit operator java.io.Serializable(SFPParentTypeData _dummy)
 		{

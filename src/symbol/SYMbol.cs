@@ -190,8 +190,8 @@ namespace devmgr.versioned.symbol
 			symbolRef = new SYMbolRef();
 			// The copy shares the source's component objects rather than duplicating them, so a
 			// change made through either reference is visible in the other.
-			componentType = tsymr.componentType;
-			symbolRef = tsymr.symbolRef;
+			componentType = new ComponentType(tsymr.componentType);
+			symbolRef = new SYMbolRef(tsymr.symbolRef);
 		}
 		public virtual ComponentType getComponentType()
 {
@@ -460,11 +460,11 @@ namespace devmgr.versioned.symbol
 			holdingITNexus = new ITNexus();
 			// All reference fields are shared with the source, so only lun and ptpl_A are
 			// independent copies.
-			volumeRef = pr.volumeRef;
+			volumeRef = new AbstractVolRef(pr.volumeRef);
 			lun = pr.lun;
 			reservationTypeID = pr.reservationTypeID;
-			registrantList = pr.registrantList;
-			holdingITNexus = pr.holdingITNexus;
+			registrantList = new PRegistrantList(pr.registrantList);
+			holdingITNexus = new ITNexus(pr.holdingITNexus);
 			ptpl_A = pr.ptpl_A;
 		}
 		public virtual AbstractVolRef getVolumeRef()

@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
         {
             this.@ref = new SYMbolRef();
             this.label = new UserAssignedLabel();
-            this.@ref = symrwual.@ref;
+            this.@ref = new SYMbolRef(symrwual.@ref);
             this.label = new UserAssignedLabel(symrwual.label);
         }
         

@@ -116,7 +116,7 @@ public SasExpander(devmgr.versioned.symbol.SasExpander se)
 			this.expanderRef = new ComponentRef(se.expanderRef);
 			this.parent = new SasExpanderParent(se.parent);
 			this.channel = se.channel;
-			this.deviceName = se.deviceName;
+			this.deviceName = new SasAddress(se.deviceName);
 			this.vendorId = se.vendorId;
 			this.productId = se.productId;
 			this.fwVersion = se.fwVersion;

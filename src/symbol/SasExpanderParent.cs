@@ -80,9 +80,9 @@ namespace devmgr.versioned.symbol
 			parentEsm = new ComponentRef();
 			// These replace the objects just created, so the new instance shares sep's three
 			// objects rather than copying them.
-			expanderParentType = sep.expanderParentType;
-			parentController = sep.parentController;
-			parentEsm = sep.parentEsm;
+			expanderParentType = new SasExpanderParentType(sep.expanderParentType);
+			parentController = new ControllerRef(sep.parentController);
+			parentEsm = new ComponentRef(sep.parentEsm);
 		}
 		public virtual SasExpanderParentType getExpanderParentType()
 		{

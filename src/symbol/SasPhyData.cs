@@ -45,9 +45,9 @@ namespace devmgr.versioned.symbol
 				this.isValid = spd.isValid;
 				// These assignments replace the instances made just above, so those instances are
 				// discarded.
-				this.currentSpeed = spd.currentSpeed;
-				this.maximumSpeed = spd.maximumSpeed;
-				this.errorCounts = spd.errorCounts;
+				this.currentSpeed = new InterfaceSpeed(spd.currentSpeed);
+				this.maximumSpeed = new InterfaceSpeed(spd.maximumSpeed);
+				this.errorCounts = new SasPhyErrorCounts(spd.errorCounts);
 			}
 		}
 

@@ -127,13 +127,13 @@ namespace devmgr.versioned.symbol
 				channelPortRef = new ChannelPortRef();
 				portTypeData = new SasPortTypeData();
 			}
-			parent = sp.parent;
-			attachedDevice = sp.attachedDevice;
-			state = sp.state;
-			miswireType = sp.miswireType;
-			channelPortRef = sp.channelPortRef;
+			parent = new SasPortProviderDevice(sp.parent);
+			attachedDevice = new SasAttachedDevice(sp.attachedDevice);
+			state = new SasPortState(sp.state);
+			miswireType = new SasMiswireType(sp.miswireType);
+			channelPortRef = new ChannelPortRef(sp.channelPortRef);
 			sasPhys = sp.sasPhys;
-			portTypeData = sp.portTypeData;
+			portTypeData = new SasPortTypeData(sp.portTypeData);
 		}
 		
 		public virtual SasPortProviderDevice getParent()

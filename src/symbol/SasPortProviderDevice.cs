@@ -89,11 +89,11 @@ namespace devmgr.versioned.symbol
 			drive = new DriveRef();
 			expander = new ComponentRef();
 			hostBoardRef = new ComponentRef();
-			type = sppd.type;
-			controller = sppd.controller;
-			drive = sppd.drive;
-			expander = sppd.expander;
-			hostBoardRef = sppd.hostBoardRef;
+			type = new SasPortProviderDeviceType(sppd.type);
+			controller = new ControllerRef(sppd.controller);
+			drive = new DriveRef(sppd.drive);
+			expander = new ComponentRef(sppd.expander);
+			hostBoardRef = new ComponentRef(sppd.hostBoardRef);
 		}
 
 		public virtual SasPortProviderDeviceType getType()

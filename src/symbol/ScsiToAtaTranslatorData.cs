@@ -80,7 +80,7 @@ public class ScsiToAtaTranslatorData : global::java.lang.Object, global::devmgr.
 		vendorId = statd.vendorId;
 		productId = statd.productId;
 		productRevLevel = statd.productRevLevel;
-		satType = statd.satType;
+		satType = new global::devmgr.versioned.symbol.SatType(statd.satType);
 	}
 
 	public virtual string getVendorId()

@@ -63,17 +63,17 @@ public class SnapshotCreationDescriptor : java.lang.Object, XDRType, SYMbolAPICo
         volumeGroupLabel = new UserAssignedLabel();
         // The defaults made just above are replaced by the other descriptor's field values; a null
         // scd fails here with a NullReferenceException.
-        baseVolume = scd.baseVolume;
-        snapshotLabel = scd.snapshotLabel;
-        repositoryLabel = scd.repositoryLabel;
+        baseVolume = new AbstractVolRef(scd.baseVolume);
+        snapshotLabel = new UserAssignedLabel(scd.snapshotLabel);
+        repositoryLabel = new UserAssignedLabel(scd.repositoryLabel);
         repositoryCapacity = scd.repositoryCapacity;
         warnThreshold = scd.warnThreshold;
         extentStart = scd.extentStart;
         extentSize = scd.extentSize;
         repFullPolicy = scd.repFullPolicy;
-        candidate = scd.candidate;
+        candidate = new VolumeCandidate(scd.candidate);
         noMapping = scd.noMapping;
-        volumeGroupLabel = scd.volumeGroupLabel;
+        volumeGroupLabel = new UserAssignedLabel(scd.volumeGroupLabel);
     }
 
     public virtual AbstractVolRef getBaseVolume()

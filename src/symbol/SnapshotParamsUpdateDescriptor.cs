@@ -46,7 +46,7 @@ namespace devmgr.versioned.symbol
             repFullPolicy = new RepositoryFullPolicy();
             // The nested references are shared with the source rather than duplicated, so changing
             // the snapshot reference or policy object through either instance is seen by both.
-            snapRef = spud.snapRef;
+            snapRef = new SnapshotRef(spud.snapRef);
             warnThreshold = spud.warnThreshold;
             extentStart = spud.extentStart;
             extentSize = spud.extentSize;

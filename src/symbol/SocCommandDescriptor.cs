@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
 			this.localController = new devmgr.versioned.symbol.ControllerRef();
 			// The copy shares the command and controller objects with the source, so the instances
 			// allocated just above are discarded.
-			this.command = scd.command;
-			this.localController = scd.localController;
+			this.command = new devmgr.versioned.symbol.SocCommand(scd.command);
+			this.localController = new devmgr.versioned.symbol.ControllerRef(scd.localController);
 		}
 
 		public virtual devmgr.versioned.symbol.SocCommand getCommand()

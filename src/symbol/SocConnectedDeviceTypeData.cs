@@ -232,14 +232,14 @@ namespace devmgr.versioned.symbol
 			this.sfp = new ComponentRef();
 			this.physicalLocation = new Location();
 			this.drawer = new ComponentRef();
-			type = scdtd.type;
-			alternateController = scdtd.alternateController;
-			localController = scdtd.localController;
-			drive = scdtd.drive;
-			esm = scdtd.esm;
-			sfp = scdtd.sfp;
-			physicalLocation = scdtd.physicalLocation;
-			drawer = scdtd.drawer;
+			type = new SocConnectedDeviceType(scdtd.type);
+			alternateController = new ControllerRef(scdtd.alternateController);
+			localController = new ControllerRef(scdtd.localController);
+			drive = new DriveRef(scdtd.drive);
+			esm = new ComponentRef(scdtd.esm);
+			sfp = new ComponentRef(scdtd.sfp);
+			physicalLocation = new Location(scdtd.physicalLocation);
+			drawer = new ComponentRef(scdtd.drawer);
 		}
 		
 		/// <summary>

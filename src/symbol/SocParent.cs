@@ -135,10 +135,10 @@ namespace devmgr.versioned.symbol
 			this.parentController = new ControllerRef();
 			this.parentEsm = new ComponentRef();
 			this.parentDrawer = new ComponentRef();
-			socParentType = sp.socParentType;
-			parentController = sp.parentController;
-			parentEsm = sp.parentEsm;
-			parentDrawer = sp.parentDrawer;
+			socParentType = new SocParentType(sp.socParentType);
+			parentController = new ControllerRef(sp.parentController);
+			parentEsm = new ComponentRef(sp.parentEsm);
+			parentDrawer = new ComponentRef(sp.parentDrawer);
 		}
 		
 		public static implicit operator global::java.io.Serializable(SocParent a)

@@ -128,9 +128,9 @@ namespace devmgr.versioned.symbol {
                     this.portState = new global::devmgr.versioned.symbol.SocPortState();
                     this.loopState = new global::devmgr.versioned.symbol.SocLoopState();
                     this
-                        .portState = spdd.portState;
+                        .portState = new global::devmgr.versioned.symbol.SocPortState(spdd.portState);
                     this.portInsertionCount = spdd.portInsertionCount;
-                    this.loopState = spdd.loopState;
+                    this.loopState = new global::devmgr.versioned.symbol.SocLoopState(spdd.loopState);
                     this.loopUpCount = spdd.loopUpCount;
                     this.crcErrorCount = spdd.crcErrorCount;
                     this.relativeFrequencyDriftErrorAverage = spdd.relativeFrequencyDriftErrorAverage

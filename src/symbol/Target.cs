@@ -111,10 +111,10 @@ namespace devmgr.versioned.symbol
             this.nodeName = new ScsiNodeName();
             this.alias = new ScsiAlias();
             this.configuredAuthMethods = new AuthenticationBundle();
-            this.targetRef = t.targetRef;
+            this.targetRef = new ScsiNodeRef(t.targetRef);
             this.nodeName = t.nodeName;
-            this.alias = t.alias;
-            this.configuredAuthMethods = t.configuredAuthMethods;
+            this.alias = new ScsiAlias(t.alias);
+            this.configuredAuthMethods = new AuthenticationBundle(t.configuredAuthMethods);
             this.portals = t.portals;
         }
         

@@ -111,12 +111,12 @@ namespace devmgr.versioned.symbol
 			this.physicalLocation = new Location();
 			this.rtrAttributes = new RTRAttributes();
 			this.repairPolicy = new RepairPolicy();
-			this.thermalSensorRef = ts.thermalSensorRef;
-			this.status = ts.status;
-			this.physicalLocation = ts.physicalLocation;
+			this.thermalSensorRef = new ComponentRef(ts.thermalSensorRef);
+			this.status = new ThermalSensorStatus(ts.status);
+			this.physicalLocation = new Location(ts.physicalLocation);
 			this.reserved1 = ts.reserved1;
 			this.reserved2 = ts.reserved2;
-			this.rtrAttributes = ts.rtrAttributes;
+			this.rtrAttributes = new RTRAttributes(ts.rtrAttributes);
 			this.repairPolicy = ts.repairPolicy;
 		}
 

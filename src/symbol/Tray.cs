@@ -410,12 +410,12 @@ namespace devmgr.versioned.symbol
 			frontEndInterfaceTechnology = new IOInterfaceType();
 			physicalLocation = new Location();
 			driveLayout = new DriveLayout();
-			type = t.type;
-			orientation = t.orientation;
+			type = new TrayType(t.type);
+			orientation = new TrayOrientation(t.orientation);
 			numControllerSlots = t.numControllerSlots;
 			numDriveSlots = t.numDriveSlots;
 			trayId = t.trayId;
-			trayRef = t.trayRef;
+			trayRef = new TrayRef(t.trayRef);
 			nonRedundantAccess = t.nonRedundantAccess;
 			partNumber = t.partNumber;
 			serialNumber = t.serialNumber;
@@ -429,23 +429,23 @@ namespace devmgr.versioned.symbol
 			drvMHSpeedMismatch = t.drvMHSpeedMismatch;
 			unsupportedTray = t.unsupportedTray;
 			workingChannel = t.workingChannel;
-			maxSpeed = t.maxSpeed;
-			trayTechnologyType = t.trayTechnologyType;
+			maxSpeed = new InterfaceSpeed(t.maxSpeed);
+			trayTechnologyType = new TrayTechnologyType(t.trayTechnologyType);
 			esmGroupError = t.esmGroupError;
 			uncertifiedTray = t.uncertifiedTray;
 			locateTray = t.locateTray;
 			esmHardwareMismatch = t.esmHardwareMismatch;
 			hasConfigurableTrayId = t.hasConfigurableTrayId;
-			frontEndInterfaceTechnology = t.frontEndInterfaceTechnology;
+			frontEndInterfaceTechnology = new IOInterfaceType(t.frontEndInterfaceTechnology);
 			driveTechnologies = t.driveTechnologies;
 			numDriveCompartments = t.numDriveCompartments;
 			numDriveSlotsPerCompartment = t.numDriveSlotsPerCompartment;
 			trayAttributes = t.trayAttributes;
 			isMisconfigured = t.isMisconfigured;
 			esmFactoryDefaultsMismatch = t.esmFactoryDefaultsMismatch;
-			physicalLocation = t.physicalLocation;
+			physicalLocation = new Location(t.physicalLocation);
 			numDrawers = t.numDrawers;
-			driveLayout = t.driveLayout;
+			driveLayout = new DriveLayout(t.driveLayout);
 		}
 
 		/// <summary>

@@ -76,9 +76,9 @@ namespace devmgr.versioned.symbol
 			this.failedEsm = new ComponentRef();
 			// References are shared, not cloned, so changes to the nested tray or component show
 			// through both copies.
-			this.trayLostRedundancy = tlrf.trayLostRedundancy;
+			this.trayLostRedundancy = new TrayRef(tlrf.trayLostRedundancy);
 			this.workingChannel = tlrf.workingChannel;
-			this.failedEsm = tlrf.failedEsm;
+			this.failedEsm = new ComponentRef(tlrf.failedEsm);
 		}
 
 		public virtual TrayRef getTrayLostRedundancy()

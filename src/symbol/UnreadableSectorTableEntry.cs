@@ -48,7 +48,7 @@ namespace devmgr.versioned.symbol {
             this.recordType = new UsmRecordType();
             
             #line 53
-            this.volumeRef = uste.volumeRef;
+            this.volumeRef = new AbstractVolRef(uste.volumeRef);
             
             #line 54
             this.volumeLBA = uste.volumeLBA;
@@ -66,7 +66,7 @@ namespace devmgr.versioned.symbol {
             this.timeStamp = uste.timeStamp;
             
             #line 62
-            this.recordType = uste.recordType;
+            this.recordType = new UsmRecordType(uste.recordType);
         }
         
         public virtual AbstractVolRef getVolumeRef() {

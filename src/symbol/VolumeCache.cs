@@ -206,7 +206,7 @@ namespace devmgr.versioned.symbol {
             this.writeCacheEnable = vc.writeCacheEnable;
             
             #line 56
-            this.cacheFlushModifier = vc.cacheFlushModifier;
+            this.cacheFlushModifier = new CacheFlushModifier(vc.cacheFlushModifier);
             
             #line 57
             this.readAheadMultiplier = vc.readAheadMultiplier;

@@ -50,7 +50,7 @@ namespace devmgr.versioned.symbol
 			mirrorEnable = vcpud.mirrorEnable;
 			readCacheEnable = vcpud.readCacheEnable;
 			writeCacheEnable = vcpud.writeCacheEnable;
-			cacheFlushModifier = vcpud.cacheFlushModifier;
+			cacheFlushModifier = new CacheFlushModifier(vcpud.cacheFlushModifier);
 			readAheadMultiplier = vcpud.readAheadMultiplier;
 		}
 

@@ -171,21 +171,21 @@ namespace devmgr.versioned.symbol {
             this.phyDriveType = new PhysicalDriveType();
             this.securityType = new SecurityType();
             this.driveMediaType = new DriveMediaType();
-            this.raidLevel = vc.raidLevel;
+            this.raidLevel = new RAIDLevel(vc.raidLevel);
             this.trayLossProtection = vc.trayLossProtection;
             this.rawSize = vc.rawSize;
             this.usableSize = vc.usableSize;
             this.driveCount = vc.driveCount;
-            this.freeExtentRef = vc.freeExtentRef;
-            this.driveRefList = vc.driveRefList;
-            this.candidateSelectionType = vc.candidateSelectionType;
+            this.freeExtentRef = new FreeExtentRef(vc.freeExtentRef);
+            this.driveRefList = new DriveRefList(vc.driveRefList);
+            this.candidateSelectionType = new CandidateSelectionType(vc.candidateSelectionType);
             this.spindleSpeedMatch = vc.spindleSpeedMatch;
             this.spindleSpeed = vc.spindleSpeed;
-            this.phyDriveType = vc.phyDriveType;
+            this.phyDriveType = new PhysicalDriveType(vc.phyDriveType);
             this.dssPreallocEnabled = vc.dssPreallocEnabled;
-            this.securityType = vc.securityType;
+            this.securityType = new SecurityType(vc.securityType);
             this.drawerLossProtection = vc.drawerLossProtection;
-            this.driveMediaType = vc.driveMediaType;
+            this.driveMediaType = new DriveMediaType(vc.driveMediaType);
         }
         
         public virtual RAIDLevel getRaidLevel() {

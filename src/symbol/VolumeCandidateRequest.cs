@@ -45,12 +45,12 @@ namespace devmgr.versioned.symbol
             this.driveMediaType = new DriveMediaType();
             // The source's field values replace the instances just created above; vcr is
             // dereferenced, so it must not be null.
-            this.candidateSelectionType = vcr.candidateSelectionType;
-            this.raidLevel = vcr.raidLevel;
-            this.phyDriveType = vcr.phyDriveType;
+            this.candidateSelectionType = new CandidateSelectionTypeData(vcr.candidateSelectionType);
+            this.raidLevel = new RAIDLevel(vcr.raidLevel);
+            this.phyDriveType = new PhysicalDriveType(vcr.phyDriveType);
             this.dssPreallocEnabled = vcr.dssPreallocEnabled;
-            this.securityType = vcr.securityType;
-            this.driveMediaType = vcr.driveMediaType;
+            this.securityType = new SecurityType(vcr.securityType);
+            this.driveMediaType = new DriveMediaType(vcr.driveMediaType);
         }
 
         public virtual CandidateSelectionTypeData getCandidateSelectionType()

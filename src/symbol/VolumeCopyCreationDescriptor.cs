@@ -46,10 +46,10 @@ public class VolumeCopyCreationDescriptor : java.lang.Object, XDRType, SYMbolAPI
         copyPriority = new VolumeCopyPriority();
         // Overwrites the defaults just made with the other descriptor's values; a null vccd throws
         // a NullReferenceException here.
-        sourceVolume = vccd.sourceVolume;
-        targetVolume = vccd.targetVolume;
+        sourceVolume = new AbstractVolRef(vccd.sourceVolume);
+        targetVolume = new LegacyVolRef(vccd.targetVolume);
         idleTargetWriteProt = vccd.idleTargetWriteProt;
-        copyPriority = vccd.copyPriority;
+        copyPriority = new VolumeCopyPriority(vccd.copyPriority);
     }
 
     public virtual AbstractVolRef getSourceVolume()

@@ -39,8 +39,8 @@ namespace devmgr.versioned.symbol
             copyPriority = new VolumeCopyPriority();
             // The copy shares the nested reference and priority objects with the source instead of
             // duplicating them.
-            volCopyRef = vcpud.volCopyRef;
-            copyPriority = vcpud.copyPriority;
+            volCopyRef = new VolumeCopyRef(vcpud.volCopyRef);
+            copyPriority = new VolumeCopyPriority(vcpud.copyPriority);
             idleTargetWriteProt = vcpud.idleTargetWriteProt;
         }
 

@@ -42,15 +42,15 @@ namespace devmgr.versioned.symbol
 			label = new UserAssignedLabel();
 			manager = new ControllerRef();
 			volumeGroupLabel = new UserAssignedLabel();
-			candidate = vcd.candidate;
-			label = vcd.label;
-			manager = vcd.manager;
+			candidate = new VolumeCandidate(vcd.candidate);
+			label = new UserAssignedLabel(vcd.label);
+			manager = new ControllerRef(vcd.manager);
 			capacity = vcd.capacity;
 			segmentSize = vcd.segmentSize;
 			readAhead = vcd.readAhead;
 			writeZeros = vcd.writeZeros;
 			noMapping = vcd.noMapping;
-			volumeGroupLabel = vcd.volumeGroupLabel;
+			volumeGroupLabel = new UserAssignedLabel(vcd.volumeGroupLabel);
 		}
 		public virtual VolumeCandidate getCandidate()
 		{

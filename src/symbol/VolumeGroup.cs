@@ -152,18 +152,18 @@ namespace devmgr.versioned.symbol
 			this.securityType = new global::devmgr.versioned.symbol.SecurityType();
 			this.sequenceNum = vg.sequenceNum;
 			this.offline = vg.offline;
-			this.raidLevel = vg.raidLevel;
+			this.raidLevel = new global::devmgr.versioned.symbol.RAIDLevel(vg.raidLevel);
 			this.worldWideName = vg.worldWideName;
-			this.volumeGroupRef = vg.volumeGroupRef;
+			this.volumeGroupRef = new global::devmgr.versioned.symbol.VolumeGroupRef(vg.volumeGroupRef);
 			this.reserved1 = vg.reserved1;
 			this.reserved2 = vg.reserved2;
 			this.trayLossProtection = vg.trayLossProtection;
-			this.label = vg.label;
-			this.state = vg.state;
+			this.label = new global::devmgr.versioned.symbol.UserAssignedLabel(vg.label);
+			this.state = new global::devmgr.versioned.symbol.VolumeGroupState(vg.state);
 			this.spindleSpeedMatch = vg.spindleSpeedMatch;
 			this.spindleSpeed = vg.spindleSpeed;
 			this.isInaccessible = vg.isInaccessible;
-			this.securityType = vg.securityType;
+			this.securityType = new global::devmgr.versioned.symbol.SecurityType(vg.securityType);
 			this.drawerLossProtection = vg.drawerLossProtection;
 		}
 

@@ -85,8 +85,8 @@ namespace devmgr.versioned.symbol
 			manager = new ControllerRef();
 			// Copy shares both ref objects with the source instead of the new ones created just
 			// above.
-			volumeGroupRef = vgoud.volumeGroupRef;
-			manager = vgoud.manager;
+			volumeGroupRef = new VolumeGroupRef(vgoud.volumeGroupRef);
+			manager = new ControllerRef(vgoud.manager);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

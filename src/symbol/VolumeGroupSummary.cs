@@ -133,9 +133,9 @@ namespace devmgr.versioned.symbol
 			spindleSpeed = vgs.spindleSpeed;
 			// This assigns vgs's references over the objects just created, so both summaries share
 			// the same SecurityType and DriveMediaType. The scalars are copied by value.
-			volumeGroupSecurityType = vgs.volumeGroupSecurityType;
+			volumeGroupSecurityType = new SecurityType(vgs.volumeGroupSecurityType);
 			drawerLossProtection = vgs.drawerLossProtection;
-			driveMediaType = vgs.driveMediaType;
+			driveMediaType = new DriveMediaType(vgs.driveMediaType);
 		}
 
 		public virtual long getVolumeGroupCapacity()

@@ -72,7 +72,7 @@ namespace devmgr.versioned.symbol {
             totalCacheWriteRequests = vp.totalCacheWriteRequests;
             // Overwrites the fresh reference from the start of this constructor, so the copy and
             // vp share one AbstractVolRef and changes made through either getVolumeRef reach both.
-            volumeRef = vp.volumeRef;
+            volumeRef = new AbstractVolRef(vp.volumeRef);
         }
         public virtual long getTime() {
             return time;

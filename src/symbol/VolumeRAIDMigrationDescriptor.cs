@@ -36,8 +36,8 @@ namespace devmgr.versioned.symbol
 			newRaidLevel = new RAIDLevel();
 			// Shares the source's references instead of copying them, so the objects built just
 			// above are discarded.
-			volumeGroupRef = vraidmd.volumeGroupRef;
-			newRaidLevel = vraidmd.newRaidLevel;
+			volumeGroupRef = new VolumeGroupRef(vraidmd.volumeGroupRef);
+			newRaidLevel = new RAIDLevel(vraidmd.newRaidLevel);
 		}
 
 		public virtual VolumeGroupRef getVolumeGroupRef()

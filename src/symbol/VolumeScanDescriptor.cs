@@ -47,12 +47,12 @@ namespace devmgr.versioned.symbol
             priority = new VolumeScanPriority();
             // The volume reference and priority are shared with the source; the scalar fields are
             // copied by value.
-            volumeRef = vsd.volumeRef;
+            volumeRef = new AbstractVolRef(vsd.volumeRef);
             startingLBA = vsd.startingLBA;
             endingLBA = vsd.endingLBA;
             repairMedia = vsd.repairMedia;
             repairParity = vsd.repairParity;
-            priority = vsd.priority;
+            priority = new VolumeScanPriority(vsd.priority);
             timeout = vsd.timeout;
         }
 

@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
 			dtsBundle = new DiscreteTimeSeriesBundle();
 			// Both fields end up shared with the source. The fresh instances made just before are
 			// discarded.
-			returnCode = dtsbr.returnCode;
-			dtsBundle = dtsbr.dtsBundle;
+			returnCode = new ReturnCode(dtsbr.returnCode);
+			dtsBundle = new DiscreteTimeSeriesBundle(dtsbr.dtsBundle);
 		}
 		
 		public virtual ReturnCode getReturnCode()

@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 			streamType = new StatStreamType();
 			// The reference and the stream type are shared with the source, so a later setValue on
 			// one stream type is seen by both.
-			objectRef = dtsd.objectRef;
-			streamType = dtsd.streamType;
+			objectRef = new ObjectReference(dtsd.objectRef);
+			streamType = new StatStreamType(dtsd.streamType);
 			duration = dtsd.@duration;
 		}
 		
