@@ -144,6 +144,20 @@ namespace Tests
 		}
 
 		[Fact]
+		public void CopyKeepsItsOwnNestedRecords()
+		{
+			var location = new ControllerSfpLocation();
+			var locationCopy = new ControllerSfpLocation(location);
+			locationCopy.getChannelType().setValue(ChannelType.CHANNEL_TYPE_DRIVESIDE);
+			var series = new DiscreteTimeSeriesDescriptor();
+			var seriesCopy = new DiscreteTimeSeriesDescriptor(series);
+			seriesCopy.getStreamType().setValue(2);
+
+			Assert.Equal(ChannelType.CHANNEL_TYPE_HOSTSIDE, location.getChannelType().getValue());
+			Assert.Equal(0, series.getStreamType().getValue());
+		}
+
+		[Fact]
 		public void ReplyYieldsItsReturnCodeThroughReturnCodeType()
 		{
 			var handle = new DebugInfoHandle();

@@ -136,8 +136,8 @@ namespace devmgr.versioned.symbol
 			xdris.skip(endPosition - xdris.getPosition());
 		}
 
-		// Copy constructor; the reference and the reserved array are shared with the source, not
-		// duplicated.
+		// Copy constructor; the reference is duplicated through its own copy constructor, but the
+		// reserved array is shared with the source, not duplicated.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AccessVolume(AccessVolume av)
 		{

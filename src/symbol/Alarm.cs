@@ -157,8 +157,8 @@ namespace devmgr.versioned.symbol
 			xdris.skip(endPosition - xdris.getPosition());
 		}
 
-		// Nested objects are shared with the source, so changing them through one alarm shows in
-		// the other.
+		// Nested objects are copied, except the repair policy, which is shared with the source, so
+		// changing it through one alarm shows in the other.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Alarm(Alarm a)
 		{

@@ -25,8 +25,8 @@ namespace devmgr.versioned.symbol
                 alarmRef = new global::devmgr.versioned.symbol.ComponentRef();
                 alarmControl = new global::devmgr.versioned.symbol.AlarmControl();
             }
-            // The fresh objects created just above are replaced here, so the copy shares the same
-            // referenced objects as the source.
+            // The fresh objects created just above are replaced here by copies of the source's
+            // referenced objects.
             alarmRef = new global::devmgr.versioned.symbol.ComponentRef(aud.alarmRef);
             alarmControl = new global::devmgr.versioned.symbol.AlarmControl(aud.alarmControl);
         }

@@ -23,7 +23,8 @@ namespace devmgr.versioned.symbol
             {
                 authMethod = new global::devmgr.versioned.symbol.AuthenticationMethod();
             }
-            // The arrays and method object are shared with the source, not copied.
+            // The method object is copied; the chapSecret array is shared with the source, not
+            // copied.
             authMethod = new global::devmgr.versioned.symbol.AuthenticationMethod(amtd.authMethod);
             chapSecret = amtd.chapSecret;
         }

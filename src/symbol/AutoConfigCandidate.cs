@@ -25,8 +25,7 @@ namespace devmgr.versioned.symbol
                 autoConfigTemplate = new global::devmgr.versioned.symbol.AutoConfigTemplate();
                 autoConfigSummary = new global::devmgr.versioned.symbol.AutoConfigSummary();
             }
-            // The fresh defaults are replaced, so the copy shares the template and summary with
-            // the source.
+            // The fresh defaults are replaced by copies of the source's template and summary.
             autoConfigTemplate = new global::devmgr.versioned.symbol.AutoConfigTemplate(acc.autoConfigTemplate);
             autoConfigSummary = new global::devmgr.versioned.symbol.AutoConfigSummary(acc.autoConfigSummary);
         }

@@ -22,8 +22,8 @@ public class AutoConfigCandidateList
     {
         returnCode = new devmgr.versioned.symbol.ReturnCode();
         autoConfigCandidate = accl.autoConfigCandidate;
-        // Replaces the fresh return code made just above; the copy shares both the return code
-        // object and the candidate array with the source.
+        // Replaces the fresh return code made just above with a copy of the source's; the copy
+        // still shares the candidate array with the source.
         returnCode = new devmgr.versioned.symbol.ReturnCode(accl.returnCode);
     }
     

@@ -133,9 +133,8 @@ namespace devmgr.versioned.symbol
 			raidLevel = new RAIDLevel();
 			volumeGroupSecurityType = new SecurityType();
 			driveMediaType = new DriveMediaType();
-			// These assignments replace the objects just created, so the copy shares its nested
-			// type objects with act, and a change made through either instance shows in both. The
-			// integers are copied by value.
+			// These assignments replace the objects just created with copies of act's nested type
+			// objects, made through their own copy constructors. The integers are copied by value.
 			phyDriveType = new PhysicalDriveType(act.phyDriveType);
 			raidLevel = new RAIDLevel(act.raidLevel);
 			volumeGroupWidth = act.volumeGroupWidth;

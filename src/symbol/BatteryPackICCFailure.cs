@@ -28,8 +28,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the fresh refs built first are replaced at once, so the copy shares each
-		/// ref object with the source.
+		/// The fresh refs built first are replaced at once by copies of the source's ref objects.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public BatteryPackICCFailure(BatteryPackICCFailure bpiccf)

@@ -24,7 +24,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shares the source's component ref rather than copying it.
+		/// Copies the source's component ref through its own copy constructor.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public BatteryParamsUpdateDescriptor(BatteryParamsUpdateDescriptor bpud)

@@ -24,8 +24,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the digest array and SA identifier are shared with the source, so changing
-		/// one changes the other.
+		/// The SA identifier is copied through its own copy constructor; the digest array is still
+		/// shared with the source, so changing its contents through one changes the other.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public BundleKey(BundleKey bk)

@@ -41,8 +41,9 @@ namespace devmgr.versioned.symbol
 		public CacheBackupDevice(CacheBackupDevice cbd)
 		{
 
-			// These placeholders are replaced at once by the assignments below, so the fields end
-			// up holding the source's own objects.
+			// These placeholders are replaced at once by the assignments below, so the fields
+			// end up holding copies of the source's objects; only the repair policy is the
+			// source's own.
 			backupDeviceRef = new ComponentRef();
 			parentController = new ControllerRef();
 			backupDeviceType = new CacheBackupDeviceType();
@@ -50,9 +51,9 @@ namespace devmgr.versioned.symbol
 			backupDeviceVpd = new CacheBackupDeviceVpd();
 			repairPolicy = new RepairPolicy();
 			physicalLocation = new Location();
-			// Only references are copied here. The copy and the source share the same ref, type,
-			// status, VPD, policy and location objects, and a setter on one shows through the
-			// other.
+			// The ref, type, status, VPD and location objects are copied through their own copy
+			// constructors. Only the policy object is shared with the source, and a setter on it
+			// shows through both.
 			backupDeviceRef = new ComponentRef(cbd.backupDeviceRef);
 			backupDeviceControllerSlot = cbd.backupDeviceControllerSlot;
 			parentController = new ControllerRef(cbd.parentController);

@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
 		{
 			this.candidateSelectionType = new CandidateSelectionType();
 			this.driveRefList = new DriveRefList();
-			// The fresh objects made just above are replaced, so the copy shares the same type and
-			// list instances with the source rather than owning its own.
+			// The fresh objects made just above are replaced by copies of the source's type and
+			// list instances, made through their own copy constructors.
 			this.candidateSelectionType = new CandidateSelectionType(cstd.candidateSelectionType);
 			this.driveRefList = new DriveRefList(cstd.driveRefList);
 		}

@@ -23,8 +23,8 @@ namespace devmgr.versioned.symbol
         public ChannelDiagDataPatternTypeData(ChannelDiagDataPatternTypeData cddptd)
         {
             type = new ChannelDiagDataPatternType();
-            // The source's type object is shared, not copied, so setValue on one copy's type
-            // changes the other.
+            // The source's type object is copied, not shared, so setValue on one copy's type does
+            // not change the other.
             type = new ChannelDiagDataPatternType(cddptd.type);
             pattern = cddptd.pattern;
             randomNumberSeed = cddptd.randomNumberSeed;

@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
             controller = new ControllerRef();
             drive = new DriveRef();
             esm = new ComponentRef();
-            // Replaces the freshly made defaults with the source's objects, so both instances
-            // share the same references.
+            // Replaces the freshly made defaults with copies of the source's objects, made through
+            // their own copy constructors.
             deviceType = new ChannelDiagDeviceType(cdd.deviceType);
             controller = new ControllerRef(cdd.controller);
             drive = new DriveRef(cdd.drive);

@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 			sasResults = new ChannelDiagSasDependentResults();
 		}
 
-		// Shallow copy; the three members are shared with the source after the placeholder objects
-		// are discarded.
+		// The placeholder objects are replaced by copies of the source's three members, made
+		// through their own copy constructors.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelDiagInterfaceDepResults(ChannelDiagInterfaceDepResults cdidr)
 		{

@@ -77,8 +77,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelDiagResultsReturned(ChannelDiagResultsReturned cdrr)
 		{
-			// The new objects are discarded. The copy shares returnCode and diagResults with the
-			// source.
+			// The new objects are discarded. The copy gets its own copies of returnCode and
+			// diagResults, made through their copy constructors.
 			this.returnCode = new ReturnCode();
 			this.diagResults = new ChannelDiagResults();
 			this.returnCode = new ReturnCode(cdrr.returnCode);

@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 			this.writeReadVerifyParams = new ChannelDiagWrRdVfyParams();
 		}
 
-		// The fresh objects are replaced at once, so the copy shares type and parameter instances
-		// with the source.
+		// The fresh objects are replaced at once by copies of the source's type and parameter
+		// instances.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelDiagTypeParams(ChannelDiagTypeParams cdtp)
 		{

@@ -66,7 +66,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(num - xdris.getPosition());
 		}
 
-		// The pattern object is shared with the source, not copied.
+		// The pattern object is copied, not shared with the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelDiagWrRdVfyParams(ChannelDiagWrRdVfyParams cdwrvp)
 		{

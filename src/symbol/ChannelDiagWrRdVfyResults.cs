@@ -177,8 +177,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelDiagWrRdVfyResults(ChannelDiagWrRdVfyResults cdwrvr)
 		{
-			// These fresh objects are replaced straight away by references from the source, so the
-			// copy shares device, status and interfaceDependentResults with it.
+			// These fresh objects are replaced straight away by copies of the source's objects, so
+			// the copy does not share device, status or interfaceDependentResults with it.
 			this.device = new ChannelDiagDevice();
 			this.status = new ChannelDiagStatus();
 			this.interfaceDependentResults = new ChannelDiagInterfaceDepResults();

@@ -36,7 +36,7 @@ namespace devmgr.versioned.symbol
 			this.diagParams = new ChannelDiagTypeParams();
 		}
 
-		// Shallow copy: controller, device array and parameters are shared with the source.
+		// Controller and parameters are copied; the device array is shared with the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelDiagnosticDescriptor(ChannelDiagnosticDescriptor cdd)
 		{

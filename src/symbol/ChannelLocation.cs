@@ -29,7 +29,7 @@ namespace devmgr.versioned.symbol
 			this.channelType = new ChannelType();
 		}
 
-		// The channel type instance is shared with the source; the ints are copied.
+		// The channel type is copied through its own copy constructor; the ints are copied.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelLocation(ChannelLocation cl)
 		{

@@ -58,9 +58,9 @@ namespace devmgr.versioned.symbol
 			portParent = new ChannelPortParent();
 			channelType = new ChannelType();
 			physicalLocation = new Location();
-			// The fields take cp's values as they are, so portRef becomes the same ChannelPortRef
-			// instance as cp's, and changes made through either object show in both. A null cp
-			// throws NullReferenceException.
+			// The nested records are copied through their own copy constructors, except portParent,
+			// which becomes the same ChannelPortParent instance as cp's, so changes made to it
+			// through either object show in both. A null cp throws NullReferenceException.
 			portRef = new ChannelPortRef(cp.portRef);
 			portParent = cp.portParent;
 			portNumber = cp.portNumber;
@@ -289,8 +289,8 @@ namespace devmgr.versioned.symbol
 		{
 			port1 = new ChannelPortRef();
 			port2 = new ChannelPortRef();
-			// Both references are taken from cpp as they are, so the pair shares its
-			// ChannelPortRef objects with cpp.
+			// Both references are copied through the ChannelPortRef copy constructor, so the pair
+			// has its own ChannelPortRef objects rather than sharing cpp's.
 			port1 = new ChannelPortRef(cpp.port1);
 			port2 = new ChannelPortRef(cpp.port2);
 		}
@@ -486,8 +486,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ChannelPorts(ChannelPorts cp)
 		{
-			// portNumber ends up as cp's SFPPort instance, so calling setValue on it through
-			// either object changes both.
+			// portNumber ends up as a copy of cp's SFPPort, so calling setValue on it through
+			// one object does not change the other.
 			portNumber = new SFPPort();
 			speedDetError = cp.speedDetError;
 			manuallyBypassed = cp.manuallyBypassed;
@@ -704,8 +704,8 @@ namespace devmgr.versioned.symbol
 			type = new CheckedPendingHostType();
 			matchedPendingHost = new MatchedPendingHost();
 			unmatchedPendingHost = new UnmatchedPendingHost();
-			// All three fields take cph's values as they are, including the record that the type
-			// does not select.
+			// All three fields are copied from cph's through their copy constructors, including the
+			// record that the type does not select.
 			type = new CheckedPendingHostType(cph.type);
 			matchedPendingHost = new MatchedPendingHost(cph.matchedPendingHost);
 			unmatchedPendingHost = new UnmatchedPendingHost(cph.unmatchedPendingHost);

@@ -38,7 +38,7 @@ namespace devmgr.versioned.symbol
         {
             this.returnCode = new ReturnCode();
             this.checkedPendingHostList = new CheckedPendingHostList();
-            // Shallow copy: the ReturnCode and list are shared with cphlr, not cloned.
+            // The ReturnCode and list are copied from cphlr through their own copy constructors.
             this.returnCode = new ReturnCode(cphlr.returnCode);
             this.checkedPendingHostList = new CheckedPendingHostList(cphlr.checkedPendingHostList);
         }

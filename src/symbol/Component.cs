@@ -24,8 +24,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the source's componentData instance and reserved arrays are shared, not
-		/// duplicated, so the ComponentTypeData allocated first is discarded at once.
+		/// Copies the source's componentData through its own copy constructor, replacing the
+		/// ComponentTypeData allocated first; the reserved arrays are shared, not duplicated.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Component(Component c)

@@ -101,7 +101,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(end - xdris.getPosition());
 		}
 
-		// Shares both the componentType and the parent array with the source.
+		// Copies the componentType; the parent array is shared with the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ComponentRelativeLocation(ComponentRelativeLocation crl)
 		{

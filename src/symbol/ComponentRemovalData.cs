@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
 			rtrAttributes = new RTRAttributeData();
 		}
 
-		// Shallow copy sharing removalMethod and rtrAttributes with the source.
+		// Copies removalMethod and rtrAttributes through their own copy constructors.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ComponentRemovalData(ComponentRemovalData crd)
 		{

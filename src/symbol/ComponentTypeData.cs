@@ -282,8 +282,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the fresh allocations above are replaced at once by the source's
-		/// instances, so the two objects share every member.
+		/// The fresh allocations made first are replaced at once by copies of the source's
+		/// members; only cacheMemoryDimm, powerSupply and processorMemoryDimm are still shared.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ComponentTypeData(ComponentTypeData ctd)

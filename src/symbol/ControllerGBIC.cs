@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 		
 		public ControllerGBIC(ControllerGBIC cgbic)
 		{
-			// The new objects are overwritten by the source's references, so type and parent end
-			// up shared.
+			// The new objects are overwritten by copies of the source's type and parent, so
+			// neither ends up shared.
 			controllerGBICType = new ControllerGBICType();
 			parentController = new ControllerRef();
 			controllerGBICType = new ControllerGBICType(cgbic.controllerGBICType);

@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
         public ControllerHostIoInterfacesReturned(devmgr.versioned.symbol.ControllerHostIoInterfacesReturned chiir)
         {
             this.returnCode = new devmgr.versioned.symbol.ReturnCode();
-            // Shares the source's return code and array rather than copying them, so later changes
-            // to either are visible through both objects.
+            // Copies the source's return code; the array is still shared, so changes to its
+            // elements are visible through both objects.
             this.returnCode = new devmgr.versioned.symbol.ReturnCode(chiir.returnCode);
             this.controllerHostIoInterfaces = chiir.controllerHostIoInterfaces;
         }

@@ -99,8 +99,8 @@ namespace devmgr.versioned.symbol
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ControllerNetworkSettings(global::devmgr.versioned.symbol.ControllerNetworkSettings cns)
 		{
-			// These fresh objects are overwritten at once; the copy shares the source's address
-			// objects and candidate array.
+			// These fresh objects are overwritten at once by copies of the source's address
+			// objects; the candidate array is still shared with the source.
 			this.ipv4DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV4Address();
 			this.ipv6DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV6AddressData();
 			this.ipv4DefaultRouterAddress = new global::devmgr.versioned.symbol.IpV4Address(cns.ipv4DefaultRouterAddress);

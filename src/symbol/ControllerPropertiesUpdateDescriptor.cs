@@ -29,7 +29,7 @@ namespace devmgr.versioned.symbol
         {
             this.controller = new devmgr.versioned.symbol.ControllerRef();
             this.settings = new devmgr.versioned.symbol.ControllerChangeableProperties();
-            // Takes the source's objects by reference, so the copy and the source share them.
+            // Takes copies of the source's objects, made through their own copy constructors.
             this.controller = new devmgr.versioned.symbol.ControllerRef(cpud.controller);
             this.settings = new devmgr.versioned.symbol.ControllerChangeableProperties(cpud.settings);
         }

@@ -45,8 +45,7 @@ namespace devmgr.versioned.symbol {
     public DebugInfoExtent( DebugInfoExtent die ) {
       this.controller = new ControllerRef();
       this.handle = new DebugInfoHandle();
-      // The nested controller and handle are shared with the source, not copied, so a change to
-      // them shows in both objects.
+      // The nested controller and handle are copied through their own copy constructors.
       this.controller = new ControllerRef(die.controller);
       this.handle = new DebugInfoHandle(die.handle);
       this.chunkNumber = die.chunkNumber;
@@ -134,8 +133,8 @@ namespace devmgr.versioned.symbol {
     [MethodImpl( MethodImplOptions.NoInlining )]
     public ReturnCodeWithOpaqueData( ReturnCodeWithOpaqueData rcwod ) {
       this.returnCode = new ReturnCode();
-      // The return code and data array are shared with the source, so changing the array's
-      // contents affects both objects.
+      // The return code is copied; the data array is still shared with the source, so changing
+      // the array's contents affects both objects.
       this.returnCode = new ReturnCode(rcwod.returnCode);
       this.data = rcwod.data;
     }

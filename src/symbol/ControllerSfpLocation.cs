@@ -80,8 +80,8 @@ namespace devmgr.versioned.symbol
 		public ControllerSfpLocation(global::devmgr.versioned.symbol.ControllerSfpLocation csl)
 		{
 			channelType = new global::devmgr.versioned.symbol.ChannelType();
-			// This assigns the other instance's channelType object itself. Both instances then
-			// refer to the same ChannelType.
+			// This assigns a copy of the other instance's channelType object. Each instance then
+			// refers to its own ChannelType.
 			channelType = new global::devmgr.versioned.symbol.ChannelType(csl.channelType);
 			channel = csl.channel;
 			sfpPort = csl.sfpPort;

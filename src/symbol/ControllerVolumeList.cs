@@ -21,8 +21,8 @@ namespace devmgr.versioned.symbol
 		public ControllerVolumeList(ControllerVolumeList cvl)
 		{
 			controllerRef = new ControllerRef();
-			// The copy shares the source's ControllerRef and VolumeRef array rather than cloning
-			// them, so changes through either object show in both.
+			// The copy clones the source's ControllerRef but shares its VolumeRef array, so
+			// changes to the array's elements show in both.
 			controllerRef = new ControllerRef(cvl.controllerRef);
 			volumeRef = cvl.volumeRef;
 		} 

@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 			implCounterGroup = new ImplementationCounterGroup();
 			ioCounterGroup = new IoCounterGroup();
 			volCounterGroup = new VolumeCounterGroup();
-			// The copy shares the source's member objects instead of cloning them, replacing the
-			// ones just created.
+			// The copy clones the source's member objects through their own copy constructors,
+			// replacing the ones just created.
 			groupType = new CounterGroupType(cg.groupType);
 			drvCounterGroup = new DriveCounterGroup(cg.drvCounterGroup);
 			implCounterGroup = new ImplementationCounterGroup(cg.implCounterGroup);

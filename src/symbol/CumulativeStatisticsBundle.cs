@@ -23,8 +23,8 @@ public class CumulativeStatisticsBundle : Object, XDRType, SYMbolAPIConstants, j
     {
         objectRef = new ObjectReference();
         observationTime = csb.observationTime;
-        // Replaces the fresh reference made above; the copy shares objectRef and the counter group
-        // array with the source.
+        // Replaces the fresh reference made above with a copy of the source's objectRef; the
+        // counter group array is shared with the source.
         objectRef = new ObjectReference(csb.objectRef);
         counterGroup = csb.counterGroup;
     }

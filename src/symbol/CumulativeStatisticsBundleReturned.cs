@@ -35,7 +35,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new ReturnCode();
 			this.statBundle = new CumulativeStatisticsBundle();
-			// These assignments replace the fresh defaults, so the copy shares the source's return
+			// These assignments replace the fresh defaults with copies of the source's return
 			// code and bundle objects.
 			this.returnCode = new ReturnCode(csbr.returnCode);
 			this.statBundle = new CumulativeStatisticsBundle(csbr.statBundle);

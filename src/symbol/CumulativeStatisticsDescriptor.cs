@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.objectRef = new ObjectReference();
 			this.groupType = new CounterGroupType();
-			// The copy shares the source's reference and group objects.
+			// The copy gets its own copies of the source's reference and group objects.
 			this.objectRef = new ObjectReference(csd.objectRef);
 			this.groupType = new CounterGroupType(csd.groupType);
 		}

@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 		public DVEVolume(DVEVolume dvev)
 		{
 			this.volume = new VolumeRef();
-			// The volume reference is shared with the source, not cloned.
+			// The volume reference is copied through its own copy constructor, not shared.
 			this.volume = new VolumeRef(dvev.volume);
 			this.amountOfIncrease = dvev.amountOfIncrease;
 		}

@@ -36,7 +36,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.ddcTag = new DdcTag();
 			this.controllerRef = new ControllerRef();
-			// Tag and controller objects are shared with the source.
+			// Tag and controller objects are copied from the source.
 			this.ddcTag = new DdcTag(de.ddcTag);
 			this.chunkNumber = de.chunkNumber;
 			this.controllerRef = new ControllerRef(de.controllerRef);

@@ -34,7 +34,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new ReturnCode();
 			this.ddcLogData = new DdcLogData();
-			// The copy shares the source's return code and log data objects.
+			// The copy gets its own copies of the source's return code and log data objects.
 			this.returnCode = new ReturnCode(dldr.returnCode);
 			this.ddcLogData = new DdcLogData(dldr.ddcLogData);
 		}

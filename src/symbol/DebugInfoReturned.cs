@@ -47,7 +47,7 @@ public class DebugInfoReturned : global::java.lang.Object, global::devmgr.versio
 
     private const long serialVersionUID = (long)1L;
 
-    // Shallow copy; ReturnCode and DebugInfo objects are shared with dir.
+    // ReturnCode is copied; the DebugInfo object is shared with dir.
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public DebugInfoReturned(global::devmgr.versioned.symbol.DebugInfoReturned dir)
     {

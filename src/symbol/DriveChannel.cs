@@ -46,9 +46,8 @@ public class DriveChannel : java.lang.Object, XDRType, SYMbolAPIConstants, java.
             this.degradingController = new ControllerRef();
             this.statsControllerA = new DriveChannelStatistics();
             this.statsControllerB = new DriveChannelStatistics();
-            // The copy shares the source's nested objects rather than cloning them, so a change
-            // made through one copy's getters shows in the other. The fresh objects created just
-            // above are discarded.
+            // The copy clones the source's nested objects through their own copy constructors
+            // rather than sharing them. The fresh objects created just above are discarded.
             this.channel = dc.channel;
             this.state = new DriveChannelState(dc.state);
             this.reason = new DriveChannelDegradeReason(dc.reason);

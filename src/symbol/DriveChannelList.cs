@@ -20,8 +20,8 @@ namespace devmgr.versioned.symbol
 		public DriveChannelList(devmgr.versioned.symbol.DriveChannelList dcl)
 			: base()
 		{
-			// The fresh ReturnCode is replaced at once; the copy shares the source's ReturnCode
-			// and array rather than cloning them.
+			// The fresh ReturnCode is replaced at once by a copy of the source's; the copy shares
+			// the source's array rather than cloning it.
 			returnCode = new devmgr.versioned.symbol.ReturnCode();
 			returnCode = new devmgr.versioned.symbol.ReturnCode(dcl.returnCode);
 			driveChannels = dcl.driveChannels;

@@ -36,7 +36,7 @@ public class DriveChannelParent : java.lang.Object, XDRType, SYMbolAPIConstants,
             this.driveChannelParent = new DriveChannelParentType();
             this.controllerRef = new ControllerRef();
             this.minihubRef = new ComponentRef();
-            // Shares the source's objects, including the arm not selected by the type.
+            // Copies the source's objects, including the arm not selected by the type.
             this.driveChannelParent = new DriveChannelParentType(dcp.driveChannelParent);
             this.controllerRef = new ControllerRef(dcp.controllerRef);
             this.minihubRef = new ComponentRef(dcp.minihubRef);

@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
 			this.portRef = new global::devmgr.versioned.symbol.DriveChannelPortRef();
 			this.portType = new global::devmgr.versioned.symbol.DriveChannelPortType();
 			this.parentType = new global::devmgr.versioned.symbol.DriveChannelParent();
-			// The copy shares the nested objects with the source rather than cloning them, so a
-			// change through one instance's nested field shows in the other.
+			// The copy gets its own nested objects, made from the source's by their copy
+			// constructors rather than shared.
 			this.portRef = new global::devmgr.versioned.symbol.DriveChannelPortRef(dcp.portRef);
 			this.channel = dcp.channel;
 			this.portType = new global::devmgr.versioned.symbol.DriveChannelPortType(dcp.portType);

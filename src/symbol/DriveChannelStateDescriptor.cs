@@ -28,7 +28,7 @@ namespace devmgr.versioned.symbol
 			global::devmgr.versioned.symbol.DriveChannelStateDescriptor _this = this;
 			this.state = new global::devmgr.versioned.symbol.DriveChannelState();
 			this.channel = dcsd.channel;
-			// The copy shares the state object with the source instead of cloning it.
+			// The copy clones the source's state object instead of sharing it.
 			this.state = new global::devmgr.versioned.symbol.DriveChannelState(dcsd.state);
 		}
 		

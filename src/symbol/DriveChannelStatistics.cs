@@ -87,8 +87,8 @@ public class DriveChannelStatistics : java.lang.Object, XDRType, SYMbolAPIConsta
         
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DriveChannelStatistics(DriveChannelStatistics dcs) {
-            // These new objects are overwritten below. The copy ends up sharing linkStatus and
-            // errorCounts with dcs.
+            // These new objects are overwritten below by copies of dcs's linkStatus and
+            // errorCounts.
             this.linkStatus = new LinkStatus();
             this.errorCounts = new DriveChannelErrorCounts();
             this.startTimeStamp = dcs.startTimeStamp;

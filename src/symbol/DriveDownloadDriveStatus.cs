@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 			global::devmgr.versioned.symbol.DriveDownloadDriveStatus _this = this;
 			this.driveRef = new global::devmgr.versioned.symbol.DriveRef();
 			this.status = new global::devmgr.versioned.symbol.DriveDownloadStatus();
-			// The copy shares the drive reference and status objects with the source rather than
-			// cloning them.
+			// The copy clones the source's drive reference and status objects rather than sharing
+			// them.
 			this.driveRef = new global::devmgr.versioned.symbol.DriveRef(ddds.driveRef);
 			this.status = new global::devmgr.versioned.symbol.DriveDownloadStatus(ddds.status);
 		}

@@ -37,8 +37,8 @@ namespace devmgr.versioned.symbol{
 				base()
 		{
 			this.overallStatus = new ReturnCode();
-			// Replaces the fresh instance just made: the copy shares the source's return code and
-			// status array instead of copying them.
+			// Replaces the fresh instance just made with a copy of the source's return code; the
+			// status array is still shared rather than copied.
 			this.overallStatus = new ReturnCode(dfs.overallStatus);
 			this.driveStatus = dfs.driveStatus;
 		}

@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol{
 		public  DriveFirmwareUpdateDescriptor(DriveFirmwareUpdateDescriptor dfud) : 
 				base()
 		{
-			// These fresh objects are overwritten just below; the result shares the source's drive
+			// These fresh objects are overwritten just below with copies of the source's drive
 			// reference and descriptor.
 			this.driveRef = new DriveRef();
 			this.firmwareUpdateDescriptor = new FirmwareUpdateDescriptor();

@@ -45,8 +45,8 @@ namespace devmgr.versioned.symbol{
 		public  DriveLayout(DriveLayout dl) : 
 				base()
 		{
-			// These instances are replaced below, so the copy shares orientation and traversal
-			// objects with the source.
+			// These instances are replaced below by copies of the source's orientation and
+			// traversal objects.
 			this.driveOrientation = new DriveOrientation();
 			this.primaryTraversal = new Traversal();
 			this.secondaryTraversal = new Traversal();

@@ -34,8 +34,8 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new ReturnCode();
 			this.physicalLocation = new Location();
-			// Shallow copy: references and the logs array are shared with the source, and the
-			// objects built above are discarded.
+			// The return code and location are copied through their own copy constructors,
+			// replacing the objects built above; the logs array is still shared with the source.
 			this.returnCode = new ReturnCode(dld.returnCode);
 			this.serialNumber = dld.serialNumber;
 			this.physicalLocation = new Location(dld.physicalLocation);

@@ -25,8 +25,8 @@ public class DriveLostRedundancyFailure : Object, XDRType, SYMbolAPIConstants, j
     {
         driveLostRedundancy = new DriveRef();
         failedEsm = new ComponentRef();
-        // These assignments replace the objects made just above, so the copy shares both
-        // references with the source.
+        // These assignments replace the objects made just above with copies of the source's
+        // two references.
         driveLostRedundancy = new DriveRef(dlrf.driveLostRedundancy);
         workingChannel = dlrf.workingChannel;
         failedEsm = new ComponentRef(dlrf.failedEsm);

@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
 		{
 			m_driveToReplace = new DriveRef();
 			m_replacementDrive = new DriveRef();
-			// The fresh DriveRef instances made just above are replaced here, so the copy shares
-			// both references with the source rather than holding its own.
+			// The fresh DriveRef instances made just above are replaced here by copies of both
+			// of the source's references.
 			m_driveToReplace = new DriveRef(drd.m_driveToReplace);
 			m_replacementDrive = new DriveRef(drd.m_replacementDrive);
 		}

@@ -100,8 +100,8 @@ namespace devmgr.versioned.symbol
 			this.driveType = new global::devmgr.versioned.symbol.DriveType();
 			this.sas = new global::devmgr.versioned.symbol.SasDriveAddress();
 			this.scsi = new global::devmgr.versioned.symbol.SCSIDriveAddress();
-			// The fields are shared with the source, not deep-copied, so changes made through
-			// either object show up in both.
+			// driveType, sas and scsi are copied; the fibre array is shared with the source, so
+			// changes to its elements made through either object show up in both.
 			this.driveType = new global::devmgr.versioned.symbol.DriveType(dtd.driveType);
 			this.fibre = dtd.fibre;
 			this.sas = new global::devmgr.versioned.symbol.SasDriveAddress(dtd.sas);

@@ -28,7 +28,7 @@ namespace devmgr.versioned.symbol
 		public DualMirrorPrimary(DualMirrorPrimary dmp)
 		{
 			m_mirrorVolume = new MirrorProxyRef();
-			// Replaces the new instance made on the line above, so the copy shares the source's
+			// Replaces the new instance made on the line above with a copy of the source's
 			// MirrorProxyRef.
 			m_mirrorVolume = new MirrorProxyRef(dmp.m_mirrorVolume);
 		}

@@ -28,7 +28,7 @@ namespace devmgr.versioned.symbol
 		public DualMirrorSecondary(DualMirrorSecondary dms)
 		{
 			m_mirrorVolume = new MirrorProxyRef();
-			// The copy shares the MirrorProxyRef object with the source; the instance made just
+			// The copy gets its own copy of the source's MirrorProxyRef; the instance made just
 			// above is discarded.
 			m_mirrorVolume = new MirrorProxyRef(dms.m_mirrorVolume);
 		}

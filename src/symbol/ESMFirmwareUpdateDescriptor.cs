@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
 		{
 			m_trayRef = new TrayRef();
 			m_firmwareUpdateDescriptor = new FirmwareUpdateDescriptor();
-			// Both fields then refer to the source's objects, so the two descriptors share the
-			// tray and update details.
+			// Both fields then hold copies of the source's tray and update details, made through
+			// their own copy constructors.
 			m_trayRef = new TrayRef(esmfud.m_trayRef);
 			m_firmwareUpdateDescriptor = new FirmwareUpdateDescriptor(esmfud.m_firmwareUpdateDescriptor);
 		}

@@ -26,9 +26,8 @@ namespace devmgr.versioned.symbol
 		{
 			ioInterfaceType = new IOInterfaceType();
 			portList = new PortList();
-			// The copy shares the source's IOInterfaceType and PortList instances; the objects
-			// built just above are discarded, so changing a child through either record changes
-			// both.
+			// The copy gets its own copies of the source's IOInterfaceType and PortList; the
+			// objects built just above are discarded.
 			ioInterfaceType = new IOInterfaceType(esmitd.ioInterfaceType);
 			portList = new PortList(esmitd.portList);
 		}

@@ -65,7 +65,7 @@ namespace devmgr.versioned.symbol
                 type = new global::devmgr.versioned.symbol.EncryptionType();
                 pkcs5Data = new global::devmgr.versioned.symbol.PKCS5EncryptionData();
             }
-            // The fresh defaults are replaced, so the copy shares field objects with the source.
+            // The fresh defaults are replaced by copies of the source's field objects.
             type = new global::devmgr.versioned.symbol.EncryptionType(ep.type);
             pkcs5Data = new global::devmgr.versioned.symbol.PKCS5EncryptionData(ep.pkcs5Data);
         }

@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 		{
 			physicalLocation = new Location();
 			serialNumber = ecld.serialNumber;
-			// Replaces the Location built just above with the source's instance, so the copy and
-			// the source share one Location.
+			// Replaces the Location built just above with a copy of the source's, so the copy and
+			// the source each have their own Location.
 			physicalLocation = new Location(ecld.physicalLocation);
 			log = ecld.log;
 		}

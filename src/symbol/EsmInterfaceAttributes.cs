@@ -94,7 +94,7 @@ namespace devmgr.versioned.symbol
 			ioInterfaceType = new IOInterfaceType();
 			fibreEsmAttributes = new FibreEsmAttributes();
 			sasEsmAttributes = new SasEsmAttributes();
-			// Shares the tag and both attribute objects with the source; the new instances created
+			// Copies the tag and both attribute objects from the source; the new instances created
 			// just above are dropped.
 			ioInterfaceType = new IOInterfaceType(eia.ioInterfaceType);
 			fibreEsmAttributes = new FibreEsmAttributes(eia.fibreEsmAttributes);

@@ -18,8 +18,8 @@ namespace devmgr.versioned.symbol {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public EsmLostRedundancyFailure(EsmLostRedundancyFailure elrf) {
             esmLostRedundancy = new ComponentRef();
-            // Replaces the new reference with the source's object, so both instances share one
-            // ComponentRef.
+            // Replaces the new reference with a copy of the source's object, so each instance has
+            // its own ComponentRef.
             esmLostRedundancy = new ComponentRef(elrf.esmLostRedundancy);
             workingChannel = elrf.workingChannel;
         }

@@ -71,12 +71,12 @@ public class EthernetInterface : java.lang.Object, XDRType, SYMbolAPIConstants, 
         physicalLocation = new Location();
     }
 
-    // Shallow copy. Arrays and nested objects are shared with the source, so changing an element
-    // through one instance changes it in the other.
+    // Nested objects are copied through their own copy constructors, but arrays are shared with the
+    // source, so changing an array element through one instance changes it in the other.
     [MethodImpl(MethodImplOptions.NoInlining)]
     public EthernetInterface(EthernetInterface ei) : base()
     {
-        // These fresh objects are replaced further down by references from the source, so they
+        // These fresh objects are replaced further down by copies of the source's objects, so they
         // only matter while the constructor is still running.
         interfaceRef = new InterfaceRef();
         linkStatus = new LinkStatus();

@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 		public ExpansionCandidatesReturned(global::devmgr.versioned.symbol.ExpansionCandidatesReturned ecr)
 		{
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
-			// The fresh ReturnCode is replaced at once; the copy shares returnCode and the
-			// candidates array with the source rather than cloning them.
+			// The fresh ReturnCode is replaced at once by a copy of the source's; the candidates
+			// array is still shared with the source rather than cloned.
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(ecr.returnCode);
 			this.candidates = ecr.candidates;
 		}

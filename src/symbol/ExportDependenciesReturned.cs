@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 		public ExportDependenciesReturned(global::devmgr.versioned.symbol.ExportDependenciesReturned edr)
 		{
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
-			// The copy shares returnCode and the dependency array with the source; the new
-			// ReturnCode is discarded.
+			// The copy shares the dependency array with the source; the new ReturnCode is
+			// replaced by a copy of the source's returnCode.
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(edr.returnCode);
 			this.dependency = edr.dependency;
 		}

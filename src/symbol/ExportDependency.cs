@@ -66,8 +66,8 @@ namespace devmgr.versioned.symbol
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public ExportDependency(global::devmgr.versioned.symbol.ExportDependency ed)
 		{
-			// These fresh objects are replaced by the source's references, so the copy shares
-			// them.
+			// These fresh objects are replaced by copies of the source's references, so the copy
+			// does not share them.
 			this.dependentVolume = new global::devmgr.versioned.symbol.VolumeRef();
 			this.dependency = new global::devmgr.versioned.symbol.ExportDependencyTypeData();
 			this.dependentVolume = new global::devmgr.versioned.symbol.VolumeRef(ed.dependentVolume);

@@ -113,8 +113,8 @@ namespace devmgr.versioned.symbol
 			this.mirrorRef = new global::devmgr.versioned.symbol.MirrorProxyRef();
 			this.snapshotRef = new global::devmgr.versioned.symbol.SnapshotRef();
 			this.volcopyRef = new global::devmgr.versioned.symbol.VolumeCopyRef();
-			// Takes the source's own objects, so the copy shares all five with edtd and an
-			// xdrDecode on either changes what the other holds too.
+			// Takes copies of the source's objects through their copy constructors, so none of the
+			// five is shared with edtd.
 			this.type = new global::devmgr.versioned.symbol.ExportDependencyType(edtd.type);
 			this.metadataRef = new global::devmgr.versioned.symbol.MetadataVolRef(edtd.metadataRef);
 			this.mirrorRef = new global::devmgr.versioned.symbol.MirrorProxyRef(edtd.mirrorRef);

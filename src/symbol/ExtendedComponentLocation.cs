@@ -39,8 +39,8 @@ public class ExtendedComponentLocation : java.lang.Object, devmgr.versioned.jrpc
         compMinihubLoc = new devmgr.versioned.symbol.MinihubLocation();
         compTraySlot = new devmgr.versioned.symbol.TraySlot();
         compLabel = new devmgr.versioned.symbol.UserAssignedLabel();
-        // The fields take ecl's references, so afterwards both objects share the same type and
-        // location objects. Only compTray, an int, is independent.
+        // The fields take copies of ecl's type and location objects, made through their own copy
+        // constructors. compTray, an int, is copied by value.
         this.extLocType = new devmgr.versioned.symbol.ExtendedComponentLocationType(ecl.extLocType);
         this.compChannelLoc = new devmgr.versioned.symbol.ChannelLocation(ecl.compChannelLoc);
         this.compMinihubLoc = new devmgr.versioned.symbol.MinihubLocation(ecl.compMinihubLoc);

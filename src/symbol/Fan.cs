@@ -86,8 +86,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the nested objects and byte arrays are shared with the source, and the
-		/// instances allocated first are thrown away.
+		/// The nested objects are copied, but the repair policy and byte arrays are shared with the
+		/// source, and the instances allocated first are thrown away.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Fan(Fan f)

@@ -143,8 +143,8 @@ namespace devmgr.versioned.symbol
         public FeatureAttribute(FeatureAttribute fa)
         {
             this.featureAttrId = new FeatureAttrId();
-            // The copy shares fa's id object and supportedValues array, so changes made through
-            // one object show in the other; a null fa throws NullReferenceException.
+            // The copy clones fa's id object but shares its supportedValues array, so changes to
+            // the array's elements show in both; a null fa throws NullReferenceException.
             this.featureAttrId = new FeatureAttrId(fa.featureAttrId);
             this.keyEnabled = fa.keyEnabled;
             this.keyLimit = fa.keyLimit;

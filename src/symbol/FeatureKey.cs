@@ -42,8 +42,8 @@ namespace devmgr.versioned.symbol
 			this.capability = new Capability();
 			this.saId = new SAIdentifier();
 			this.keyVersion = fk.keyVersion;
-			// Replaces the fresh instances with the source's, so nested objects and the digest
-			// array are shared.
+			// Replaces the fresh instances with copies of the source's nested objects; the digest
+			// array is still shared.
 			this.capability = new Capability(fk.capability);
 			this.saId = new SAIdentifier(fk.saId);
 			this.digest = fk.digest;

@@ -63,8 +63,8 @@ namespace devmgr.versioned.symbol
 		{
 			esmPortRef = new DriveChannelPortRef();
 			portRef = new ChannelPortRef();
-			// The copy shares both port reference instances with the source; only loopID is a true
-			// value copy.
+			// Both port references are copied through their own copy constructors; loopID is copied
+			// by value.
 			esmPortRef = new DriveChannelPortRef(fesma.esmPortRef);
 			loopID = fesma.loopID;
 			portRef = new ChannelPortRef(fesma.portRef);

@@ -50,8 +50,8 @@ namespace devmgr.versioned.symbol {
         public FibreEsmAttributes(FibreEsmAttributes fea) {
             fibreEsmAddress = new FibreESMAddress();
             isSwitched = fea.isSwitched;
-            // The copy shares the source's address object rather than duplicating it, so a change
-            // made through either instance shows in both.
+            // The copy duplicates the source's address object through its copy constructor rather
+            // than sharing it.
             fibreEsmAddress = new FibreESMAddress(fea.fibreEsmAddress);
         }
 

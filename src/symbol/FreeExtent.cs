@@ -49,8 +49,9 @@ namespace devmgr.versioned.symbol
 			freeExtentRef = new FreeExtentRef();
 			sectorOffset = fe.sectorOffset;
 			rawCapacity = fe.rawCapacity;
-			// The nested objects and arrays are assigned by reference, so the copy shares them
-			// with fe and a change through one shows in both.
+			// The nested objects are copied through their own copy constructors, but the arrays are
+			// assigned by reference, so the copy shares them with fe and a change to their contents
+			// shows in both.
 			raidLevel = new RAIDLevel(fe.raidLevel);
 			volumeGroupRef = new VolumeGroupRef(fe.volumeGroupRef);
 			freeExtentRef = new FreeExtentRef(fe.freeExtentRef);

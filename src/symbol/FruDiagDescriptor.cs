@@ -35,8 +35,8 @@ namespace devmgr.versioned.symbol
 			fruDiagTestIdentifier = new FruDiagTestIdentifier();
 		}
 
-		// Copies references, not objects, so the copy shares its type and identifier with the
-		// source. Changing one through a setter on the shared object changes both.
+		// Copies objects, not references, so the copy does not share its type and identifier with
+		// the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FruDiagDescriptor(FruDiagDescriptor fdd)
 		{

@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 			fruDiagReturnData = new FruDiagReturnData();
 		}
 
-		// Shares its returnCode and data objects with the source; nothing is copied deeply.
+		// Copies the source's returnCode and data objects through their own copy constructors.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FruDiagReturn(FruDiagReturn fdr)
 		{

@@ -82,8 +82,8 @@ namespace devmgr.versioned.symbol
 			percentComplete = xdris.getInt();
 		}
 
-		// Value fields are copied, but testType, testIdentifier, and status end up shared with the
-		// source. The objects created just before them are replaced at once.
+		// Value fields are copied, and testType, testIdentifier, and status are copied through
+		// their own copy constructors. The objects created just before them are replaced at once.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FruDiagReturnData(FruDiagReturnData fdrd)
 		{

@@ -72,7 +72,7 @@ namespace devmgr.versioned.symbol
 				repositoryVolume = new LegacyVolRef();
 				fullPolicy = new RepositoryFullPolicy();
 			}
-			// Copies references only, so the copy shares both members with the source.
+			// Copies repositoryVolume; fullPolicy is shared with the source.
 			repositoryVolume = new LegacyVolRef(fr.repositoryVolume);
 			fullPolicy = fr.fullPolicy;
 		}

@@ -40,9 +40,8 @@ namespace devmgr.versioned.symbol {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GBICParentTypeData(GBICParentTypeData gbicptd) {
-            // These instances are replaced at once by the assignments below, and the copy then
-            // shares the same member objects as the source. Changing a member through either
-            // object shows in both.
+            // These instances are replaced at once by the assignments below with copies of the
+            // source's member objects.
             this.gbicParentType = new GBICParentType();
             this.controllerGBIC = new ControllerGBIC();
             this.parentEsm = new ComponentRef();

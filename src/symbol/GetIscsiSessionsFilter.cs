@@ -49,8 +49,8 @@ public class GetIscsiSessionsFilter : global::java.lang.Object, global::devmgr.v
         }
     }
 
-    // Shallow copy: the new filter shares the type and node ref objects with gisf, so mutating one
-    // through setValue affects both.
+    // The new filter gets its own copies of gisf's type and node ref objects, made through their
+    // copy constructors, so it does not share them with gisf.
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public GetIscsiSessionsFilter(global::devmgr.versioned.symbol.GetIscsiSessionsFilter gisf)
     {

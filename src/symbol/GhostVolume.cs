@@ -73,8 +73,8 @@ namespace devmgr.versioned.symbol {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GhostVolume(GhostVolume gv) {
-            // This instance is overwritten at once, and the copy shares volumeRef and all arrays
-            // with the source.
+            // This instance is overwritten at once by a copy of the source's volumeRef; all arrays
+            // are shared with the source.
             this.volumeRef = new GhostVolRef();
             this.worldWideName = gv.worldWideName;
             this.volumeRef = new GhostVolRef(gv.volumeRef);

@@ -38,9 +38,9 @@ namespace devmgr.versioned.symbol
             this.aboveRange = new HistogramSummary();
         }
 
-        // The "copy" shares the field objects and the frequency table array with the source, so
-        // changing them through either histogram changes both. The freshly built defaults are
-        // replaced at once.
+        // The copy clones the field objects but shares the frequency table array with the source,
+        // so changing its elements through either histogram changes both. The freshly built
+        // defaults are replaced at once.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Histogram(Histogram h)
         {

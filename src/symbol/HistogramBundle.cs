@@ -32,8 +32,7 @@ namespace devmgr.versioned.symbol
             this.objectRef = new ObjectReference();
         }
 
-        // Shares the object reference and the histogram array with the source instead of copying
-        // them.
+        // Copies the object reference; the histogram array is still shared with the source.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public HistogramBundle(HistogramBundle hb)
         {

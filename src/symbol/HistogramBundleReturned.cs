@@ -37,7 +37,7 @@ namespace devmgr.versioned.symbol
         {
             this.returnCode = new ReturnCode();
             this.histogramBundle = new HistogramBundle();
-            // Shares the source's return code and bundle objects.
+            // Copies the source's return code and bundle objects.
             this.returnCode = new ReturnCode(hbr.returnCode);
             this.histogramBundle = new HistogramBundle(hbr.histogramBundle);
         }

@@ -39,8 +39,8 @@ namespace devmgr.versioned.symbol
             this.scaleType = new HistogramScaleType();
         }
 
-        // Shares the object reference, stream type and scale type objects with the source. Only
-        // the numeric fields are copied by value.
+        // Copies the object reference, stream type and scale type objects through their own copy
+        // constructors. Only the numeric fields are copied by value.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public HistogramDescriptor(HistogramDescriptor hd)
         {

@@ -134,9 +134,9 @@ public HostBoard()
 			xdris.skip(_endIndex - xdris.getPosition());
 		}
 		
-		// Shallow copy. The fresh objects created first are immediately replaced by the source's
-		// references, so nested objects are shared with the source and a change to one shows in
-		// both.
+		// The fresh objects created first are immediately replaced by copies of the source's nested
+		// objects, except repairPolicy, which is still shared with the source, so a change to it
+		// shows in both.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public HostBoard(devmgr.versioned.symbol.HostBoard hb)
 		{

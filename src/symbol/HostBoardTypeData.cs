@@ -67,8 +67,8 @@ namespace devmgr.versioned.symbol
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public HostBoardTypeData(devmgr.versioned.symbol.HostBoardTypeData hbtd)
         {
-            // These fresh objects are overwritten at once; the copy ends up sharing type and IB
-            // data with the source, so changing one changes both.
+            // These fresh objects are overwritten at once by copies of the source's type and IB
+            // data.
             type = new devmgr.versioned.symbol.HostBoardType();
             dualPortIbTypeData = new devmgr.versioned.symbol.HostBoard2PortIbTypeData();
             type = new devmgr.versioned.symbol.HostBoardType(hbtd.type);

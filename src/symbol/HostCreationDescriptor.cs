@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public HostCreationDescriptor(devmgr.versioned.symbol.HostCreationDescriptor hcd)
         {
-            // The copy shares label, clusterRef and settings with the source; these fresh objects
+            // The copy gets its own copies of label, clusterRef and settings; these fresh objects
             // are discarded at once.
             label = new devmgr.versioned.symbol.UserAssignedLabel();
             clusterRef = new devmgr.versioned.symbol.ClusterRef();

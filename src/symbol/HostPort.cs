@@ -44,8 +44,8 @@ namespace devmgr.versioned.symbol
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public HostPort(devmgr.versioned.symbol.HostPort hp)
         {
-            // These allocations are overwritten just below; the copy shares every reference-type
-            // field with the source.
+            // These allocations are overwritten just below with copies of the source's
+            // reference-type fields.
             hostPortRef = new devmgr.versioned.symbol.HostPortRef();
             hostPortName = new devmgr.versioned.symbol.HostPortName();
             label = new devmgr.versioned.symbol.UserAssignedLabel();

@@ -27,7 +27,7 @@ public class HostPortCreateDescriptor : global::java.lang.Object, global::devmgr
   public HostPortCreateDescriptor(global::devmgr.versioned.symbol.HostPortCreateDescriptor hpcd)
   {
     this.settings = new HostPortMutableProperties();
-    // Replaces the fresh object made on the line above, so both descriptors share one settings
+    // Replaces the fresh object made on the line above with a copy of the source's settings
     // object.
     this.settings = new HostPortMutableProperties(hpcd.settings);
   }

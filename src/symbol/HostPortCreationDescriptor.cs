@@ -39,8 +39,8 @@ public class HostPortCreationDescriptor : global::java.lang.Object, global::devm
     this.label = new global::devmgr.versioned.symbol.UserAssignedLabel();
     this.hostRef = new global::devmgr.versioned.symbol.HostRef();
     this.settings = new global::devmgr.versioned.symbol.HostPortChangeableProperties();
-    // These assignments replace the defaults made above, so the copy shares its nested objects
-    // with the source object.
+    // These assignments replace the defaults made above with copies of the source object's nested
+    // objects.
     this.hostPortName = new global::devmgr.versioned.symbol.HostPortName(hpcd.hostPortName);
     this.label = new global::devmgr.versioned.symbol.UserAssignedLabel(hpcd.label);
     this.hostPortTypeIndex = hpcd.hostPortTypeIndex;

@@ -91,8 +91,8 @@ namespace devmgr.versioned.symbol
 			xdris.skip(end - xdris.getPosition());
 		}
 
-		// Ends up sharing all four references with the source; the objects created first are
-		// discarded.
+		// Ends up with copies of all four of the source's references; the objects created first
+		// are discarded.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public HostPortLocation(HostPortLocation hpl)
 		{

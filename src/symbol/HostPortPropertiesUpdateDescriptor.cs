@@ -38,8 +38,8 @@ namespace devmgr.versioned.symbol
             HostPortPropertiesUpdateDescriptor hostPortPropertiesUpdateDescriptor = this;
             this.hostPortRef = new HostPortRef();
             this.settings = new HostPortMutableProperties();
-            // Shallow copy: the fresh objects created just above are discarded and the source's
-            // member instances are shared.
+            // The fresh objects created just above are discarded and replaced by copies of the
+            // source's member instances.
             this.hostPortRef = new HostPortRef(hppud.hostPortRef);
             this.settings = new HostPortMutableProperties(hppud.settings);
         }

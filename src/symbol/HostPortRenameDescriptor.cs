@@ -40,8 +40,8 @@ namespace devmgr.versioned.symbol
             this.hostPortRef = new HostPortRef();
             this.hostPortName = new HostPortName();
             this.label = new UserAssignedLabel();
-            // The copy shares the source's member objects; the allocations just above are
-            // overwritten and unused.
+            // The copy gets its own copies of the source's member objects; the allocations just
+            // above are overwritten and unused.
             this.hostPortRef = new HostPortRef(hprd.hostPortRef);
             this.hostPortName = new HostPortName(hprd.hostPortName);
             this.label = new UserAssignedLabel(hprd.label);

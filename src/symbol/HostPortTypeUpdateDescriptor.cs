@@ -34,7 +34,8 @@ namespace devmgr.versioned.symbol
         {
             HostPortTypeUpdateDescriptor hostPortTypeUpdateDescriptor = this;
             this.hostPortRef = new HostPortRef();
-            // The reference object is shared with the source, while the index is copied by value.
+            // The reference object is copied through its copy constructor, while the index is
+            // copied by value.
             this.hostPortRef = new HostPortRef(hptud.hostPortRef);
             this.hostPortTypeIndex = hptud.hostPortTypeIndex;
         }

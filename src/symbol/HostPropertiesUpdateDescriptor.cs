@@ -38,7 +38,7 @@ namespace devmgr.versioned.symbol
             HostPropertiesUpdateDescriptor hostPropertiesUpdateDescriptor = this;
             this.hostRef = new HostRef();
             this.settings = new HostChangeableProperties();
-            // Shallow copy; both descriptors end up holding the same reference and settings
+            // Both descriptors end up holding separate copies of the reference and settings
             // objects.
             this.hostRef = new HostRef(hpud.hostRef);
             this.settings = new HostChangeableProperties(hpud.settings);

@@ -40,7 +40,7 @@ namespace devmgr.versioned.symbol
             this.hostSAConnectionRef = new HostSAConnectionRef();
             this.hostPortRef = new HostPortRef();
             this.saPortRef = new SAPortRef();
-            // The copy shares the source's reference objects while the id and online flag are
+            // The copy clones the source's reference objects while the id and online flag are
             // copied by value.
             this.hostSAConnectionRef = new HostSAConnectionRef(hsac.hostSAConnectionRef);
             this.srcHostId = hsac.srcHostId;

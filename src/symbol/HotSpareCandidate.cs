@@ -37,8 +37,8 @@ namespace devmgr.versioned.symbol
         {
             driveRef = new DriveRef();
             volumeGroupRefList = new VolumeGroupRefList();
-            // These assign the source's references, so the copy shares its DriveRef and list with
-            // the original; the objects made just above are discarded.
+            // These assign copies of the source's DriveRef and list, made through their own copy
+            // constructors; the objects made just above are discarded.
             driveRef = new DriveRef(hsc.driveRef);
             volumeGroupRefList = new VolumeGroupRefList(hsc.volumeGroupRefList);
         }

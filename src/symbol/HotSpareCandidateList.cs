@@ -37,8 +37,8 @@ namespace devmgr.versioned.symbol
         public HotSpareCandidateList(HotSpareCandidateList hscl)
         {
             returnCode = new ReturnCode();
-            // Shares the source's array and ReturnCode rather than copying them, so changes to
-            // elements show through both lists.
+            // Shares the source's array rather than copying it, so changes to elements show
+            // through both lists; the ReturnCode is copied.
             hotSpareCandidate = hscl.hotSpareCandidate;
             returnCode = new ReturnCode(hscl.returnCode);
         }

@@ -20,8 +20,8 @@ namespace devmgr.versioned.symbol
 		{
 			driveRef = new global::devmgr.versioned.symbol.DriveRef();
 			volumeGroupRefList = new global::devmgr.versioned.symbol.VolumeGroupRefList();
-			// The copy shares the source's driveRef and volumeGroupRefList objects, so later
-			// changes to those objects show through both records.
+			// The copy gets its own copies of the source's driveRef and volumeGroupRefList
+			// objects, made through their copy constructors.
 			this.driveRef = new global::devmgr.versioned.symbol.DriveRef(hsc.driveRef);
 			this.inUse = hsc.inUse;
 			this.volumeGroupRefList = new global::devmgr.versioned.symbol.VolumeGroupRefList(hsc.volumeGroupRefList);

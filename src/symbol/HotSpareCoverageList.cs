@@ -23,8 +23,8 @@ namespace devmgr.versioned.symbol
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public HotSpareCoverageList(global::devmgr.versioned.symbol.HotSpareCoverageList hscl) 
 		{
-			// This default is overwritten straight away below. The copy shares both the array and
-			// the result-code object with the source, and no element is cloned.
+			// This default is overwritten straight away below with a copy of the source's result
+			// code. The copy shares the array with the source, and no element is cloned.
 			returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			hotSpareCoverage = hscl.hotSpareCoverage;
 			returnCode = new global::devmgr.versioned.symbol.ReturnCode(hscl.returnCode);

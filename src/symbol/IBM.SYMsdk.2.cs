@@ -461,8 +461,9 @@ namespace devmgr.versioned.symbol
 			batteryTypeData = new global::devmgr.versioned.symbol.BatteryTypeData();
 			rtrAttributes = new global::devmgr.versioned.symbol.RTRAttributes();
 			repairPolicy = new global::devmgr.versioned.symbol.RepairPolicy();
-			// These assignments replace the objects just created, so the copy shares nested
-			// objects and byte arrays with the source. The code does not copy them deeply.
+			// These assignments replace the objects just created with copies of the source's nested
+			// objects, but repairPolicy and the byte arrays are still shared with the source, not
+			// copied.
 			batteryRef = new global::devmgr.versioned.symbol.ComponentRef(b.batteryRef);
 			status = new global::devmgr.versioned.symbol.BatteryStatus(b.status);
 			physicalLocation = new global::devmgr.versioned.symbol.Location(b.physicalLocation);
@@ -1067,8 +1068,8 @@ namespace devmgr.versioned.symbol
 			batteryType = new global::devmgr.versioned.symbol.BatteryType();
 			cruParentController = new global::devmgr.versioned.symbol.ControllerRef();
 			parentController = new global::devmgr.versioned.symbol.ControllerRef();
-			// These assignments overwrite the freshly built defaults, so the copy shares the
-			// source's nested objects rather than cloning them.
+			// These assignments overwrite the freshly built defaults with clones of the source's
+			// nested objects rather than sharing them.
 			batteryType = new global::devmgr.versioned.symbol.BatteryType(btd.batteryType);
 			cruParentController = new global::devmgr.versioned.symbol.ControllerRef(btd.cruParentController);
 			parentController = new global::devmgr.versioned.symbol.ControllerRef(btd.parentController);

@@ -24,9 +24,8 @@ namespace devmgr.versioned.symbol
 		public VolumeAttributeUpdateDescriptor(VolumeAttributeUpdateDescriptor vaud)
 		{
 			volumeRef = new AbstractVolRef();
-			// The fresh reference from the line above is replaced at once, so the copy shares the
-			// same volume reference object with the source; changing that object through either
-			// descriptor affects both.
+			// The fresh reference from the line above is replaced at once by a copy of the source's
+			// volume reference object.
 			volumeRef = new AbstractVolRef(vaud.volumeRef);
 			mgmtClientAttribute = vaud.mgmtClientAttribute;
 		}
@@ -142,8 +141,8 @@ namespace devmgr.versioned.symbol
 		public TrayUpdateDescriptor(TrayUpdateDescriptor tud)
 		{
 			@ref = new TrayRef();
-			// As in the other copy constructors, the tray reference object is shared with the
-			// source, not duplicated.
+			// As in the other copy constructors, the tray reference object is duplicated, not
+			// shared with the source.
 			@ref = new TrayRef(tud.@ref);
 			trayID = tud.trayID;
 		}
@@ -241,7 +240,7 @@ namespace devmgr.versioned.symbol
 		public TrayAttributeUpdateDescriptor(TrayAttributeUpdateDescriptor taud)
 		{
 			trayRef = new TrayRef();
-			// The copy shares both the tray reference and the attribute array with the source;
+			// The copy gets its own tray reference but shares the attribute array with the source;
 			// replacing an element in one array is seen by the other descriptor.
 			trayRef = new TrayRef(taud.trayRef);
 			trayAttributes = taud.trayAttributes;
@@ -376,7 +375,7 @@ namespace devmgr.versioned.symbol
 		{
 			target = new ScsiNodeRef();
 			settings = new TargetChangeableProperties();
-			// Both nested objects are shared with the source after copying, so the two allocations
+			// Both nested objects are replaced by copies of the source's, so the two allocations
 			// above are dropped immediately.
 			target = new ScsiNodeRef(tpud.target);
 			settings = new TargetChangeableProperties(tpud.settings);
@@ -559,7 +558,7 @@ namespace devmgr.versioned.symbol
 		{
 			candidate = new VolumeCandidate();
 			label = new UserAssignedLabel();
-			// The candidate and label are shared with the source descriptor rather than copied.
+			// The candidate and label are copied from the source descriptor rather than shared.
 			candidate = new VolumeCandidate(vgcd.candidate);
 			label = new UserAssignedLabel(vgcd.label);
 		}
@@ -659,8 +658,8 @@ namespace devmgr.versioned.symbol
 		{
 			volumeGroupRef = new VolumeGroupRef();
 			label = new UserAssignedLabel();
-			// The group reference and label are shared with the source descriptor rather than
-			// copied.
+			// The group reference and label are copied from the source descriptor rather than
+			// shared.
 			volumeGroupRef = new VolumeGroupRef(vglud.volumeGroupRef);
 			label = new UserAssignedLabel(vglud.label);
 		}

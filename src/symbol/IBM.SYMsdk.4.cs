@@ -22,9 +22,8 @@ namespace devmgr.versioned.symbol
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public VolumeDeletionDescriptor(global::devmgr.versioned.symbol.VolumeDeletionDescriptor vdd) 
 		{
-            // The copy constructor shares the source's referenced objects rather than cloning
-            // them, so changing a nested reference through one instance is visible through the
-            // other.
+            // The copy constructor clones the source's referenced objects rather than sharing
+            // them.
             this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef();
             this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef(vdd.volumeRef);
             this.deleteGroupOnLastVolDeletion = vdd.deleteGroupOnLastVolDeletion;

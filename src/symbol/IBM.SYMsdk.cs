@@ -792,8 +792,8 @@ namespace devmgr.versioned.symbol
 			// whatever follows this record.
 			xdris.skip(num - xdris.getPosition());
 		}
-		// The nested objects created first are immediately replaced by references from e, so the
-		// copy shares every nested object and both byte arrays with the source.
+		// The nested objects created first are immediately replaced by copies of e's, but the copy
+		// still shares repairPolicy and both byte arrays with the source.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public Esm(global::devmgr.versioned.symbol.Esm e)
 		{

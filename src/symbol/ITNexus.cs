@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
 			initiatorPortId = new devmgr.versioned.symbol.SCSIInitiatorPortId();
 			targetPortId = new devmgr.versioned.symbol.SCSITargetPortId();
 			hostLabel = new devmgr.versioned.symbol.UserAssignedLabel();
-			// These assignments overwrite the objects built just above, so the copy and the source
-			// share the same port ids and label.
+			// These assignments overwrite the objects built just above with copies of the source's
+			// port ids and label.
 			initiatorPortId = new devmgr.versioned.symbol.SCSIInitiatorPortId(itn.initiatorPortId);
 			targetPortId = new devmgr.versioned.symbol.SCSITargetPortId(itn.targetPortId);
 			hostLabel = new devmgr.versioned.symbol.UserAssignedLabel(itn.hostLabel);

@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
 		public IbBaselinedStatistics(devmgr.versioned.symbol.IbBaselinedStatistics ibs)
 		{
 			timeData = new devmgr.versioned.symbol.StatisticalTimeData();
-			// Replaces the new object built on the line above, so the copy shares the time data
-			// and both arrays with its source.
+			// Replaces the new object built on the line above with a copy of the source's time
+			// data; both arrays are still shared with the source.
 			timeData = new devmgr.versioned.symbol.StatisticalTimeData(ibs.timeData);
 			ibInterfaceStatisticsRaw = ibs.ibInterfaceStatisticsRaw;
 			ibInterfaceStatisticsRel = ibs.ibInterfaceStatisticsRel;

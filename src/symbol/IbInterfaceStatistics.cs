@@ -115,8 +115,8 @@ namespace devmgr.versioned.symbol
 			// of the next item.
 			xdris.skip(__len - xdris.getPosition());
 		}
-		// Copy constructor; the interface reference is shared with the source, not duplicated, so
-		// changing it through one object affects the other.
+		// Copy constructor; the interface reference is duplicated through its own copy constructor,
+		// not shared with the source.
 		public IbInterfaceStatistics(devmgr.versioned.symbol.IbInterfaceStatistics iis)
 		{
 			// This fresh instance is replaced by the next line.

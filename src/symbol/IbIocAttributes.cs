@@ -18,8 +18,8 @@ namespace devmgr.versioned.symbol
 			hostBoardRef = new devmgr.versioned.symbol.ComponentRef();
 			iocProfile = new devmgr.versioned.symbol.IbIocProfile();
 		}
-		// Copy constructor; the board reference, profile and service entry array are shared with
-		// the source, not duplicated.
+		// Copy constructor; the board reference and profile are copied, but the service entry
+		// array is shared with the source, not duplicated.
 		public IbIocAttributes(devmgr.versioned.symbol.IbIocAttributes iia)
 		{
 			// These fresh instances are replaced by the assignments just below.

@@ -123,7 +123,7 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// Copy constructor; the fresh Guid is replaced at once by the source's reference, and the
+		/// Copy constructor; the fresh Guid is replaced at once by a copy of the source's, and the
 		/// byte arrays are shared rather than copied, so changing one object's arrays changes the
 		/// other's.
 		/// </summary>

@@ -31,8 +31,8 @@ using IKVM.Attributes;
 			controllerRef = new ControllerRef();
 			portGuid = new Guid();
 			tcaGuid = new Guid();
-			// The reference fields and the pkeys array are shared with the source, so changing an
-			// element through one object is seen by the other.
+			// The reference fields are copied; the pkeys array is shared with the source, so
+			// changing an element through one object is seen by the other.
 			controllerRef = new ControllerRef(ippt.controllerRef);
 			portNumber = ippt.portNumber;
 			portGuid = new Guid(ippt.portGuid);

@@ -24,8 +24,8 @@ using IKVM.Attributes;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public IbRdmaChannel(IbRdmaChannel irc) {
-			// Both freshly built objects are immediately replaced by the source's instances, so
-			// endpoints and channelState are shared rather than copied.
+			// Both freshly built objects are immediately replaced by copies of the source's
+			// instances, so endpoints and channelState are copied rather than shared.
 			endpoints = new IbRdmaChannelEndpoints();
 			channelState = new IbRdmaChannelState();
 			endpoints = new IbRdmaChannelEndpoints(irc.endpoints);

@@ -59,8 +59,8 @@ using IKVM.Attributes;
 			initiatorPortId = new IbGlobalId();
 			targetPortId = new IbGlobalId();
 			targetChannelPort = new ChannelPortRef();
-			// Shares the source's sub-objects rather than copying them, so the objects created
-			// just before are discarded.
+			// Copies the source's sub-objects through their own copy constructors; the objects
+			// created just before are discarded.
 			initiatorPortId = new IbGlobalId(irce.initiatorPortId);
 			targetPortId = new IbGlobalId(irce.targetPortId);
 			targetChannelPort = new ChannelPortRef(irce.targetChannelPort);

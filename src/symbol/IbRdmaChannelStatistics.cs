@@ -97,8 +97,8 @@ using IKVM.Attributes;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public IbRdmaChannelStatistics(IbRdmaChannelStatistics ircs) {
 			endpoints = new IbRdmaChannelEndpoints();
-			// Replaces the fresh endpoints with the source's own instance. The copy shares
-			// endpoints with the source rather than cloning them.
+			// Replaces the fresh endpoints with a copy of the source's instance. The copy clones
+			// endpoints rather than sharing them with the source.
 			endpoints = new IbRdmaChannelEndpoints(ircs.endpoints);
 			activeMessages = ircs.activeMessages;
 			queuedMessages = ircs.queuedMessages;

@@ -30,8 +30,8 @@ namespace devmgr.versioned.symbol
 			this.returnCode = new ReturnCode();
 		}
 		
-		// The new ReturnCode is replaced at once by the source's reference, so both objects share
-		// the same return code and channel array.
+		// The new ReturnCode is replaced at once by a copy of the source's; both objects still
+		// share the same channel array.
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public IbRdmaChannelsReturned(IbRdmaChannelsReturned ircr)
 		{

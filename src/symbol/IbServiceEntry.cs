@@ -40,8 +40,8 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// The new name and id objects are discarded; the copy shares the source's name and id
-		/// instances.
+		/// The new name and id objects are discarded; the copy takes copies of the source's name
+		/// and id instances.
 		/// </summary>
 		public IbServiceEntry(IbServiceEntry ise)
 		{

@@ -34,8 +34,8 @@ namespace devmgr.versioned.symbol
 			this.pitStats = new IbPointInTimeStatistics();
 		}
 		
-		// The fresh parts are overwritten immediately by the source's references, so the copy
-		// shares all three parts with the source.
+		// The fresh parts are overwritten immediately by copies of the source's parts, so the
+		// copy shares none of the three parts with the source.
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public IbStatisticalData(IbStatisticalData isd)
 		{

@@ -67,8 +67,8 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// Copy constructor; the new ComponentRef is replaced by the source's reference, so both
-		/// objects share one board reference.
+		/// Copy constructor; the new ComponentRef is replaced by a copy of the source's
+		/// reference, so each object has its own board reference.
 		/// </summary>
 		public IbTcaStatistics(IbTcaStatistics its)
 		{

@@ -38,8 +38,8 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// Copy constructor that shares the source's return code and array rather than cloning
-		/// them, so changes through either object show in both.
+		/// Copy constructor that clones the source's return code but shares its array, so changes
+		/// to the array's elements through either object show in both.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ImportDependenciesReturned(devmgr.versioned.symbol.ImportDependenciesReturned idr)

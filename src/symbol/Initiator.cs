@@ -97,8 +97,8 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// Shallow copy: the two objects share the member objects after this call. The fresh
-		/// objects created first are replaced right away.
+		/// The member objects are copied, except nodeName, which the two objects share after this
+		/// call. The fresh objects created first are replaced right away.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Initiator(devmgr.versioned.symbol.Initiator i)

@@ -18,8 +18,7 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// The new settings object is replaced at once by the source's instance, so both
-		/// descriptors share one settings object.
+		/// The new settings object is replaced at once by a copy of the source's instance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public InitiatorCreationDescriptor(devmgr.versioned.symbol.InitiatorCreationDescriptor icd)

@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol{
 		{
 			this.initiatorRef = new ScsiNodeRef();
 			this.settings = new InitiatorChangeableProperties();
-			// Shallow copy: the fresh objects built just above are replaced, so the copy shares
-			// initiatorRef and settings with the source.
+			// The fresh objects built just above are replaced by copies of the source's
+			// initiatorRef and settings.
 			this.initiatorRef = new ScsiNodeRef(ipud.initiatorRef);
 			this.settings = new InitiatorChangeableProperties(ipud.settings);
 		}

@@ -29,7 +29,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new ReturnCode();
 			this.@ref = new SYMbolRef();
-			// Shallow copy: the source's returnCode and ref objects are shared, not duplicated.
+			// The source's returnCode and ref objects are duplicated, not shared.
 			this.returnCode = new ReturnCode(ir.returnCode);
 			this.@ref = new SYMbolRef(ir.@ref);
 		}

@@ -31,7 +31,7 @@ namespace devmgr.versioned.symbol
 		public InterfaceUpdateDescriptor(InterfaceUpdateDescriptor iud)
 		{
 			this.controllerRef = new ControllerRef();
-			// Shallow copy: controllerRef and the portName array are shared with the source.
+			// controllerRef is copied; the portName array is shared with the source.
 			this.controllerRef = new ControllerRef(iud.controllerRef);
 			this.preferredID = iud.preferredID;
 			this.portName = iud.portName;

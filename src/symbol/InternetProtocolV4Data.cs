@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol
 			this.ipv4OutboundPacketPriority = new SettingControl();
 			this.ipv4VlanId = new SettingControl();
 			this.ipv4AddressData = new IpV4AddressData();
-			// Shallow copy: all five nested objects are shared with the source, not duplicated.
+			// All five nested objects are duplicated, not shared with the source.
 			this.ipv4Address = new IpV4Address(ipvd.ipv4Address);
 			this.ipv4AddressConfigMethod = new IpV4ConfigMethod(ipvd.ipv4AddressConfigMethod);
 			this.ipv4OutboundPacketPriority = new SettingControl(ipvd.ipv4OutboundPacketPriority);

@@ -39,7 +39,7 @@ namespace devmgr.versioned.symbol
 			ipv6VlanId = new  devmgr.versioned.symbol.SettingControl();
 		}
 
-		// Shallow copy: the arrays and nested records are shared with the source, so changing an
+		// The nested records are copied, but the arrays are shared with the source, so changing an
 		// element through either object shows in both. The fresh objects made first are replaced
 		// straight away.
 		[MethodImpl(MethodImplOptions.NoInlining)]

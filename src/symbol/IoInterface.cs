@@ -67,8 +67,8 @@ namespace devmgr.versioned.symbol
             this.interfaceRef = new devmgr.versioned.symbol.InterfaceRef();
             this.channelType = new devmgr.versioned.symbol.ChannelType();
             this.ioInterfaceTypeData = new devmgr.versioned.symbol.IOInterfaceTypeData();
-            // The fresh objects made just above are replaced by the source's own, so both
-            // instances share the same field objects.
+            // The fresh objects made just above are replaced by copies of the source's own field
+            // objects.
             this.interfaceRef = new devmgr.versioned.symbol.InterfaceRef(ii.interfaceRef);
             this.channelType = new devmgr.versioned.symbol.ChannelType(ii.channelType);
             this.ioInterfaceTypeData = new devmgr.versioned.symbol.IOInterfaceTypeData(ii.ioInterfaceTypeData);

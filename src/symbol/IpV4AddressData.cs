@@ -83,7 +83,7 @@ namespace devmgr.versioned.symbol
 			this.ipv4Address = new IpV4Address();
 			this.ipv4SubnetMask = new IpV4Address();
 			this.ipv4GatewayAddress = new IpV4Address();
-			// Shallow copy: the four nested objects are shared with the source.
+			// The four nested objects are copied through their own copy constructors.
 			this.configState = new IpConfigState(ivad.configState);
 			this.ipv4Address = new IpV4Address(ivad.ipv4Address);
 			this.ipv4SubnetMask = new IpV4Address(ivad.ipv4SubnetMask);

@@ -50,8 +50,8 @@ namespace devmgr.versioned.symbol
 		
 		public IpV6AddressData(IpV6AddressData ivad)
 		{
-			// These new objects are replaced at once; the copy ends up sharing the source's
-			// address and state.
+			// These new objects are replaced at once by copies of the source's address and
+			// state.
 			address = new IpV6Address();
 			addressState = new IpV6AddressState();
 			address = new IpV6Address(ivad.address);

@@ -89,7 +89,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(end - xdris.getPosition());
 		}
 
-		// Shallow copy: the nested objects are shared with the source, not cloned.
+		// The nested objects are cloned from the source, not shared.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IpV6AddressState(devmgr.versioned.symbol.IpV6AddressState ivas) 
 		{

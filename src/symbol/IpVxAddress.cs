@@ -38,8 +38,8 @@ namespace devmgr.versioned.symbol
             addressType = new IpAddressType();
             ipv4Address = new IpV4Address();
             ipv6Address = new IpV6Address();
-            // Shares the source's member objects rather than copying them, so later edits to those
-            // members show in both instances. The three fresh objects created above are discarded.
+            // Copies the source's member objects through their own copy constructors rather than
+            // sharing them. The three fresh objects created above are replaced by these copies.
             addressType = new IpAddressType(iva.addressType);
             ipv4Address = new IpV4Address(iva.ipv4Address);
             ipv6Address = new IpV6Address(iva.ipv6Address);

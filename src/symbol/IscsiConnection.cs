@@ -47,8 +47,8 @@ namespace devmgr.versioned.symbol
             iscsiInterface = new InterfaceRef();
             negotiatedSettings = new IscsiNegotiableConnectionSettings();
             endpoints = new IscsiConnectionEndpoints();
-            // A shallow copy: the nested objects are shared with the source, and the fresh objects
-            // made just above are replaced.
+            // The nested objects are copied from the source, and the fresh objects made just above
+            // are replaced.
             connectionId = new ConnectionId(ic.connectionId);
             iscsiInterface = new InterfaceRef(ic.iscsiInterface);
             maxTransmitDataSegmentLength = ic.maxTransmitDataSegmentLength;

@@ -70,7 +70,7 @@ namespace devmgr.versioned.symbol
         {
             localEndpoint = new TcpProtocolEndpoint();
             remoteEndpoint = new TcpProtocolEndpoint();
-            // The endpoint objects are shared with the source; the fresh ones created just above
+            // The endpoint objects are copied from the source; the fresh ones created just above
             // are thrown away.
             localEndpoint = new TcpProtocolEndpoint(ice.localEndpoint);
             remoteEndpoint = new TcpProtocolEndpoint(ice.remoteEndpoint);

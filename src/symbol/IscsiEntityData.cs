@@ -57,8 +57,8 @@ namespace devmgr.versioned.symbol
             this.@ipv6IsnsServerAddressConfigMethod = new IpV6ConfigMethod();
             this.@ipv6IsnsServerAddress = new IpV6Address();
             this.@isnsRegistrationState = new IsnsRegistrationState();
-            // ied must not be null. Its scalar values and object references are taken field by
-            // field, and they replace the objects created just above.
+            // ied must not be null. Its scalar values are taken field by field, and copies of its
+            // objects replace the objects created just above.
             icmpPingResponseEnabled = ied.@icmpPingResponseEnabled;
             unnamedDiscoverySessionsEnabled = ied.@unnamedDiscoverySessionsEnabled;
 

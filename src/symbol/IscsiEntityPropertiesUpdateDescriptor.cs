@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
 		public IscsiEntityPropertiesUpdateDescriptor(IscsiEntityPropertiesUpdateDescriptor iepud)
 		{
 			settings = new IscsiEntityChangeableProperties();
-			// The copy shares the source's settings object rather than cloning it, so changes
-			// through either descriptor are seen by both.
+			// The settings object is copied through its own copy constructor rather than shared
+			// with the source.
 			settings = new IscsiEntityChangeableProperties(iepud.settings);
 		}
 

@@ -36,8 +36,8 @@ namespace devmgr.versioned.symbol
 		{
 			initiatorNodeName = new IscsiName();
 			initiatorSessionId = new IscsiSessionId();
-			// Assigns references after the fresh objects, so the copy shares name and session
-			// objects with the source.
+			// Replaces the fresh objects with copies, so the copy has its own name and session
+			// objects.
 			initiatorNodeName = new IscsiName(iipi.initiatorNodeName);
 			initiatorSessionId = new IscsiSessionId(iipi.initiatorSessionId);
 		}

@@ -64,8 +64,8 @@ namespace devmgr.versioned.symbol
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public IscsiNegotiationDefaults(global::devmgr.versioned.symbol.IscsiNegotiationDefaults ind)
 		{
-			// The fresh objects are at once replaced by the source's references, so the copy
-			// shares both parts with the source.
+			// The fresh objects are at once replaced by copies of the source's two parts, made
+			// through their own copy constructors.
 			this.sessionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableSessionSettings();
 			this.connectionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableConnectionSettings();
 			this.sessionDefaults = new global::devmgr.versioned.symbol.IscsiNegotiableSessionSettings(ind.sessionDefaults);

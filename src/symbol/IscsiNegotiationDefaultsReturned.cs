@@ -64,8 +64,8 @@ namespace devmgr.versioned.symbol
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public IscsiNegotiationDefaultsReturned(global::devmgr.versioned.symbol.IscsiNegotiationDefaultsReturned indr)
 		{
-			// The new objects are at once replaced by references from the source, so the copy
-			// shares them.
+			// The new objects are at once replaced by copies of the source's, so the copy does not
+			// share them.
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode();
 			this.defaults = new global::devmgr.versioned.symbol.IscsiNegotiationDefaults();
 			this.returnCode = new global::devmgr.versioned.symbol.ReturnCode(indr.returnCode);

@@ -60,7 +60,7 @@ namespace devmgr.versioned.symbol
 		{
 			localEndpoint = new ScsiProtocolEndpoint();
 			remoteEndpoint = new ScsiProtocolEndpoint();
-			// Shares the source's endpoint objects rather than copying them.
+			// Copies the source's endpoint objects rather than sharing them.
 			localEndpoint = new ScsiProtocolEndpoint(ise.localEndpoint);
 			remoteEndpoint = new ScsiProtocolEndpoint(ise.remoteEndpoint);
 		}

@@ -30,7 +30,7 @@ public class IscsiSessionsReturned : global::java.lang.Object, global::devmgr.ve
 
     private const long serialVersionUID = (long)1L;
 
-    // Shallow copy; the sessions array is shared, not cloned.
+    // The return code is copied; the sessions array is shared, not cloned.
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public IscsiSessionsReturned(global::devmgr.versioned.symbol.IscsiSessionsReturned isr)
     {

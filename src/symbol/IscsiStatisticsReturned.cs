@@ -30,7 +30,7 @@ public class IscsiStatisticsReturned : global::java.lang.Object, global::devmgr.
 
     private const long serialVersionUID = (long)1L;
 
-    // Shallow copy; the statistics array and return code object are shared.
+    // The return code object is copied; the statistics array is shared.
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public IscsiStatisticsReturned(global::devmgr.versioned.symbol.IscsiStatisticsReturned isr)
     {

@@ -37,8 +37,7 @@ namespace devmgr.versioned.symbol
 		public IscsiTargetPortId(devmgr.versioned.symbol.IscsiTargetPortId itpi)
 		{
 			targetNodeName = new devmgr.versioned.symbol.IscsiName();
-			// The copy shares the same IscsiName instance as the source, so a change made through
-			// one is seen by the other.
+			// The copy gets its own IscsiName, made from the source's by its copy constructor.
 			targetNodeName = new devmgr.versioned.symbol.IscsiName(itpi.targetNodeName);
 			targetPortalGroupTag = itpi.targetPortalGroupTag;
 		}

@@ -128,8 +128,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IscsiTargetStatistics(devmgr.versioned.symbol.IscsiTargetStatistics its)
 		{
-			// This new node is thrown away on the next line. The copy shares its target reference
-			// with the source rather than holding its own copy.
+			// This new node is thrown away on the next line. The copy holds its own copy of the
+			// source's target reference rather than sharing it.
 			target = new ScsiNodeRef();
 			target = new ScsiNodeRef(its.target);
 			successfulLogins = its.successfulLogins;

@@ -64,7 +64,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(end - xdris.getPosition());
 		}
 
-		// Shares the source's IpVxAddress; the instance created first is replaced straight away.
+		// Copies the source's IpVxAddress; the instance created first is replaced straight away.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public IsnsServerLocation(IsnsServerLocation isl)
 		{

@@ -48,8 +48,8 @@ namespace devmgr.versioned.symbol
 			volumeRef = new devmgr.versioned.symbol.AbstractVolRef();
 			type = new devmgr.versioned.symbol.LUNMappingType();
 			mapRef = new devmgr.versioned.symbol.SYMbolRef();
-			// From this point the copy shares each reference object with the source. The instances
-			// created just above are discarded.
+			// From this point the copy takes a copy of each of the source's reference objects. The
+			// instances created just above are discarded.
 			lunMappingRef = new devmgr.versioned.symbol.LUNMappingRef(lunm.lunMappingRef);
 			lun = lunm.lun;
 			ssid = lunm.ssid;

@@ -42,8 +42,8 @@ namespace devmgr.versioned.symbol
 		{
 			volumeRef = new devmgr.versioned.symbol.AbstractVolRef();
 			mapRef = new devmgr.versioned.symbol.SYMbolRef();
-			// lun and perms are copied by value, while volumeRef and mapRef are shared with the
-			// source object.
+			// lun and perms are copied by value, and volumeRef and mapRef are copied through their
+			// own copy constructors.
 			lun = lunmcd.lun;
 			perms = lunmcd.perms;
 			volumeRef = new devmgr.versioned.symbol.AbstractVolRef(lunmcd.volumeRef);

@@ -40,8 +40,8 @@ namespace devmgr.versioned.symbol
 		{
 			lunMappingRef = new devmgr.versioned.symbol.LUNMappingRef();
 			mapRef = new devmgr.versioned.symbol.SYMbolRef();
-			// The copy shares the mapping and map reference objects with the source, and only lun
-			// is an independent value.
+			// The mapping and map reference objects are copied through their own copy constructors,
+			// and lun is copied by value.
 			lunMappingRef = new devmgr.versioned.symbol.LUNMappingRef(lunmud.lunMappingRef);
 			lun = lunmud.lun;
 			mapRef = new devmgr.versioned.symbol.SYMbolRef(lunmud.mapRef);

@@ -118,8 +118,7 @@ namespace devmgr.versioned.symbol
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public LinkSpeedDetectionError(LinkSpeedDetectionError lsde)
 		{
-			// These fresh objects are replaced at once by the source's references, so the copy
-			// shares its nested records with the source.
+			// These fresh objects are replaced at once by copies of the source's nested records.
 			this.parentRef = new ControllerRef();
 			this.connector = new SFP_CONNECT_TYPE();
 			this.supportedLinkSpeeds = new SFP_SPEED();

@@ -76,7 +76,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(endPosition - xdris.getPosition());
 		}
 
-		// Tray and parent references are shared with the source rather than duplicated.
+		// Tray and parent references are duplicated rather than shared with the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Location(Location l)
 		{

@@ -52,8 +52,8 @@ namespace devmgr.versioned.symbol
       : base()
     {
       this.objectType = new devmgr.versioned.symbol.LockdownFaultObjectType();
-      // This shares the source's type object rather than copying it, so the object made on the
-      // line above is discarded and later edits through either locator affect both.
+      // This copies the source's type object rather than sharing it; the object made on the
+      // line above is discarded.
       this.objectType = new devmgr.versioned.symbol.LockdownFaultObjectType(lfl.objectType);
       this.objectNumber = lfl.objectNumber;
     }

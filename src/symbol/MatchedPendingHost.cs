@@ -225,8 +225,8 @@ namespace devmgr.versioned.symbol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MatchedPendingHost(MatchedPendingHost mph)
         {
-            // These defaults are overwritten at once; the copy shares the source's objects and
-            // arrays rather than cloning them.
+            // These defaults are overwritten at once; the copy clones the source's objects but
+            // shares its arrays rather than cloning them.
             this.pendingHost = new PendingHost();
             this.matchingConfiguredHost = new HostRef();
             this.matchType = new PendingHostMatchType();

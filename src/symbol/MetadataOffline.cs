@@ -58,8 +58,7 @@ namespace devmgr.versioned.symbol
 		public MetadataOffline(MetadataOffline mo)
 		{
 			this.metadataVolume = new MetadataVolRef();
-			// The copy shares the source's MetadataVolRef, so nested changes show through both
-			// objects.
+			// The copy gets its own copy of the source's MetadataVolRef.
 			this.metadataVolume = new MetadataVolRef(mo.metadataVolume);
 		}
 

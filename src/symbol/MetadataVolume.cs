@@ -113,8 +113,8 @@ namespace devmgr.versioned.symbol
 			this.associatedVolume = new AbstractVolRef();
 			this.preferredManager = new ControllerRef();
 			this.perms = new VolumePerms();
-			// These assignments replace the objects built just above, so the copy shares its
-			// references, perms and reserved1 array with the source rather than duplicating them.
+			// These assignments replace the objects built just above with copies of the source's
+			// references and perms; only the reserved1 array is shared with the source.
 			this.metadataVolRef = new MetadataVolRef(mv.metadataVolRef);
 			this.metadataVolType = new MetadataVolType(mv.metadataVolType);
 			this.associatedVolume = new AbstractVolRef(mv.associatedVolume);

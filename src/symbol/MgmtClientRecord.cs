@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MgmtClientRecord(MgmtClientRecord mcr)
 		{
-			// The fresh id is replaced at once, so the copy shares both the id object and the byte
-			// array with the source.
+			// The fresh id is replaced at once by a copy of the source's; the byte array is still
+			// shared with the source.
 			this.id = new MgmtClientRecordId();
 			this.id = new MgmtClientRecordId(mcr.id);
 			this.content = mcr.content;

@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MgmtClientRecordDeleteDescriptor(MgmtClientRecordDeleteDescriptor mcrdd)
         {
-            // These fresh objects are overwritten on the next lines, so the copy shares both range
-            // identifiers with the source. Changing one affects the other.
+            // These fresh objects are overwritten on the next lines with copies of both range
+            // identifiers from the source.
             rangeBegin = new MgmtClientRecordId();
             rangeEnd = new MgmtClientRecordId();
             rangeBegin = new MgmtClientRecordId(mcrdd.rangeBegin);

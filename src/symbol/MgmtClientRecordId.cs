@@ -72,8 +72,8 @@ namespace devmgr.versioned.symbol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MgmtClientRecordId(MgmtClientRecordId mcri)
         {
-            // This new group object is replaced on the next lines, so the copy shares groupId with
-            // the source instead of owning one.
+            // This new group object is replaced on the next lines by a copy of the source's
+            // groupId, so the copy owns its own one.
             groupId = new MCR_GROUP_ID();
             reserved = mcri.reserved;
             recordNum = mcri.recordNum;

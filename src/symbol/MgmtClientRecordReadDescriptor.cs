@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MgmtClientRecordReadDescriptor(MgmtClientRecordReadDescriptor mcrrd)
         {
-            // These objects are immediately replaced, so the copy shares the range identifiers
-            // with the source rather than cloning them.
+            // These objects are immediately replaced by copies of the source's range
+            // identifiers.
             rangeBegin = new MgmtClientRecordId();
             rangeEnd = new MgmtClientRecordId();
             rangeBegin = new MgmtClientRecordId(mcrrd.rangeBegin);

@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 		public MgmtClientRecordReadResult(MgmtClientRecordReadResult mcrrr)
 		{
 			retCode = new ReturnCode();
-			// Shares the source's ReturnCode and array, so later changes to either instance show
-			// in both.
+			// Copies the source's ReturnCode; the array is still shared, so changes to its
+			// elements show in both instances.
 			retCode = new ReturnCode(mcrrr.retCode);
 			records = mcrrr.records;
 		}

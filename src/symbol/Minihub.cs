@@ -158,8 +158,9 @@ namespace devmgr.versioned.symbol
 			xdris.skip(num - xdris.getPosition());
 		}
 
-		// Field-by-field shallow copy. The nested objects and reserved arrays are shared with m,
-		// and only the int, long and string fields behave as independent values.
+		// Field-by-field copy. The nested objects are copied through their own copy constructors
+		// and the reserved arrays are shared with m; the int, long and string fields behave as
+		// independent values.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Minihub(Minihub m)
 		{

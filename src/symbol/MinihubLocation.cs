@@ -76,7 +76,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(end - xdris.getPosition());
 		}
 
-		// Shares the MinihubType reference with the source; the ints are copied by value.
+		// Copies the MinihubType through its own copy constructor; the ints are copied by value.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MinihubLocation(MinihubLocation ml)
 		{

@@ -61,7 +61,7 @@ namespace devmgr.versioned.symbol
         {
             minihubType = new MinihubType();
             parentController = new ControllerRef();
-            // Replaces the fresh objects with references shared with the source.
+            // Replaces the fresh objects with copies of the source's objects.
             minihubType = new MinihubType(mtd.minihubType);
             parentController = new ControllerRef(mtd.parentController);
         }

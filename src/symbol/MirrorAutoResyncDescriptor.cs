@@ -27,7 +27,7 @@ namespace devmgr.versioned.symbol
         public MirrorAutoResyncDescriptor(MirrorAutoResyncDescriptor mard)
         {
             mirrorProxy = new MirrorProxyRef();
-            // Shares the source's MirrorProxyRef, so the object made just before is dropped.
+            // Copies the source's MirrorProxyRef, so the object made just before is dropped.
             mirrorProxy = new MirrorProxyRef(mard.mirrorProxy);
             allowFlag = mard.allowFlag;
         }

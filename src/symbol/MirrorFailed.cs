@@ -24,9 +24,8 @@ namespace devmgr.versioned.symbol
 		 public MirrorFailed(MirrorFailed mf)
 		 {
 			this.mirrorVolume = new MirrorProxyRef();
-			// This replaces the reference made on the line above. The copy ends up sharing the
-			// source's MirrorProxyRef instance, so changes made through one message show in the
-			// other.
+			// This replaces the reference made on the line above with a copy of the source's
+			// MirrorProxyRef instance.
 			this.mirrorVolume = new MirrorProxyRef(mf.mirrorVolume);
 		 }
 

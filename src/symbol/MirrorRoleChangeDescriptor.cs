@@ -27,8 +27,8 @@ namespace devmgr.versioned.symbol
 		 {
 			this.mirrorProxy = new MirrorProxyRef();
 			this.toRole = new MirrorProxyRole();
-			// These plain assignments replace the defaults made just above. The copy shares the
-			// proxy and role objects with the source, and only the bool is truly duplicated.
+			// These assignments replace the defaults made just above. The proxy and role objects
+			// are copied through their own copy constructors, and the bool is copied by value.
 			this.mirrorProxy = new MirrorProxyRef(mrcd.mirrorProxy);
 			this.forced = mrcd.forced;
 			this.toRole = new MirrorProxyRole(mrcd.toRole);

@@ -25,8 +25,8 @@ namespace devmgr.versioned.symbol
 		 {
 			this.mirrorProxy = new MirrorProxyRef();
 			this.syncPriority = new MirrorSyncPriority();
-			// After this assignment the copy refers to the same proxy and priority objects as the
-			// source; they are not cloned.
+			// After this assignment the copy refers to its own copies of the source's proxy and
+			// priority objects; they are not shared.
 			this.mirrorProxy = new MirrorProxyRef(mspd.mirrorProxy);
 			this.syncPriority = new MirrorSyncPriority(mspd.syncPriority);
 		 }

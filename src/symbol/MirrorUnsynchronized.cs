@@ -56,7 +56,7 @@ namespace devmgr.versioned.symbol
 		public MirrorUnsynchronized(MirrorUnsynchronized mu)
 		{
 			this.mirrorVolume = new MirrorProxyRef();
-			// The reference is shared with the source rather than cloned.
+			// The reference is cloned from the source rather than shared.
 			this.mirrorVolume = new MirrorProxyRef(mu.mirrorVolume);
 		}
 

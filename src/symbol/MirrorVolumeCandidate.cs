@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 		 {
 			this.remoteVolLabel = new UserAssignedLabel();
 			this.raidLevel = new RAIDLevel();
-			// The copy shares the WWN array and the label and RAID level objects with the source.
-			// Changing the array's bytes affects both.
+			// The copy shares the WWN array with the source but copies the label and RAID level
+			// objects. Changing the array's bytes affects both.
 			this.remoteVolWWN = mvc.remoteVolWWN;
 			this.remoteVolLabel = new UserAssignedLabel(mvc.remoteVolLabel);
 			this.capacity = mvc.capacity;

@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
 		 public MirrorVolumeCandidateList(MirrorVolumeCandidateList mvcl)
 		 {
 			this.returnCode = new ReturnCode();
-			// The copy shares the source's array and its elements; nothing is cloned.
+			// The copy shares the source's array and its elements; neither is cloned.
 			this.mirrorVolumeCandidate = mvcl.mirrorVolumeCandidate;
 			this.returnCode = new ReturnCode(mvcl.returnCode);
 			this.remoteCfgGeneration = mvcl.remoteCfgGeneration;

@@ -25,8 +25,8 @@ namespace devmgr.versioned.symbol
 			this.consistencyGroupRef = new ConsistencyGroupRef();
 		}
 
-		// The fresh objects are replaced at once; the copy shares the source's parts rather than
-		// cloning them.
+		// The fresh objects are replaced at once; the copy clones the source's parts rather than
+		// sharing them.
 		public MirrorWriteModeDescriptor(MirrorWriteModeDescriptor mwmd)
 		{
 			this.mirrorProxy = new MirrorProxyRef();

@@ -25,7 +25,7 @@ namespace devmgr.versioned.symbol
 		public NVSRAMRegion(NVSRAMRegion nvsramr)
 		{
 			this.regionId = new NVSRAMRegionId();
-			// Shares the region id and the byte array with the source.
+			// Copies the region id; the byte array is still shared with the source.
 			this.regionId = new NVSRAMRegionId(nvsramr.regionId);
 			this.regionData = nvsramr.regionData;
 		}

@@ -25,7 +25,7 @@ namespace devmgr.versioned.symbol
 		public NVSRAMRegionIdAndHostIndex(NVSRAMRegionIdAndHostIndex nvsramriahi)
 		{
 			this.regionId = new NVSRAMRegionId();
-			// The region id object is shared with the source, not cloned.
+			// The region id object is copied from the source, not shared.
 			this.regionId = new NVSRAMRegionId(nvsramriahi.regionId);
 			this.hostIndex = nvsramriahi.hostIndex;
 		}

@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
 		public NVSRAMUpdateDescriptor(NVSRAMUpdateDescriptor nvsramud)
 		{
 			this.regionId = new NVSRAMRegionId();
-			// Region id and data array are shared with the source.
+			// Region id is copied; the data array is shared with the source.
 			this.regionId = new NVSRAMRegionId(nvsramud.regionId);
 			this.offset = nvsramud.offset;
 			this.regionData = nvsramud.regionData;

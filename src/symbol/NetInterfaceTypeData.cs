@@ -58,7 +58,7 @@ namespace devmgr.versioned.symbol
 		{
 			interfaceType = new NetInterfaceType();
 			ethernet = new EthernetInterface();
-			// The copy shares the source's interface type and ethernet objects rather than cloning
+			// The copy clones the source's interface type and ethernet objects rather than sharing
 			// them.
 			interfaceType = new NetInterfaceType(nitd.interfaceType);
 			ethernet = new EthernetInterface(nitd.ethernet);

@@ -28,8 +28,7 @@ namespace devmgr.versioned.symbol
 			this.interfaceRef = new InterfaceRef();
 			this.channelType = new ChannelType();
 			this.netInterfaceTypeData = new NetInterfaceTypeData();
-			// Shares the source's component objects rather than copying them, so changes through
-			// either instance show in both.
+			// Copies the source's component objects rather than sharing them.
 			this.interfaceRef = new InterfaceRef(ni.interfaceRef);
 			this.channelType = new ChannelType(ni.channelType);
 			this.netInterfaceTypeData = new NetInterfaceTypeData(ni.netInterfaceTypeData);

@@ -68,9 +68,9 @@ namespace devmgr.versioned.symbol
 			return this.componentBundle;
 		}
 		
-		// Copy constructor. It shares every reference with ob; arrays and nested bundles are not
-		// cloned, so changing an element through either object changes both. The fresh objects
-		// created first are replaced at once by ob's references.
+		// Copy constructor. The arrays and highLevelVolBundle are shared with ob, not cloned, so
+		// changing an element through either object changes both. The fresh objects created
+		// first are replaced at once by copies of ob's, made through their copy constructors.
 		public ObjectBundle(global::devmgr.versioned.symbol.ObjectBundle ob) : base()
 		{
 			this.sa = new global::devmgr.versioned.symbol.StorageArray();

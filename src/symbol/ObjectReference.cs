@@ -77,8 +77,8 @@ public class ObjectReference : Object, XDRType, SYMbolAPIConstants, java.io.Seri
         controllerRef = new ControllerRef();
         symbolRef = new SYMbolRef();
         typedReference = new TypedSYMbolReference();
-        // The fresh objects made above are replaced, so the copy shares all four members with the
-        // source.
+        // The fresh objects made above are replaced by copies of all four of the source's
+        // members.
         refType = new ObjectReferenceType(or.refType);
         controllerRef = new ControllerRef(or.controllerRef);
         symbolRef = new SYMbolRef(or.symbolRef);

@@ -29,8 +29,7 @@ namespace devmgr.versioned.symbol
 		public PRegistrationList(PRegistrationList prl)
 		{
 			this.returnCode = new ReturnCode();
-			// Shallow copy: the returned code and the registration array are shared with the
-			// source.
+			// The returned code is copied; the registration array is shared with the source.
 			this.returnCode = new ReturnCode(prl.returnCode);
 			this.persistentRegistration = prl.persistentRegistration;
 		}

@@ -43,9 +43,8 @@ namespace devmgr.versioned.symbol
 			parentDrawer = new ComponentRef();
 		}
 
-		// Shallow copy: after this the two records share the same type and reference objects, so
-		// changing one through a getter also changes the other. The fresh objects made first are
-		// thrown away.
+		// After this the two records hold separate copies of the type and reference objects, made
+		// through their own copy constructors. The fresh objects made first are thrown away.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ParentCru(ParentCru pc)
 		{

@@ -67,8 +67,8 @@ namespace devmgr.versioned.symbol
 		public ParentRelativeLocation(global::devmgr.versioned.symbol.ParentRelativeLocation prl)
 		{
 			this.componentType = new global::devmgr.versioned.symbol.EventComponentType();
-			// The copy shares the source's component type object; the instance made on the line
-			// above is dropped.
+			// The source's component type object is copied; the instance made on the line above is
+			// dropped.
 			this.componentType = new global::devmgr.versioned.symbol.EventComponentType(prl.componentType);
 			this.relativePosition = prl.relativePosition;
 		}

@@ -29,8 +29,8 @@ namespace devmgr.versioned.symbol
 			parityStatus = new ParityStatus();
 		}
 
-		// Shallow copy: the return code and status objects are shared with the source, and only
-		// the LBA is copied by value.
+		// The return code and status objects are copied through their own copy constructors,
+		// and the LBA is copied by value.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ParityScanResponse(ParityScanResponse psr)
 		{

@@ -113,8 +113,8 @@ namespace devmgr.versioned.symbol
       : base()
     {
       this.hostLabel = new devmgr.versioned.symbol.UserAssignedLabel();
-      // This shares the label, and line 374 shares the port array. The copy is shallow, so
-      // changing either through one host shows in the other.
+      // This copies the label, but the port array is still shared, so changing its elements
+      // through one host shows in the other.
       this.hostLabel = new devmgr.versioned.symbol.UserAssignedLabel(ph.hostLabel);
       this.hostType = ph.hostType;
       this.hostPortId = ph.hostPortId;

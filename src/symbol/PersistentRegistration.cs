@@ -41,8 +41,8 @@ namespace devmgr.versioned.symbol
 			registrantList = new RegistrantList();
 		}
 
-		// Shallow copy: the reference objects and the registrant list are shared with the source,
-		// so changing the list through either record affects both.
+		// The reference objects are copied; the reservation type and the registrant list are
+		// shared with the source, so changing the list through either record affects both.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PersistentRegistration(PersistentRegistration pr)
 		{

@@ -60,7 +60,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.phyDriveType = new global::devmgr.versioned.symbol.PhysicalDriveType();
 			this.sataDriveAttributes = new global::devmgr.versioned.symbol.SataDriveAttributes();
-			// The source's component objects are shared, not cloned.
+			// The source's component objects are cloned, not shared.
 			this.phyDriveType = new global::devmgr.versioned.symbol.PhysicalDriveType(pdtd.phyDriveType);
 			this.sataDriveAttributes = new global::devmgr.versioned.symbol.SataDriveAttributes(pdtd.sataDriveAttributes);
 		}

@@ -70,7 +70,7 @@ namespace devmgr.versioned.symbol
 		{
 			type = new PhysicalInterfaceType();
 			ethernetData = new EthernetInterfaceData();
-			// The copy shares the type and ethernet objects with the source.
+			// The copy clones the type and ethernet objects from the source.
 			type = new PhysicalInterfaceType(pitd.type);
 			ethernetData = new EthernetInterfaceData(pitd.ethernetData);
 		}

@@ -74,8 +74,7 @@ namespace devmgr.versioned.symbol
 			capability = new Capability();
 			featureId = new FeatureId();
 		}
-		// The fresh Capability and FeatureId are replaced at once, so the copy shares both objects
-		// with pf; changing one through either record affects the other.
+		// The fresh Capability and FeatureId are replaced at once by copies of pf's objects.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PremiumFeature(PremiumFeature pf)
 		{

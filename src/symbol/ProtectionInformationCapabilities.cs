@@ -53,7 +53,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.protectionType = new global::devmgr.versioned.symbol.ProtectionType();
 			this.protectionInformationCapable = pic.protectionInformationCapable;
-			// The ProtectionType is shared with the source, so the new instance allocated just
+			// The ProtectionType is copied from the source, so the new instance allocated just
 			// above is discarded.
 			this.protectionType = new global::devmgr.versioned.symbol.ProtectionType(pic.protectionType);
 		}

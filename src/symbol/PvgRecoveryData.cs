@@ -52,7 +52,7 @@ namespace devmgr.versioned.symbol
 			// Skips unknown trailing fields so the stream ends up just past this record.
 			xdris.skip(end - xdris.getPosition());
 		}
-		// The new references are replaced at once; the copy shares drive and volumeGroup with prd.
+		// The new references are replaced at once by copies of prd's drive and volumeGroup.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public PvgRecoveryData(PvgRecoveryData prd)
 		{

@@ -26,8 +26,8 @@ namespace devmgr.versioned.symbol
 		public RLSCommandDescriptor(devmgr.versioned.symbol.RLSCommandDescriptor rlscd)
 			: base()
 		{
-			// These fresh objects are replaced straight away; the copy shares the source's
-			// command, channels and devices.
+			// These fresh objects are replaced straight away by copies of the source's command
+			// and devices; the channels array is shared with the source.
 			command = new devmgr.versioned.symbol.RLSCommand();
 			devices = new devmgr.versioned.symbol.RLSDevices();
 			command = new devmgr.versioned.symbol.RLSCommand(rlscd.command);

@@ -85,8 +85,8 @@ namespace devmgr.versioned.symbol
 			xdris.skip(i - xdris.getPosition());
 		}
 
-		// Shallow copy: device and rlsCount are shared with the source, and the fresh objects made
-		// first are discarded.
+		// Copies device and rlsCount through their own copy constructors, and the fresh
+		// objects made first are discarded.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public RLSData(RLSData rlsd)
 		{

@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 			this.controller = new ControllerRef();
 			this.drive = new DriveRef();
 			this.esm = new ComponentRef();
-			// All four references are shared with the source.
+			// All four references are copied from the source, not shared.
 			this.type = new RLSDeviceType(rlsd.type);
 			this.controller = new ControllerRef(rlsd.controller);
 			this.drive = new DriveRef(rlsd.drive);

@@ -20,8 +20,8 @@ namespace devmgr.versioned.symbol
 		public RLSResults(devmgr.versioned.symbol.RLSResults rlsr)
 			: base()
 		{
-			// Overwritten on the next line; the copy shares the source's ReturnCode and all three
-			// arrays.
+			// Overwritten on the next line by a copy of the source's ReturnCode; the copy shares
+			// all three arrays with the source.
 			returnCode = new devmgr.versioned.symbol.ReturnCode();
 			returnCode = new devmgr.versioned.symbol.ReturnCode(rlsr.returnCode);
 			overallRLSTime = rlsr.overallRLSTime;

@@ -82,7 +82,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(endPosition - xdris.getPosition());
 		}
 
-		// Members are shared with the source rather than duplicated.
+		// Members are duplicated rather than shared with the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public RTRAttributes(RTRAttributes rtra)
 		{

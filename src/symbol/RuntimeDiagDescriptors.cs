@@ -48,9 +48,9 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new ReturnCode();
 			this.statusCode = new ReturnCode();
-			// The copy is shallow. Once the placeholders above are replaced, the new object shares
-			// the ReturnCode instances and both arrays with rdr, so a change made through either
-			// object is seen by both. A null rdr throws.
+			// The placeholders above are replaced by copies of rdr's ReturnCode instances, but
+			// both arrays are still shared with rdr, so a change to their elements made through
+			// either object is seen by both. A null rdr throws.
 			this.returnCode = new ReturnCode(rdr.returnCode);
 			this.statusCode = new ReturnCode(rdr.statusCode);
 			this.testResults = rdr.testResults;
@@ -288,9 +288,8 @@ namespace devmgr.versioned.symbol
 			this.testID = new RuntimeDiagTestID();
 			this.testStatus = new RuntimeDiagTestStatus();
 			this.testLevel = new RuntimeDiagTestLevel();
-			// Shallow copy: the new result shares rdtr's testID, testStatus and testLevel objects,
-			// so setValue on one of them through either result affects both. Only channel is
-			// copied by value.
+			// The testID, testStatus and testLevel objects are copied through their own copy
+			// constructors, and channel is copied by value.
 			this.testID = new RuntimeDiagTestID(rdtr.testID);
 			this.channel = rdtr.channel;
 			this.testStatus = new RuntimeDiagTestStatus(rdtr.testStatus);

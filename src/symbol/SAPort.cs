@@ -95,8 +95,8 @@ namespace devmgr.versioned.symbol
 			}
 			xdris.skip(len - xdris.getPosition());
 		}
-		// The fresh nested references are replaced by sap's field values, which are assigned
-		// directly rather than copied through constructors. sap must not be null.
+		// The fresh nested references are replaced by copies of sap's, made through their own
+		// copy constructors. sap must not be null.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SAPort(devmgr.versioned.symbol.SAPort sap)
 		{

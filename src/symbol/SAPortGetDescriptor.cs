@@ -62,8 +62,8 @@ namespace devmgr.versioned.symbol
 			}
 			xdris.skip(len - xdris.getPosition());
 		}
-		// Copies portId and assigns sapgd's controllerRef directly, replacing the one just built,
-		// without copying it through a constructor.
+		// Copies portId and copies sapgd's controllerRef through its copy constructor, replacing
+		// the one just built.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SAPortGetDescriptor(devmgr.versioned.symbol.SAPortGetDescriptor sapgd)
 		{

@@ -66,8 +66,8 @@ namespace devmgr.versioned.symbol
 			}
 			xdris.skip(len - xdris.getPosition());
 		}
-		// Assigns sapg's nested fields directly, replacing the ones just built, instead of copying
-		// them. sapg must not be null.
+		// Copies sapg's nested fields through their own copy constructors, replacing the ones just
+		// built. sapg must not be null.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SAPortGroup(devmgr.versioned.symbol.SAPortGroup sapg)
 		{

@@ -133,8 +133,8 @@ public class SCSIInitiatorPortId : global::java.lang.Object, global::devmgr.vers
     this.ibPortName = new global::devmgr.versioned.symbol.IbGlobalId();
     this.iscsiPortName = new global::devmgr.versioned.symbol.IscsiInitiatorPortId();
     this.sasPortName = new global::devmgr.versioned.symbol.SasAddress();
-    // These assignments replace the fresh objects made just above, so the copy shares all its
-    // members with the source object.
+    // These assignments replace the fresh objects made just above with copies of the source's
+    // members; only the portName array is shared with the source object.
     this.ioInterfaceType = new global::devmgr.versioned.symbol.IOInterfaceType(scsiipi.ioInterfaceType);
     this.portName = scsiipi.portName;
     this.ibPortName = new global::devmgr.versioned.symbol.IbGlobalId(scsiipi.ibPortName);

@@ -95,8 +95,8 @@ namespace devmgr.versioned.symbol
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SCSIInterface(devmgr.versioned.symbol.SCSIInterface scsii)
 		{
-			// This fresh instance is replaced a few lines below, so the copy shares the source's
-			// driver type, strings and byte arrays rather than duplicating them.
+			// This fresh instance is replaced a few lines below by a copy of the source's driver
+			// type; the string and byte arrays are still shared rather than duplicated.
 			scsiType = new devmgr.versioned.symbol.SCSIDriverType();
 			channel = scsii.channel;
 			scsiID = scsii.scsiID;

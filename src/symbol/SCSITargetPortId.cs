@@ -94,8 +94,8 @@ namespace devmgr.versioned.symbol
 			ibPortName = new devmgr.versioned.symbol.IbGlobalId();
 			iscsiPortName = new devmgr.versioned.symbol.IscsiTargetPortId();
 			sasPortName = new devmgr.versioned.symbol.SasAddress();
-			// Replaces the objects built above, so the copy shares the type, the byte array and
-			// the name objects with its source.
+			// Replaces the objects built above with copies of the source's type and name objects;
+			// the byte array is still shared with the source.
 			ioInterfaceType = new devmgr.versioned.symbol.IOInterfaceType(scsitpi.ioInterfaceType);
 			portName = scsitpi.portName;
 			ibPortName = new devmgr.versioned.symbol.IbGlobalId(scsitpi.ibPortName);

@@ -133,8 +133,8 @@ namespace devmgr.versioned.symbol
 			}
 			xdris.skip(len - xdris.getPosition());
 		}
-		// All four of sfpptd's fields are assigned directly, replacing the fresh ones just built,
-		// so the nested objects are not copied. sfpptd must not be null.
+		// All four of sfpptd's fields are copied through their own copy constructors, replacing
+		// the fresh ones just built. sfpptd must not be null.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SFPParentTypeData(devmgr.versioned.symbol.SFPParentTypeData sfpptd)
 		{

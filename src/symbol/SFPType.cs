@@ -53,9 +53,9 @@ namespace devmgr.versioned.symbol
 			sfpTransmissionMedia = new SFP_TRANSMISSION_MEDIA();
 		}
 		
-		// This is a shallow copy: the nested code objects, strings and byte arrays are the same
-		// instances sfpt holds. Calling setValue on the copy's speed object therefore also changes
-		// sfpt, and a null sfpt throws.
+		// The nested code objects are copied through their own copy constructors, but the strings
+		// and byte arrays are the same instances sfpt holds. Calling setValue on the copy's speed
+		// object therefore leaves sfpt unchanged, and a null sfpt throws.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SFPType(SFPType sfpt)
 		{

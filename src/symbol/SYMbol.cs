@@ -188,8 +188,8 @@ namespace devmgr.versioned.symbol
 {
 			componentType = new ComponentType();
 			symbolRef = new SYMbolRef();
-			// The copy shares the source's component objects rather than duplicating them, so a
-			// change made through either reference is visible in the other.
+			// The copy duplicates the source's component objects through their own copy
+			// constructors rather than sharing them.
 			componentType = new ComponentType(tsymr.componentType);
 			symbolRef = new SYMbolRef(tsymr.symbolRef);
 		}
@@ -252,8 +252,8 @@ namespace devmgr.versioned.symbol
 		public PRegistrant(PRegistrant pr)
 {
 			itNexus = new ITNexus();
-			// The copy shares the source's nexus and byte arrays, so editing the array contents
-			// through one record also changes the other.
+			// The copy clones the source's nexus but shares its byte arrays, so editing the array
+			// contents through one record also changes the other.
 			itNexus = new ITNexus(pr.itNexus);
 			registrationKey = pr.registrationKey;
 			reserved = pr.reserved;
@@ -458,8 +458,8 @@ namespace devmgr.versioned.symbol
 			reservationTypeID = new ReservationTypeID();
 			registrantList = new PRegistrantList();
 			holdingITNexus = new ITNexus();
-			// All reference fields are shared with the source, so only lun and ptpl_A are
-			// independent copies.
+			// Only reservationTypeID is shared with the source; the other reference fields are
+			// copied through their own copy constructors, and lun and ptpl_A are copied by value.
 			volumeRef = new AbstractVolRef(pr.volumeRef);
 			lun = pr.lun;
 			reservationTypeID = pr.reservationTypeID;

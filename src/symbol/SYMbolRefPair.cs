@@ -22,7 +22,7 @@ namespace devmgr.versioned.symbol
         }
         
         /// <summary>
-        /// A shallow copy: the new pair refers to the same two reference objects as the source.
+        /// The new pair holds copies of the source's two reference objects.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public SYMbolRefPair(SYMbolRefPair symrp)

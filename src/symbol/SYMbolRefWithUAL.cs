@@ -22,8 +22,8 @@ namespace devmgr.versioned.symbol
         }
         
         /// <summary>
-        /// Copies the two references from the source, so both instances share the same reference
-        /// and label objects.
+        /// Copies the two references from the source through their own copy constructors, so the
+        /// instances do not share the same reference and label objects.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public SYMbolRefWithUAL(SYMbolRefWithUAL symrwual)

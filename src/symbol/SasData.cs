@@ -81,8 +81,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SasData(SasData sd)
 		{
-			// The fresh provider is overwritten at once. The copy shares portProvider and the
-			// portData array with the source.
+			// The fresh provider is overwritten at once by a copy of the source's. The copy still
+			// shares the portData array with the source.
 			this.portProvider = new SasPortProviderDevice();
 			this.portProvider = new SasPortProviderDevice(sd.portProvider);
 			this.portData = sd.portData;

@@ -105,8 +105,8 @@ public SasExpander()
 			xdris.skip(_endIndex - xdris.getPosition());
 		}
 		
-		// Shallow copy. The firmware bytes, the port array and the nested objects are shared with
-		// the source, not duplicated.
+		// The nested objects are copied through their own copy constructors. The firmware bytes
+		// and the port array are shared with the source, not duplicated.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public SasExpander(devmgr.versioned.symbol.SasExpander se)
 		{

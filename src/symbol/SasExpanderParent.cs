@@ -78,8 +78,8 @@ namespace devmgr.versioned.symbol
 			expanderParentType = new SasExpanderParentType();
 			parentController = new ControllerRef();
 			parentEsm = new ComponentRef();
-			// These replace the objects just created, so the new instance shares sep's three
-			// objects rather than copying them.
+			// These replace the objects just created with copies of sep's three objects rather than
+			// sharing them.
 			expanderParentType = new SasExpanderParentType(sep.expanderParentType);
 			parentController = new ControllerRef(sep.parentController);
 			parentEsm = new ComponentRef(sep.parentEsm);

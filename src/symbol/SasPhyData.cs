@@ -31,8 +31,8 @@ namespace devmgr.versioned.symbol
 			}
 		}
 
-		// Copy constructor: the three nested records are shared by reference with the source, not
-		// copied, so changing one through either object shows in both.
+		// Copy constructor: the three nested records are copied through their own copy
+		// constructors, not shared by reference with the source.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SasPhyData(SasPhyData spd) : base()
 		{

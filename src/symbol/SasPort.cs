@@ -115,8 +115,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		
-		// Shallow copy: the source and the copy share the same member objects and the same phy
-		// array. Changing one is visible through the other.
+		// The member objects are copied, but the source and the copy share the same phy array.
+		// Changing its elements through one is visible through the other.
 		public SasPort(SasPort sp)
 		{
 			{

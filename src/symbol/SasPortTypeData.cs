@@ -82,7 +82,7 @@ namespace devmgr.versioned.symbol
 			}
 		}
 
-		// The copy shares the nested objects with the source, so changing one changes both.
+		// The nested objects are copied through their own copy constructors.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public SasPortTypeData(SasPortTypeData sptd) : base()
 		{

@@ -50,7 +50,7 @@ namespace devmgr.versioned.symbol
 		}
 
 		/// <summary>
-		/// Shares the source's member objects rather than copying them.
+		/// Copies the source's member objects rather than sharing them.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ScsiAlias(devmgr.versioned.symbol.ScsiAlias sa)

@@ -74,8 +74,8 @@ public class ScsiToAtaTranslatorData : global::java.lang.Object, global::devmgr.
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public ScsiToAtaTranslatorData(global::devmgr.versioned.symbol.ScsiToAtaTranslatorData statd)
 	{
-		// This fresh SatType is replaced straight away. The copy ends up sharing the source's
-		// SatType instance, so changes to it show in both objects.
+		// This fresh SatType is replaced straight away. The copy ends up with its own copy of
+		// the source's SatType instance.
 		satType = new global::devmgr.versioned.symbol.SatType();
 		vendorId = statd.vendorId;
 		productId = statd.productId;

@@ -62,8 +62,8 @@ namespace devmgr.versioned.symbol
 		public SecurityKeyNeeded(SecurityKeyNeeded skn)
 		{
 			this.lockKeyIDRef = new LockKeyIDRef();
-			// Replaces the fresh instance with the source's reference, so both objects share one
-			// LockKeyIDRef.
+			// Replaces the fresh instance with a copy of the source's reference, so each object has
+			// its own LockKeyIDRef.
 			this.lockKeyIDRef = new LockKeyIDRef(skn.lockKeyIDRef);
 		}
 

@@ -61,8 +61,8 @@ public class SnapshotCreationDescriptor : java.lang.Object, XDRType, SYMbolAPICo
         repFullPolicy = new RepositoryFullPolicy();
         candidate = new VolumeCandidate();
         volumeGroupLabel = new UserAssignedLabel();
-        // The defaults made just above are replaced by the other descriptor's field values; a null
-        // scd fails here with a NullReferenceException.
+        // The defaults made just above are replaced by copies of the other descriptor's records
+        // (repFullPolicy is shared); a null scd fails here with a NullReferenceException.
         baseVolume = new AbstractVolRef(scd.baseVolume);
         snapshotLabel = new UserAssignedLabel(scd.snapshotLabel);
         repositoryLabel = new UserAssignedLabel(scd.repositoryLabel);

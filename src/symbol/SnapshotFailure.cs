@@ -71,7 +71,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		
-		// The flag is copied by value. The two references are shared with the source.
+		// The flag is copied by value. The two references are copied from the source.
 		public SnapshotFailure(SnapshotFailure sf)
 		{
 			{

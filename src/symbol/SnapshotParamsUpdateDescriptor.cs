@@ -44,8 +44,8 @@ namespace devmgr.versioned.symbol
         {
             snapRef = new SnapshotRef();
             repFullPolicy = new RepositoryFullPolicy();
-            // The nested references are shared with the source rather than duplicated, so changing
-            // the snapshot reference or policy object through either instance is seen by both.
+            // The snapshot reference is copied, but the policy object is shared with the source
+            // rather than duplicated, so changing it through either instance is seen by both.
             snapRef = new SnapshotRef(spud.snapRef);
             warnThreshold = spud.warnThreshold;
             extentStart = spud.extentStart;

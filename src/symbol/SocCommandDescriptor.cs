@@ -30,7 +30,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.command = new devmgr.versioned.symbol.SocCommand();
 			this.localController = new devmgr.versioned.symbol.ControllerRef();
-			// The copy shares the command and controller objects with the source, so the instances
+			// The copy gets copies of the source's command and controller objects, so the instances
 			// allocated just above are discarded.
 			this.command = new devmgr.versioned.symbol.SocCommand(scd.command);
 			this.localController = new devmgr.versioned.symbol.ControllerRef(scd.localController);

@@ -24,8 +24,8 @@ public class SocConnectedDevice : global::java.lang.Object, global::devmgr.versi
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public SocConnectedDevice(global::devmgr.versioned.symbol.SocConnectedDevice scd)
 	{
-		// This fresh instance is replaced straight away. The copy ends up sharing the source's
-		// SocConnectedDeviceTypeData, so changes to it show in both objects.
+		// This fresh instance is replaced straight away. The copy ends up with its own copy of
+		// the source's SocConnectedDeviceTypeData.
 		socConnectedDeviceData = new global::devmgr.versioned.symbol.SocConnectedDeviceTypeData();
 		channel = scd.channel;
 		socConnectedDeviceData = new global::devmgr.versioned.symbol.SocConnectedDeviceTypeData(scd.socConnectedDeviceData);

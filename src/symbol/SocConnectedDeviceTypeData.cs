@@ -217,9 +217,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Copies references, not objects: the new instance shares its members with scdtd, so later
-		/// changes through either are visible in both. The fresh objects made first are discarded
-		/// at once.
+		/// Copies objects, not references: each member is copied from scdtd through its own copy
+		/// constructor. The fresh objects made first are discarded at once.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SocConnectedDeviceTypeData(SocConnectedDeviceTypeData scdtd)

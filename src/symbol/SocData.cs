@@ -88,7 +88,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(i - xdris.getPosition());
 		}
 
-		// Shallow copy: the device data object and the port array are shared with the source.
+		// The device data object is copied; the port array is shared with the source.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SocData(SocData sd)
 		{

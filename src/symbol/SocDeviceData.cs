@@ -102,7 +102,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shares the parent object with sdd; the booleans and the int are copied by value.
+		/// Copies the parent object from sdd; the booleans and the int are copied by value.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SocDeviceData(SocDeviceData sdd)

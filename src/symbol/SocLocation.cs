@@ -86,7 +86,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(end - xdris.getPosition());
 		}
 
-		// Shares the source's ChannelType instance rather than copying it; the object made on the
+		// Copies the source's ChannelType through its own copy constructor; the object made on the
 		// first line is discarded at once.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SocLocation(SocLocation sl)

@@ -126,7 +126,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Reference copy: this instance and sp share all four members afterwards.
+		/// Copies all four members of sp through their own copy constructors.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SocParent(SocParent sp)

@@ -55,7 +55,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shares all three members with spd rather than cloning them.
+		/// Clones all three members from spd rather than sharing them.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public SocPortData(SocPortData spd)

@@ -20,7 +20,7 @@ namespace devmgr.versioned.symbol
 		{
 			this.returnCode = new devmgr.versioned.symbol.ReturnCode();
 			this.socStatistics = new devmgr.versioned.symbol.SocStatistics();
-			// Both fields are shared with the source object, not copied.
+			// Both fields are copied from the source object, not shared.
 			this.returnCode = new devmgr.versioned.symbol.ReturnCode(ssr.returnCode);
 			this.socStatistics = new devmgr.versioned.symbol.SocStatistics(ssr.socStatistics);
 		}

@@ -62,8 +62,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		
-		// The channel is copied. The controller reference is shared with the source, not
-		// duplicated.
+		// The channel is copied. The controller reference is duplicated, not shared with the
+		// source.
 		public SpeedNegError(SpeedNegError sne)
 		{
 			{

@@ -428,9 +428,9 @@ namespace devmgr.versioned.symbol
 			return count;
 		}
 
-		// Shallow copy: nested records and arrays are shared with sa, not cloned, so changing one
-		// through either object shows in both. The new objects made first are replaced at once by
-		// the assignments that follow.
+		// Nested records are cloned, except featureParameters (no copy constructor), which like
+		// the arrays is shared with sa, so changing one of those through either object shows in
+		// both. The new objects made first are replaced at once by the assignments that follow.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StorageArray(global::devmgr.versioned.symbol.StorageArray sa)
 		{

@@ -58,8 +58,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the new object shares the source's ReturnCode and LUNMapping array, so
-		/// changes to either, or to array elements, show through both objects.
+		/// The ReturnCode is copied, but the new object shares the source's LUNMapping array, so
+		/// changes to array elements show through both objects.
 		/// </summary>
 		public LUNMappings(global::devmgr.versioned.symbol.LUNMappings lunm)
 		{
@@ -502,8 +502,8 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the ReturnCode and LockDownInfo objects are shared with the source, not
-		/// duplicated.
+		/// The ReturnCode and LockDownInfo objects are copied through their own copy
+		/// constructors, not shared with the source.
 		/// </summary>
 		public LockDownInfoReturned(global::devmgr.versioned.symbol.LockDownInfoReturned ldir)
 		{
@@ -608,7 +608,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the byte array and WrappedLockKey are shared, so writing into the array
+		/// The WrappedLockKey is copied, but the byte array is shared, so writing into the array
 		/// through one object changes the other.
 		/// </summary>
 		public LockKeyBlob(global::devmgr.versioned.symbol.LockKeyBlob lkb)
@@ -815,7 +815,7 @@ namespace devmgr.versioned.symbol
 		}
 		
 		/// <summary>
-		/// Shallow copy: the ref object and identifier array are shared with the source.
+		/// The ref object is copied; the identifier array is shared with the source.
 		/// </summary>
 		public LockKeyID(global::devmgr.versioned.symbol.LockKeyID lkid)
 		{

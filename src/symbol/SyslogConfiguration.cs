@@ -67,7 +67,7 @@ namespace devmgr.versioned.symbol {
         public SyslogConfiguration(global::devmgr.versioned.symbol.SyslogConfiguration sc) {
             unchecked {
                 {
-                    // The new address is replaced on the next line but one. The copy gets its
+                    // The new address is replaced three lines below. The copy gets its
                     // own address object, copied from sc's.
                     this.syslogServerIpAddress = new global::devmgr.versioned.symbol.IpVxAddress();
                     this.syslogEnabled = sc.syslogEnabled;

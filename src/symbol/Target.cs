@@ -105,8 +105,8 @@ namespace devmgr.versioned.symbol
         public Target(Target t)
         {
             Target _this = this;
-            // These fresh instances are replaced straight away by the source's references, so the
-            // copy shares all nested objects and the portal array.
+            // These fresh instances are replaced straight away. The ref, alias and auth methods
+            // are copied, but the node name and the portal array are shared with the source.
             this.targetRef = new ScsiNodeRef();
             this.nodeName = new ScsiNodeName();
             this.alias = new ScsiAlias();

@@ -99,9 +99,9 @@ namespace devmgr.versioned.symbol
 			xdris.skip(num - xdris.getPosition());
 		}
 
-		// The fresh objects created first are immediately replaced. The copy shares every field
-		// object and byte array with ts, so changing a nested object through either instance is
-		// seen by both.
+		// The fresh objects created first are immediately replaced. The copy gets its own copies
+		// of the nested objects except repairPolicy, which it shares with ts along with the byte
+		// arrays.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ThermalSensor(ThermalSensor ts)
 		{

@@ -396,7 +396,7 @@ namespace devmgr.versioned.symbol
 
 		/// <summary>
 		/// Copies every field from t, which must not be null. The fresh nested instances created
-		/// first are immediately replaced by t's references. The two arrays are shared with t, so
+		/// first are immediately replaced by copies of t's. The two arrays are shared with t, so
 		/// changing an element through either Tray changes both.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -79,8 +79,8 @@ namespace devmgr.versioned.symbol
 		
 		
 
-		// The fresh parts built just before are replaced at once. The copy ends up sharing the
-		// source's id and value objects, so a setValue on one shows in the other.
+		// The fresh parts built just before are replaced at once by copies of the source's id
+		// and value objects, so a setValue on one does not show in the other.
 		public TrayAttribute(TrayAttribute ta)
 		{
 			TrayAttribute target = this;

@@ -74,8 +74,8 @@ namespace devmgr.versioned.symbol
 		{
 			this.trayLostRedundancy = new TrayRef();
 			this.failedEsm = new ComponentRef();
-			// References are shared, not cloned, so changes to the nested tray or component show
-			// through both copies.
+			// The tray and component references are copied through their own copy constructors
+			// rather than shared.
 			this.trayLostRedundancy = new TrayRef(tlrf.trayLostRedundancy);
 			this.workingChannel = tlrf.workingChannel;
 			this.failedEsm = new ComponentRef(tlrf.failedEsm);

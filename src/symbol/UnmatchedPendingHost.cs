@@ -120,7 +120,7 @@ namespace devmgr.versioned.symbol
         public UnmatchedPendingHost(UnmatchedPendingHost uph)
         {
             this.pendingHost = new PendingHost();
-            // Shallow copy: the PendingHost and arrays are shared with uph.
+            // The PendingHost is copied; the arrays are shared with uph.
             this.pendingHost = new PendingHost(uph.pendingHost);
             this.unconfiguredPorts = uph.unconfiguredPorts;
             this.conflictingPorts = uph.conflictingPorts;

@@ -80,7 +80,7 @@ namespace devmgr.versioned.symbol
 			xdris.skip(num - xdris.getPosition());
 		}
 
-		// Shallow copy. Nested objects and reserved arrays are shared with u, not duplicated.
+		// Nested objects are duplicated; the reserved arrays are shared with u, not duplicated.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public Ups(Ups u)
 		{

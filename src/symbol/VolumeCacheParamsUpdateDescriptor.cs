@@ -44,7 +44,7 @@ namespace devmgr.versioned.symbol
 		{
 			volumeRef = new AbstractVolRef();
 			cacheFlushModifier = new CacheFlushModifier();
-			// The volume and flush-modifier references are shared with the source, not copied.
+			// The volume and flush-modifier references are copied, not shared with the source.
 			volumeRef = new AbstractVolRef(vcpud.volumeRef);
 			cwob = vcpud.cwob;
 			mirrorEnable = vcpud.mirrorEnable;

@@ -33,7 +33,7 @@ namespace devmgr.versioned.symbol
 			returnCode = new ReturnCode();
 		}
 		
-		// Shares vcl's array and ReturnCode instead of copying them.
+		// Shares vcl's array but copies its ReturnCode.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VolumeCandidateList(VolumeCandidateList vcl)
 		{

@@ -43,8 +43,8 @@ namespace devmgr.versioned.symbol
             this.phyDriveType = new PhysicalDriveType();
             this.securityType = new SecurityType();
             this.driveMediaType = new DriveMediaType();
-            // The source's field values replace the instances just created above; vcr is
-            // dereferenced, so it must not be null.
+            // Copies of the source's field values replace the instances just created above;
+            // vcr is dereferenced, so it must not be null.
             this.candidateSelectionType = new CandidateSelectionTypeData(vcr.candidateSelectionType);
             this.raidLevel = new RAIDLevel(vcr.raidLevel);
             this.phyDriveType = new PhysicalDriveType(vcr.phyDriveType);

@@ -28,8 +28,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public VolumeCopyCandidate(global::devmgr.versioned.symbol.VolumeCopyCandidate vcc)
 		{
-            // This instance is replaced on the next line; the copy shares the source's reference
-            // rather than cloning it.
+            // This instance is replaced on the next line; the copy clones the source's reference
+            // rather than sharing it.
             this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef();
             this.volumeRef = new global::devmgr.versioned.symbol.AbstractVolRef(vcc.volumeRef);
 			

@@ -101,8 +101,8 @@ namespace devmgr.versioned.symbol
 			: base()
 		{
 			returnCode = new ReturnCode();
-			// Shares the source's objects rather than copying them; the fresh ReturnCode is
-			// discarded.
+			// Copies the source's ReturnCode and shares its candidate array; the fresh ReturnCode
+			// is discarded.
 			returnCode = new ReturnCode(vccl.returnCode);
 			volumeCopyCandidate = vccl.volumeCopyCandidate;
 		}

@@ -37,8 +37,8 @@ namespace devmgr.versioned.symbol
         {
             volCopyRef = new VolumeCopyRef();
             copyPriority = new VolumeCopyPriority();
-            // The copy shares the nested reference and priority objects with the source instead of
-            // duplicating them.
+            // The copy duplicates the nested reference and priority objects instead of sharing them
+            // with the source.
             volCopyRef = new VolumeCopyRef(vcpud.volCopyRef);
             copyPriority = new VolumeCopyPriority(vcpud.copyPriority);
             idleTargetWriteProt = vcpud.idleTargetWriteProt;

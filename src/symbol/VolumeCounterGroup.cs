@@ -225,9 +225,8 @@ namespace devmgr.versioned.symbol {
             xdris.skip((endPosition - xdris.getPosition()));
         }
         
-        // Copies every counter by value, but shares the ControllerRef with vcg rather than copying
-        // it, so a change made through one instance shows in the other. A null vcg throws
-        // NullReferenceException.
+        // Copies every counter by value, and copies the ControllerRef through its own copy
+        // constructor. A null vcg throws NullReferenceException.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VolumeCounterGroup(global::devmgr.versioned.symbol.VolumeCounterGroup vcg) {
             controllerRef = new global::devmgr.versioned.symbol.ControllerRef();

@@ -33,8 +33,8 @@ namespace devmgr.versioned.symbol
 			manager = new ControllerRef();
 			volumeGroupLabel = new UserAssignedLabel();
 		}
-		// Copies scalars by value but shares the four nested objects with the source, so changing
-		// a nested object through either descriptor shows in both; a null source throws.
+		// Copies scalars by value and the four nested objects through their own copy
+		// constructors; a null source throws.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public VolumeCreationDescriptor(VolumeCreationDescriptor vcd)
 		{

@@ -23,8 +23,8 @@ namespace devmgr.versioned.symbol
         }
         
         /// <summary>
-        /// Shares the source's volume reference and drive array; the capacity is a value and is
-        /// copied.
+        /// Copies the source's volume reference and shares its drive array; the capacity is a
+        /// value and is copied.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VolumeExpansionDescriptor(VolumeExpansionDescriptor ved)

@@ -138,9 +138,9 @@ namespace devmgr.versioned.symbol
 			xdris.skip(num - xdris.getPosition());
 		}
 
-		// The copy is shallow. The fresh nested objects are immediately replaced by vg's
-		// references, so both records share the same nested objects and byte arrays, and a change
-		// made through one is seen by the other. A null vg throws on the first field access.
+		// The fresh nested objects are immediately replaced by copies of vg's nested objects, but
+		// both records share the same byte arrays, so a change to an array's elements made
+		// through one is seen by the other. A null vg throws on the first field access.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public VolumeGroup(global::devmgr.versioned.symbol.VolumeGroup vg)
 			: base()

@@ -32,8 +32,8 @@ namespace devmgr.versioned.symbol
 		public VolumeGroupExpansionDescriptor(VolumeGroupExpansionDescriptor vged)
 		{
 			volumeGroupRef = new VolumeGroupRef();
-			// The copy shares the source's reference and drive array, so later changes to either
-			// object's contents show through in both.
+			// The copy clones the source's reference but shares its drive array, so later changes
+			// to the array's contents show through in both.
 			volumeGroupRef = new VolumeGroupRef(vged.volumeGroupRef);
 			driveRef = vged.driveRef;
 		}

@@ -83,8 +83,8 @@ namespace devmgr.versioned.symbol
 		{
 			volumeGroupRef = new VolumeGroupRef();
 			manager = new ControllerRef();
-			// Copy shares both ref objects with the source instead of the new ones created just
-			// above.
+			// Copy gets copies of both of the source's ref objects instead of the new ones created
+			// just above.
 			volumeGroupRef = new VolumeGroupRef(vgoud.volumeGroupRef);
 			manager = new ControllerRef(vgoud.manager);
 		}

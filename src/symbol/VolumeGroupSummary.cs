@@ -131,8 +131,8 @@ namespace devmgr.versioned.symbol
 			trayLossProtection = vgs.trayLossProtection;
 			spindleSpeedMatch = vgs.spindleSpeedMatch;
 			spindleSpeed = vgs.spindleSpeed;
-			// This assigns vgs's references over the objects just created, so both summaries share
-			// the same SecurityType and DriveMediaType. The scalars are copied by value.
+			// This assigns copies of vgs's SecurityType and DriveMediaType over the objects just
+			// created. The scalars are copied by value.
 			volumeGroupSecurityType = new SecurityType(vgs.volumeGroupSecurityType);
 			drawerLossProtection = vgs.drawerLossProtection;
 			driveMediaType = new DriveMediaType(vgs.driveMediaType);

@@ -22,8 +22,8 @@ namespace devmgr.versioned.symbol
         }
         
         /// <summary>
-        /// Copies references only, so the new descriptor shares its volume and label objects with
-        /// the source; the two fresh objects made first are discarded.
+        /// Copies the volume and label objects through their own copy constructors; the two fresh
+        /// objects made first are discarded.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VolumeLabelUpdateDescriptor(VolumeLabelUpdateDescriptor vlud)

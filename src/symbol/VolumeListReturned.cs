@@ -96,8 +96,8 @@ namespace devmgr.versioned.symbol
 			: base()
 		{
 			retCode = new ReturnCode();
-			// Shares retCode and the array with the source; changes through either object show in
-			// both.
+			// Copies retCode; the array is shared with the source, so changes to its elements show
+			// in both.
 			retCode = new ReturnCode(vlr.retCode);
 			volumeListResponse = vlr.volumeListResponse;
 		}

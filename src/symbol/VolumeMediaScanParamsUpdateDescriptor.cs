@@ -22,7 +22,7 @@ namespace devmgr.versioned.symbol
         }
         
         /// <summary>
-        /// Both fields end up as the source's own objects, not copies; the objects created just
+        /// Both fields end up as copies of the source's objects; the objects created just
         /// before are replaced at once.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

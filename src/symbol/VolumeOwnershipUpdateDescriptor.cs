@@ -22,8 +22,8 @@ namespace devmgr.versioned.symbol
         }
         
         /// <summary>
-        /// The new descriptor shares the source's volume and controller objects; nothing is
-        /// deep-copied.
+        /// The new descriptor gets its own copies of the source's volume and controller objects,
+        /// made through their copy constructors.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public VolumeOwnershipUpdateDescriptor(VolumeOwnershipUpdateDescriptor voud)

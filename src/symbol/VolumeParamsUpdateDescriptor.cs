@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 		public VolumeParamsUpdateDescriptor(VolumeParamsUpdateDescriptor vpud)
 		{
 			volumeRef = new AbstractVolRef();
-			// The volume reference is shared with the source, not copied.
+			// The volume reference is copied, not shared with the source.
 			volumeRef = new AbstractVolRef(vpud.volumeRef);
 			reconPriority = vpud.reconPriority;
 		}

@@ -70,8 +70,8 @@ namespace devmgr.versioned.symbol {
             totalCacheReadChecks = vp.totalCacheReadChecks;
             totalCacheReadCheckHits = vp.totalCacheReadCheckHits;
             totalCacheWriteRequests = vp.totalCacheWriteRequests;
-            // Overwrites the fresh reference from the start of this constructor, so the copy and
-            // vp share one AbstractVolRef and changes made through either getVolumeRef reach both.
+            // Overwrites the fresh reference from the start of this constructor with a copy of
+            // vp's AbstractVolRef.
             volumeRef = new AbstractVolRef(vp.volumeRef);
         }
         public virtual long getTime() {

@@ -34,8 +34,7 @@ namespace devmgr.versioned.symbol
 		{
 			volumeGroupRef = new VolumeGroupRef();
 			newRaidLevel = new RAIDLevel();
-			// Shares the source's references instead of copying them, so the objects built just
-			// above are discarded.
+			// Replaces the objects built just above with copies of the source's references.
 			volumeGroupRef = new VolumeGroupRef(vraidmd.volumeGroupRef);
 			newRaidLevel = new RAIDLevel(vraidmd.newRaidLevel);
 		}

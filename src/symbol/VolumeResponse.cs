@@ -62,8 +62,8 @@ namespace devmgr.versioned.symbol
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public VolumeResponse(global::devmgr.versioned.symbol.VolumeResponse vr)
         {
-            // These new instances are overwritten at once; the copy shares the source's objects
-            // instead of deep-copying them.
+            // These new instances are overwritten at once by copies of the source's objects, made
+            // through their own copy constructors.
             this.retCode = new global::devmgr.versioned.symbol.ReturnCode();
             this.volumeRef = new global::devmgr.versioned.symbol.VolumeRef();
             this.retCode = new global::devmgr.versioned.symbol.ReturnCode(vr.retCode);

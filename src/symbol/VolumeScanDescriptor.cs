@@ -45,8 +45,8 @@ namespace devmgr.versioned.symbol
         {
             volumeRef = new AbstractVolRef();
             priority = new VolumeScanPriority();
-            // The volume reference and priority are shared with the source; the scalar fields are
-            // copied by value.
+            // The volume reference and priority are copied through their own copy constructors;
+            // the scalar fields are copied by value.
             volumeRef = new AbstractVolRef(vsd.volumeRef);
             startingLBA = vsd.startingLBA;
             endingLBA = vsd.endingLBA;

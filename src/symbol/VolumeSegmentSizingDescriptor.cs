@@ -32,7 +32,7 @@ namespace devmgr.versioned.symbol
 		public VolumeSegmentSizingDescriptor(VolumeSegmentSizingDescriptor vssd)
 		{
 			volumeRef = new AbstractVolRef();
-			// The volume reference is shared with the source, not copied.
+			// The volume reference is copied from the source, not shared.
 			volumeRef = new AbstractVolRef(vssd.volumeRef);
 			newSegmentSize = vssd.newSegmentSize;
 		}

@@ -78,8 +78,7 @@ namespace devmgr.versioned.symbol
         {
             VolumeUsageHint _this = this;
             this.usageHint = new VolumeUsage();
-            // Shares the source's VolumeUsage instead of copying it, so changes through either
-            // object are seen by both.
+            // Copies the source's VolumeUsage instead of sharing it.
             this.usageHint = new VolumeUsage(vuh.usageHint);
             this.segmentSize = vuh.segmentSize;
             this.readAhead = vuh.readAhead;

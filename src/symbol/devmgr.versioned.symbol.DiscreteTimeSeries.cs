@@ -25,8 +25,8 @@ namespace devmgr.versioned.symbol
 		public DiscreteTimeSeries(DiscreteTimeSeries dts)
 		{
 			controllerRef = new ControllerRef();
-			// The reference is shared with the source, not copied, so a change to one controller
-			// reference shows in both objects. The series array is shared in the same way.
+			// The controller reference is copied, not shared. The series array is shared with the
+			// source, so a change to its elements shows in both objects.
 			controllerRef = new ControllerRef(dts.controllerRef);
 			wrapCount = dts.@wrapCount;
 			series = dts.@series;

@@ -26,7 +26,7 @@ namespace devmgr.versioned.symbol
 		{
 			objectRef = new ObjectReference();
 			observationTime = dtsb.@observationTime;
-			// The object reference and the dts array are shared with the source, not copied.
+			// The object reference is copied; the dts array is shared with the source, not copied.
 			objectRef = new ObjectReference(dtsb.objectRef);
 			dts = dtsb.dts;
 		}

@@ -25,7 +25,7 @@ namespace devmgr.versioned.symbol
 		{
 			returnCode = new ReturnCode();
 			dtsBundle = new DiscreteTimeSeriesBundle();
-			// Both fields end up shared with the source. The fresh instances made just before are
+			// Both fields end up as copies of the source's. The fresh instances made just before are
 			// discarded.
 			returnCode = new ReturnCode(dtsbr.returnCode);
 			dtsBundle = new DiscreteTimeSeriesBundle(dtsbr.dtsBundle);

@@ -26,8 +26,8 @@ namespace devmgr.versioned.symbol
 		{
 			objectRef = new ObjectReference();
 			streamType = new StatStreamType();
-			// The reference and the stream type are shared with the source, so a later setValue on
-			// one stream type is seen by both.
+			// The reference and the stream type are copied from the source, so a later setValue on
+			// one stream type is not seen by the other.
 			objectRef = new ObjectReference(dtsd.objectRef);
 			streamType = new StatStreamType(dtsd.streamType);
 			duration = dtsd.@duration;
