@@ -128,6 +128,12 @@ namespace Tests
 			xdros.putLong(8L);
 			xdros.setLength(body);
 			xdros.setLength(length);
+			// A newer auto-resync setting with a field after its flag.
+			length = xdros.prepareLength();
+			Ref<MirrorProxyRef>(7).xdrEncode(xdros);
+			xdros.putBoolean(true);
+			xdros.putInt(3);
+			xdros.setLength(length);
 			xdros.putInt(42);
 
 			var xdris = new XDRInputStream(xdros.getMessage());
@@ -135,11 +141,15 @@ namespace Tests
 			volume.xdrDecode(xdris);
 			var fc = new IOInterfaceTypeData();
 			fc.xdrDecode(xdris);
+			var resync = new MirrorAutoResyncDescriptor();
+			resync.xdrDecode(xdris);
 
 			Assert.Equal(5, volume.getVolumeRef().getRefToken()[0]);
 			Assert.Equal(0, volume.getVolumeHandle());
 			Assert.Null(volume.getCurrentManager().getRefToken());
 			Assert.Equal(IOInterfaceType.IO_IF_FC, fc.getInterfaceType().getValue());
+			Assert.Equal(7, resync.getMirrorProxy().getRefToken()[0]);
+			Assert.True(resync.getAllowFlag());
 			Assert.Equal(42, xdris.getInt());
 		}
 

@@ -61,19 +61,30 @@ namespace devmgr.versioned.symbol
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         virtual public void xdrEncode(XDROutputStream xdros)
         {
-            // No length prefix: the fields are read back in this fixed order, and a body of
-            // another size would put the stream out of step.
+            // Length-prefixed like the other records, so a reader of another version stays in
+            // step.
+            int pos = xdros.prepareLength();
             mirrorProxy.xdrEncode(xdros);
             xdros.putBoolean(allowFlag);
+            xdros.setLength(pos);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         virtual public void xdrDecode(XDRInputStream xdris)
         {
+            int end = xdris.getInt() + xdris.getPosition();
             // Decodes into the existing mirrorProxy, so it must not be null; the constructors set
             // it, but setMirrorProxy(null) would not.
-            mirrorProxy.xdrDecode(xdris);
-            allowFlag = xdris.getBoolean();
+            if (xdris.getPosition() < end)
+            {
+                mirrorProxy.xdrDecode(xdris);
+            }
+            if (xdris.getPosition() < end)
+            {
+                allowFlag = xdris.getBoolean();
+            }
+            // Skips the fields a newer writer added after allowFlag.
+            xdris.skip(end - xdris.getPosition());
         }
         const long serialVersionUID = 1;
     }
