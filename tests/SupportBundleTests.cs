@@ -94,6 +94,17 @@ namespace Tests
 		}
 
 		[Fact]
+		public void GatherIntoAFolderThatDoesNotExistReportsTheXmlError()
+		{
+			var progress = new Progress();
+			var gather = new GatherSupportData();
+			gather.addProgressListener(progress);
+			string file = Path.Combine(Path.GetTempPath(), "no-such-folder", "support-bundle.zip");
+			Assert.Equal(-1, gather.collectSupportBundle(file, new[] { ArrayFixture.Loopback }, ArrayFixture.ArrayId(ArrayController.ArrayIdHex), ArrayFixture.Password));
+			Assert.Equal((99, "Writing file"), progress.Updates[^1]);
+		}
+
+		[Fact]
 		public void GatherForAnArrayNoControllerHasThrows()
 		{
 			Assert.Throws<NoSuchArrayException>(() => new GatherSupportData().collectSupportBundle(Path.Combine(Path.GetTempPath(), "none.zip"), new[] { ArrayFixture.Loopback }, ArrayFixture.ArrayId("600000000000000000000000000000B2")));

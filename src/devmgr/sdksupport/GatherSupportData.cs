@@ -131,7 +131,7 @@ namespace devmgr.sdksupport
                 * collectSupportBundle() return an int to indicate 
                 * problems.
                 *   1 - ok
-                *  -1 - xml parser
+                *  -1 - xml parser, or the xml file could not be written
                 */
             public virtual int collectSupportBundle(string str, InetAddress[] iaarr, SAIdentifier sai) {
                 return collectSupportBundle(str, iaarr, sai, "");
@@ -141,7 +141,7 @@ namespace devmgr.sdksupport
                 * collectSupportBundle() return an int to indicate 
                 * problems.
                 *   1 - ok
-                *  -1 - xml parser
+                *  -1 - xml parser, or the xml file could not be written
                 */
 		public virtual int collectSupportBundle(string str1, 
 		                InetAddress[] iaarr,
@@ -222,7 +222,14 @@ namespace devmgr.sdksupport
 
             updateProgress(99, "Writing file");
 
-            m_Writer.clientClosed();
+            try
+                {
+                    m_Writer.clientClosed();
+                }
+            catch (javax.xml.transform.TransformerException)
+                {
+                    return RET_ERR_XML;
+                }
             updateProgress(100, "Support data collection done...");
 
             return RET_OK;

@@ -245,6 +245,7 @@ namespace devmgr.sdksupport
             }
         }
 
+        [global::IKVM.Attributes.Throws(new string[] { "javax.xml.transform.TransformerException" })]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void commit()
         {
@@ -261,15 +262,17 @@ namespace devmgr.sdksupport
             catch (global::javax.xml.transform.TransformerConfigurationException _ex)
             {
                 // TransformerConfigurationException is a subclass of TransformerException, so this
-                // catch must come before the general one. Both handlers only print the stack
-                // trace, so the caller gets no sign that the write failed.
+                // catch must come before the general one. Both handlers print the stack trace and
+                // rethrow, so the caller learns that the write failed.
                 global::javax.xml.transform.TransformerConfigurationException tfe = _ex;
                 tfe.printStackTrace();
+                throw;
             }
             catch (global::javax.xml.transform.TransformerException _ex2)
             {
                 global::javax.xml.transform.TransformerException te = _ex2;
                 te.printStackTrace();
+                throw;
             }
         }
 
